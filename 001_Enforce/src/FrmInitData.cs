@@ -9,6 +9,9 @@ using System.Xml.Serialization;
 using libCommon;
 using System.Reflection;
 using Reports;
+using WebService = BLL.WebService;
+using EnfService = BLL.EnfService;
+using LuZhengService = BLL.LuZhengService;
 
 namespace Enforce
 {
