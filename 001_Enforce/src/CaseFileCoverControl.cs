@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Common;
 
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using BLL.WebService;
 
 

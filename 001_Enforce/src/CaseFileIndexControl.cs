@@ -6,8 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using BLL;
-using BLL.EnfService.Enforcement;
-using BLL.WebService.SysConfig;
+using static BLL.EnfService.Enforcement;
+using static BLL.WebService.SysConfig;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Enforce

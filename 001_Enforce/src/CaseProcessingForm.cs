@@ -1,7 +1,7 @@
 namespace Enforce
 {
     using BLL;
-    using BLL.EnfService.Enforcement;
+    using static BLL.EnfService.Enforcement;
     using Common;
     using System;
     using System.ComponentModel;

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 
 namespace Enforce
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using BLL;
 using BLL.WebService;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 
 namespace Enforce
 {

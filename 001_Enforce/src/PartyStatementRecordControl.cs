@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using BLL;
 using Common;
 using System.Windows.Forms;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 
 namespace Enforce
 {

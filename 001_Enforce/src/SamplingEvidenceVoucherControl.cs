@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using Common;
 
 namespace Enforce

@@ -9,29 +9,1590 @@ namespace BLL.EnfService {
     [XmlSchemaProvider("GetTypedDataSetSchema")]
     [XmlRoot("Enforcement")]
     public partial class Enforcement : DataSet {
+        private E015询问通知书DataTable tableE015询问通知书;
+        private E017勘验笔录DataTable tableE017勘验笔录;
+        private E018抽样取证凭证DataTable tableE018抽样取证凭证;
+        private E021先行登记保存证据处理审批表DataTable tableE021先行登记保存证据处理审批表;
+        private E023鉴定委托书DataTable tableE023鉴定委托书;
+        private E025当事人陈述申辩笔录DataTable tableE025当事人陈述申辩笔录;
+        private E028听证笔录DataTable tableE028听证笔录;
+        private E029听证会报告书DataTable tableE029听证会报告书;
+        private E030案件处理呈批表DataTable tableE030案件处理呈批表;
+        private E031行政处罚集体讨论记录DataTable tableE031行政处罚集体讨论记录;
+        private E034行政处罚决定书DataTable tableE034行政处罚决定书;
+        private E036缴纳罚款催告书DataTable tableE036缴纳罚款催告书;
+        private E037加处罚款决定书DataTable tableE037加处罚款决定书;
+        private E038延期分期缴纳罚款审批表DataTable tableE038延期分期缴纳罚款审批表;
+        private E039延期分期缴纳罚款批准书DataTable tableE039延期分期缴纳罚款批准书;
+        private E043案件移送审批表DataTable tableE043案件移送审批表;
+        private E046结案审批表DataTable tableE046结案审批表;
+        private E047案卷首页DataTable tableE047案卷首页;
+        private E048卷内目录DataTable tableE048卷内目录;
         private 案件DataTable table案件;
         public Enforcement() {
             this.DataSetName = "Enforcement";
             this.Namespace = "http://tempuri.org/Enforcement.xsd";
+            this.tableE015询问通知书 = new E015询问通知书DataTable(); this.Tables.Add(this.tableE015询问通知书);
+            this.tableE017勘验笔录 = new E017勘验笔录DataTable(); this.Tables.Add(this.tableE017勘验笔录);
+            this.tableE018抽样取证凭证 = new E018抽样取证凭证DataTable(); this.Tables.Add(this.tableE018抽样取证凭证);
+            this.tableE021先行登记保存证据处理审批表 = new E021先行登记保存证据处理审批表DataTable(); this.Tables.Add(this.tableE021先行登记保存证据处理审批表);
+            this.tableE023鉴定委托书 = new E023鉴定委托书DataTable(); this.Tables.Add(this.tableE023鉴定委托书);
+            this.tableE025当事人陈述申辩笔录 = new E025当事人陈述申辩笔录DataTable(); this.Tables.Add(this.tableE025当事人陈述申辩笔录);
+            this.tableE028听证笔录 = new E028听证笔录DataTable(); this.Tables.Add(this.tableE028听证笔录);
+            this.tableE029听证会报告书 = new E029听证会报告书DataTable(); this.Tables.Add(this.tableE029听证会报告书);
+            this.tableE030案件处理呈批表 = new E030案件处理呈批表DataTable(); this.Tables.Add(this.tableE030案件处理呈批表);
+            this.tableE031行政处罚集体讨论记录 = new E031行政处罚集体讨论记录DataTable(); this.Tables.Add(this.tableE031行政处罚集体讨论记录);
+            this.tableE034行政处罚决定书 = new E034行政处罚决定书DataTable(); this.Tables.Add(this.tableE034行政处罚决定书);
+            this.tableE036缴纳罚款催告书 = new E036缴纳罚款催告书DataTable(); this.Tables.Add(this.tableE036缴纳罚款催告书);
+            this.tableE037加处罚款决定书 = new E037加处罚款决定书DataTable(); this.Tables.Add(this.tableE037加处罚款决定书);
+            this.tableE038延期分期缴纳罚款审批表 = new E038延期分期缴纳罚款审批表DataTable(); this.Tables.Add(this.tableE038延期分期缴纳罚款审批表);
+            this.tableE039延期分期缴纳罚款批准书 = new E039延期分期缴纳罚款批准书DataTable(); this.Tables.Add(this.tableE039延期分期缴纳罚款批准书);
+            this.tableE043案件移送审批表 = new E043案件移送审批表DataTable(); this.Tables.Add(this.tableE043案件移送审批表);
+            this.tableE046结案审批表 = new E046结案审批表DataTable(); this.Tables.Add(this.tableE046结案审批表);
+            this.tableE047案卷首页 = new E047案卷首页DataTable(); this.Tables.Add(this.tableE047案卷首页);
+            this.tableE048卷内目录 = new E048卷内目录DataTable(); this.Tables.Add(this.tableE048卷内目录);
             this.table案件 = new 案件DataTable(); this.Tables.Add(this.table案件);
         }
+        public E015询问通知书DataTable E015询问通知书 { get { return this.tableE015询问通知书; } }
+        public E017勘验笔录DataTable E017勘验笔录 { get { return this.tableE017勘验笔录; } }
+        public E018抽样取证凭证DataTable E018抽样取证凭证 { get { return this.tableE018抽样取证凭证; } }
+        public E021先行登记保存证据处理审批表DataTable E021先行登记保存证据处理审批表 { get { return this.tableE021先行登记保存证据处理审批表; } }
+        public E023鉴定委托书DataTable E023鉴定委托书 { get { return this.tableE023鉴定委托书; } }
+        public E025当事人陈述申辩笔录DataTable E025当事人陈述申辩笔录 { get { return this.tableE025当事人陈述申辩笔录; } }
+        public E028听证笔录DataTable E028听证笔录 { get { return this.tableE028听证笔录; } }
+        public E029听证会报告书DataTable E029听证会报告书 { get { return this.tableE029听证会报告书; } }
+        public E030案件处理呈批表DataTable E030案件处理呈批表 { get { return this.tableE030案件处理呈批表; } }
+        public E031行政处罚集体讨论记录DataTable E031行政处罚集体讨论记录 { get { return this.tableE031行政处罚集体讨论记录; } }
+        public E034行政处罚决定书DataTable E034行政处罚决定书 { get { return this.tableE034行政处罚决定书; } }
+        public E036缴纳罚款催告书DataTable E036缴纳罚款催告书 { get { return this.tableE036缴纳罚款催告书; } }
+        public E037加处罚款决定书DataTable E037加处罚款决定书 { get { return this.tableE037加处罚款决定书; } }
+        public E038延期分期缴纳罚款审批表DataTable E038延期分期缴纳罚款审批表 { get { return this.tableE038延期分期缴纳罚款审批表; } }
+        public E039延期分期缴纳罚款批准书DataTable E039延期分期缴纳罚款批准书 { get { return this.tableE039延期分期缴纳罚款批准书; } }
+        public E043案件移送审批表DataTable E043案件移送审批表 { get { return this.tableE043案件移送审批表; } }
+        public E046结案审批表DataTable E046结案审批表 { get { return this.tableE046结案审批表; } }
+        public E047案卷首页DataTable E047案卷首页 { get { return this.tableE047案卷首页; } }
+        public E048卷内目录DataTable E048卷内目录 { get { return this.tableE048卷内目录; } }
         public 案件DataTable 案件 { get { return this.table案件; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E015询问通知书DataTable : TypedTableBase<E015询问通知书Row> {
+            public E015询问通知书DataTable() {
+                this.TableName = "E015询问通知书";
+                this.Columns.Add("询问通知书ID", typeof(int));
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("被通知人", typeof(string));
+                this.Columns.Add("原因", typeof(string));
+                this.Columns.Add("时间", typeof(global::System.DateTime));
+                this.Columns.Add("地点", typeof(string));
+                this.Columns.Add("证件材料", typeof(string));
+                this.Columns.Add("联系地址", typeof(string));
+                this.Columns.Add("联系人", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["询问通知书ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E015询问通知书Row this[int index] { get { return (E015询问通知书Row)this.Rows[index]; } }
+            public E015询问通知书Row NewE015询问通知书Row() { return (E015询问通知书Row)this.NewRow(); }
+            public void AddE015询问通知书Row(E015询问通知书Row row) { this.Rows.Add(row); }
+            public E015询问通知书Row AddE015询问通知书Row(int 询问通知书ID, int 案件ID, string 被通知人, string 原因, global::System.DateTime 时间, string 地点, string 证件材料, string 联系地址, string 联系人, string 联系电话, global::System.DateTime 日期, string 文书文号) {
+                E015询问通知书Row row = (E015询问通知书Row)this.NewRow();
+                row.ItemArray = new object[] { 询问通知书ID, 案件ID, 被通知人, 原因, 时间, 地点, 证件材料, 联系地址, 联系人, 联系电话, 日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E015询问通知书Row FindBy询问通知书ID(int 询问通知书ID) { return (E015询问通知书Row)this.Rows.Find(new object[] { 询问通知书ID }); }
+            public void RemoveE015询问通知书Row(E015询问通知书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E015询问通知书Row(builder); }
+            protected override Type GetRowType() { return typeof(E015询问通知书Row); }
+            protected override DataTable CreateInstance() { return new E015询问通知书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E015询问通知书Row : DataRow {
+            internal E015询问通知书Row(DataRowBuilder rb) : base(rb) { }
+            public int 询问通知书ID { get { return (int)global::BLL.TypedSchema.Value(this, "询问通知书ID"); } set { this["询问通知书ID"] = value; } }
+            public bool Is询问通知书IDNull() { return this.IsNull("询问通知书ID"); }
+            public void Set询问通知书IDNull() { this["询问通知书ID"] = Convert.DBNull; }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 被通知人 { get { return (string)global::BLL.TypedSchema.Value(this, "被通知人"); } set { this["被通知人"] = value; } }
+            public bool Is被通知人Null() { return this.IsNull("被通知人"); }
+            public void Set被通知人Null() { this["被通知人"] = Convert.DBNull; }
+            public string 原因 { get { return (string)global::BLL.TypedSchema.Value(this, "原因"); } set { this["原因"] = value; } }
+            public bool Is原因Null() { return this.IsNull("原因"); }
+            public void Set原因Null() { this["原因"] = Convert.DBNull; }
+            public global::System.DateTime 时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "时间"); } set { this["时间"] = value; } }
+            public bool Is时间Null() { return this.IsNull("时间"); }
+            public void Set时间Null() { this["时间"] = Convert.DBNull; }
+            public string 地点 { get { return (string)global::BLL.TypedSchema.Value(this, "地点"); } set { this["地点"] = value; } }
+            public bool Is地点Null() { return this.IsNull("地点"); }
+            public void Set地点Null() { this["地点"] = Convert.DBNull; }
+            public string 证件材料 { get { return (string)global::BLL.TypedSchema.Value(this, "证件材料"); } set { this["证件材料"] = value; } }
+            public bool Is证件材料Null() { return this.IsNull("证件材料"); }
+            public void Set证件材料Null() { this["证件材料"] = Convert.DBNull; }
+            public string 联系地址 { get { return (string)global::BLL.TypedSchema.Value(this, "联系地址"); } set { this["联系地址"] = value; } }
+            public bool Is联系地址Null() { return this.IsNull("联系地址"); }
+            public void Set联系地址Null() { this["联系地址"] = Convert.DBNull; }
+            public string 联系人 { get { return (string)global::BLL.TypedSchema.Value(this, "联系人"); } set { this["联系人"] = value; } }
+            public bool Is联系人Null() { return this.IsNull("联系人"); }
+            public void Set联系人Null() { this["联系人"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E017勘验笔录DataTable : TypedTableBase<E017勘验笔录Row> {
+            public E017勘验笔录DataTable() {
+                this.TableName = "E017勘验笔录";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("勘验场所", typeof(string));
+                this.Columns.Add("天气情况", typeof(string));
+                this.Columns.Add("勘验人1", typeof(string));
+                this.Columns.Add("勘验人1单位及职务", typeof(string));
+                this.Columns.Add("勘验人2", typeof(string));
+                this.Columns.Add("勘验人2单位及职务", typeof(string));
+                this.Columns.Add("当事人1", typeof(string));
+                this.Columns.Add("当事人1单位及职务", typeof(string));
+                this.Columns.Add("当事人2", typeof(string));
+                this.Columns.Add("当事人2单位及职务", typeof(string));
+                this.Columns.Add("被邀请人", typeof(string));
+                this.Columns.Add("被邀请人单位及职务", typeof(string));
+                this.Columns.Add("记录人", typeof(string));
+                this.Columns.Add("记录人单位及职务", typeof(string));
+                this.Columns.Add("勘验情况", typeof(string));
+                this.Columns.Add("文书文号", typeof(string));
+                this.Columns.Add("勘验人1证件号", typeof(string));
+                this.Columns.Add("勘验人2证件号", typeof(string));
+                this.Columns.Add("职务", typeof(string));
+                this.Columns.Add("姓名", typeof(string));
+                this.Columns.Add("执法证号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E017勘验笔录Row this[int index] { get { return (E017勘验笔录Row)this.Rows[index]; } }
+            public E017勘验笔录Row NewE017勘验笔录Row() { return (E017勘验笔录Row)this.NewRow(); }
+            public void AddE017勘验笔录Row(E017勘验笔录Row row) { this.Rows.Add(row); }
+            public E017勘验笔录Row AddE017勘验笔录Row(int 案件ID, global::System.DateTime 起始时间, global::System.DateTime 截止时间, string 勘验场所, string 天气情况, string 勘验人1, string 勘验人1单位及职务, string 勘验人2, string 勘验人2单位及职务, string 当事人1, string 当事人1单位及职务, string 当事人2, string 当事人2单位及职务, string 被邀请人, string 被邀请人单位及职务, string 记录人, string 记录人单位及职务, string 勘验情况, string 文书文号, string 勘验人1证件号, string 勘验人2证件号, string 职务, string 姓名, string 执法证号) {
+                E017勘验笔录Row row = (E017勘验笔录Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 起始时间, 截止时间, 勘验场所, 天气情况, 勘验人1, 勘验人1单位及职务, 勘验人2, 勘验人2单位及职务, 当事人1, 当事人1单位及职务, 当事人2, 当事人2单位及职务, 被邀请人, 被邀请人单位及职务, 记录人, 记录人单位及职务, 勘验情况, 文书文号, 勘验人1证件号, 勘验人2证件号, 职务, 姓名, 执法证号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E017勘验笔录Row FindBy案件ID(int 案件ID) { return (E017勘验笔录Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE017勘验笔录Row(E017勘验笔录Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E017勘验笔录Row(builder); }
+            protected override Type GetRowType() { return typeof(E017勘验笔录Row); }
+            protected override DataTable CreateInstance() { return new E017勘验笔录DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E017勘验笔录Row : DataRow {
+            internal E017勘验笔录Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public global::System.DateTime 起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "起始时间"); } set { this["起始时间"] = value; } }
+            public bool Is起始时间Null() { return this.IsNull("起始时间"); }
+            public void Set起始时间Null() { this["起始时间"] = Convert.DBNull; }
+            public global::System.DateTime 截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "截止时间"); } set { this["截止时间"] = value; } }
+            public bool Is截止时间Null() { return this.IsNull("截止时间"); }
+            public void Set截止时间Null() { this["截止时间"] = Convert.DBNull; }
+            public string 勘验场所 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验场所"); } set { this["勘验场所"] = value; } }
+            public bool Is勘验场所Null() { return this.IsNull("勘验场所"); }
+            public void Set勘验场所Null() { this["勘验场所"] = Convert.DBNull; }
+            public string 天气情况 { get { return (string)global::BLL.TypedSchema.Value(this, "天气情况"); } set { this["天气情况"] = value; } }
+            public bool Is天气情况Null() { return this.IsNull("天气情况"); }
+            public void Set天气情况Null() { this["天气情况"] = Convert.DBNull; }
+            public string 勘验人1 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验人1"); } set { this["勘验人1"] = value; } }
+            public bool Is勘验人1Null() { return this.IsNull("勘验人1"); }
+            public void Set勘验人1Null() { this["勘验人1"] = Convert.DBNull; }
+            public string 勘验人1单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验人1单位及职务"); } set { this["勘验人1单位及职务"] = value; } }
+            public bool Is勘验人1单位及职务Null() { return this.IsNull("勘验人1单位及职务"); }
+            public void Set勘验人1单位及职务Null() { this["勘验人1单位及职务"] = Convert.DBNull; }
+            public string 勘验人2 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验人2"); } set { this["勘验人2"] = value; } }
+            public bool Is勘验人2Null() { return this.IsNull("勘验人2"); }
+            public void Set勘验人2Null() { this["勘验人2"] = Convert.DBNull; }
+            public string 勘验人2单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验人2单位及职务"); } set { this["勘验人2单位及职务"] = value; } }
+            public bool Is勘验人2单位及职务Null() { return this.IsNull("勘验人2单位及职务"); }
+            public void Set勘验人2单位及职务Null() { this["勘验人2单位及职务"] = Convert.DBNull; }
+            public string 当事人1 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人1"); } set { this["当事人1"] = value; } }
+            public bool Is当事人1Null() { return this.IsNull("当事人1"); }
+            public void Set当事人1Null() { this["当事人1"] = Convert.DBNull; }
+            public string 当事人1单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人1单位及职务"); } set { this["当事人1单位及职务"] = value; } }
+            public bool Is当事人1单位及职务Null() { return this.IsNull("当事人1单位及职务"); }
+            public void Set当事人1单位及职务Null() { this["当事人1单位及职务"] = Convert.DBNull; }
+            public string 当事人2 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人2"); } set { this["当事人2"] = value; } }
+            public bool Is当事人2Null() { return this.IsNull("当事人2"); }
+            public void Set当事人2Null() { this["当事人2"] = Convert.DBNull; }
+            public string 当事人2单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人2单位及职务"); } set { this["当事人2单位及职务"] = value; } }
+            public bool Is当事人2单位及职务Null() { return this.IsNull("当事人2单位及职务"); }
+            public void Set当事人2单位及职务Null() { this["当事人2单位及职务"] = Convert.DBNull; }
+            public string 被邀请人 { get { return (string)global::BLL.TypedSchema.Value(this, "被邀请人"); } set { this["被邀请人"] = value; } }
+            public bool Is被邀请人Null() { return this.IsNull("被邀请人"); }
+            public void Set被邀请人Null() { this["被邀请人"] = Convert.DBNull; }
+            public string 被邀请人单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "被邀请人单位及职务"); } set { this["被邀请人单位及职务"] = value; } }
+            public bool Is被邀请人单位及职务Null() { return this.IsNull("被邀请人单位及职务"); }
+            public void Set被邀请人单位及职务Null() { this["被邀请人单位及职务"] = Convert.DBNull; }
+            public string 记录人 { get { return (string)global::BLL.TypedSchema.Value(this, "记录人"); } set { this["记录人"] = value; } }
+            public bool Is记录人Null() { return this.IsNull("记录人"); }
+            public void Set记录人Null() { this["记录人"] = Convert.DBNull; }
+            public string 记录人单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "记录人单位及职务"); } set { this["记录人单位及职务"] = value; } }
+            public bool Is记录人单位及职务Null() { return this.IsNull("记录人单位及职务"); }
+            public void Set记录人单位及职务Null() { this["记录人单位及职务"] = Convert.DBNull; }
+            public string 勘验情况 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验情况"); } set { this["勘验情况"] = value; } }
+            public bool Is勘验情况Null() { return this.IsNull("勘验情况"); }
+            public void Set勘验情况Null() { this["勘验情况"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+            public string 勘验人1证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验人1证件号"); } set { this["勘验人1证件号"] = value; } }
+            public bool Is勘验人1证件号Null() { return this.IsNull("勘验人1证件号"); }
+            public void Set勘验人1证件号Null() { this["勘验人1证件号"] = Convert.DBNull; }
+            public string 勘验人2证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验人2证件号"); } set { this["勘验人2证件号"] = value; } }
+            public bool Is勘验人2证件号Null() { return this.IsNull("勘验人2证件号"); }
+            public void Set勘验人2证件号Null() { this["勘验人2证件号"] = Convert.DBNull; }
+            public string 职务 { get { return (string)global::BLL.TypedSchema.Value(this, "职务"); } set { this["职务"] = value; } }
+            public bool Is职务Null() { return this.IsNull("职务"); }
+            public void Set职务Null() { this["职务"] = Convert.DBNull; }
+            public string 姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "姓名"); } set { this["姓名"] = value; } }
+            public bool Is姓名Null() { return this.IsNull("姓名"); }
+            public void Set姓名Null() { this["姓名"] = Convert.DBNull; }
+            public string 执法证号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法证号"); } set { this["执法证号"] = value; } }
+            public bool Is执法证号Null() { return this.IsNull("执法证号"); }
+            public void Set执法证号Null() { this["执法证号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E018抽样取证凭证DataTable : TypedTableBase<E018抽样取证凭证Row> {
+            public E018抽样取证凭证DataTable() {
+                this.TableName = "E018抽样取证凭证";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("被抽样取证单位", typeof(string));
+                this.Columns.Add("现场负责人", typeof(string));
+                this.Columns.Add("单位地址", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.Columns.Add("邮编", typeof(string));
+                this.Columns.Add("起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("抽样地点", typeof(string));
+                this.Columns.Add("序号1", typeof(string));
+                this.Columns.Add("证据物品名称1", typeof(string));
+                this.Columns.Add("规格及批号1", typeof(string));
+                this.Columns.Add("数量1", typeof(string));
+                this.Columns.Add("序号2", typeof(string));
+                this.Columns.Add("证据物品名称2", typeof(string));
+                this.Columns.Add("规格及批号2", typeof(string));
+                this.Columns.Add("数量2", typeof(string));
+                this.Columns.Add("序号3", typeof(string));
+                this.Columns.Add("证据物品名称3", typeof(string));
+                this.Columns.Add("规格及批号3", typeof(string));
+                this.Columns.Add("数量3", typeof(string));
+                this.Columns.Add("序号4", typeof(string));
+                this.Columns.Add("证据物品名称4", typeof(string));
+                this.Columns.Add("规格及批号4", typeof(string));
+                this.Columns.Add("数量4", typeof(string));
+                this.Columns.Add("序号5", typeof(string));
+                this.Columns.Add("证据物品名称5", typeof(string));
+                this.Columns.Add("规格及批号5", typeof(string));
+                this.Columns.Add("数量5", typeof(string));
+                this.Columns.Add("序号6", typeof(string));
+                this.Columns.Add("证据物品名称6", typeof(string));
+                this.Columns.Add("规格及批号6", typeof(string));
+                this.Columns.Add("数量6", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E018抽样取证凭证Row this[int index] { get { return (E018抽样取证凭证Row)this.Rows[index]; } }
+            public E018抽样取证凭证Row NewE018抽样取证凭证Row() { return (E018抽样取证凭证Row)this.NewRow(); }
+            public void AddE018抽样取证凭证Row(E018抽样取证凭证Row row) { this.Rows.Add(row); }
+            public E018抽样取证凭证Row AddE018抽样取证凭证Row(int 案件ID, string 被抽样取证单位, string 现场负责人, string 单位地址, string 联系电话, string 邮编, global::System.DateTime 起始时间, global::System.DateTime 截止时间, string 抽样地点, string 序号1, string 证据物品名称1, string 规格及批号1, string 数量1, string 序号2, string 证据物品名称2, string 规格及批号2, string 数量2, string 序号3, string 证据物品名称3, string 规格及批号3, string 数量3, string 序号4, string 证据物品名称4, string 规格及批号4, string 数量4, string 序号5, string 证据物品名称5, string 规格及批号5, string 数量5, string 序号6, string 证据物品名称6, string 规格及批号6, string 数量6, global::System.DateTime 日期, string 文书文号) {
+                E018抽样取证凭证Row row = (E018抽样取证凭证Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 被抽样取证单位, 现场负责人, 单位地址, 联系电话, 邮编, 起始时间, 截止时间, 抽样地点, 序号1, 证据物品名称1, 规格及批号1, 数量1, 序号2, 证据物品名称2, 规格及批号2, 数量2, 序号3, 证据物品名称3, 规格及批号3, 数量3, 序号4, 证据物品名称4, 规格及批号4, 数量4, 序号5, 证据物品名称5, 规格及批号5, 数量5, 序号6, 证据物品名称6, 规格及批号6, 数量6, 日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E018抽样取证凭证Row FindBy案件ID(int 案件ID) { return (E018抽样取证凭证Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE018抽样取证凭证Row(E018抽样取证凭证Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E018抽样取证凭证Row(builder); }
+            protected override Type GetRowType() { return typeof(E018抽样取证凭证Row); }
+            protected override DataTable CreateInstance() { return new E018抽样取证凭证DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E018抽样取证凭证Row : DataRow {
+            internal E018抽样取证凭证Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 被抽样取证单位 { get { return (string)global::BLL.TypedSchema.Value(this, "被抽样取证单位"); } set { this["被抽样取证单位"] = value; } }
+            public bool Is被抽样取证单位Null() { return this.IsNull("被抽样取证单位"); }
+            public void Set被抽样取证单位Null() { this["被抽样取证单位"] = Convert.DBNull; }
+            public string 现场负责人 { get { return (string)global::BLL.TypedSchema.Value(this, "现场负责人"); } set { this["现场负责人"] = value; } }
+            public bool Is现场负责人Null() { return this.IsNull("现场负责人"); }
+            public void Set现场负责人Null() { this["现场负责人"] = Convert.DBNull; }
+            public string 单位地址 { get { return (string)global::BLL.TypedSchema.Value(this, "单位地址"); } set { this["单位地址"] = value; } }
+            public bool Is单位地址Null() { return this.IsNull("单位地址"); }
+            public void Set单位地址Null() { this["单位地址"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
+            public string 邮编 { get { return (string)global::BLL.TypedSchema.Value(this, "邮编"); } set { this["邮编"] = value; } }
+            public bool Is邮编Null() { return this.IsNull("邮编"); }
+            public void Set邮编Null() { this["邮编"] = Convert.DBNull; }
+            public global::System.DateTime 起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "起始时间"); } set { this["起始时间"] = value; } }
+            public bool Is起始时间Null() { return this.IsNull("起始时间"); }
+            public void Set起始时间Null() { this["起始时间"] = Convert.DBNull; }
+            public global::System.DateTime 截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "截止时间"); } set { this["截止时间"] = value; } }
+            public bool Is截止时间Null() { return this.IsNull("截止时间"); }
+            public void Set截止时间Null() { this["截止时间"] = Convert.DBNull; }
+            public string 抽样地点 { get { return (string)global::BLL.TypedSchema.Value(this, "抽样地点"); } set { this["抽样地点"] = value; } }
+            public bool Is抽样地点Null() { return this.IsNull("抽样地点"); }
+            public void Set抽样地点Null() { this["抽样地点"] = Convert.DBNull; }
+            public string 序号1 { get { return (string)global::BLL.TypedSchema.Value(this, "序号1"); } set { this["序号1"] = value; } }
+            public bool Is序号1Null() { return this.IsNull("序号1"); }
+            public void Set序号1Null() { this["序号1"] = Convert.DBNull; }
+            public string 证据物品名称1 { get { return (string)global::BLL.TypedSchema.Value(this, "证据物品名称1"); } set { this["证据物品名称1"] = value; } }
+            public bool Is证据物品名称1Null() { return this.IsNull("证据物品名称1"); }
+            public void Set证据物品名称1Null() { this["证据物品名称1"] = Convert.DBNull; }
+            public string 规格及批号1 { get { return (string)global::BLL.TypedSchema.Value(this, "规格及批号1"); } set { this["规格及批号1"] = value; } }
+            public bool Is规格及批号1Null() { return this.IsNull("规格及批号1"); }
+            public void Set规格及批号1Null() { this["规格及批号1"] = Convert.DBNull; }
+            public string 数量1 { get { return (string)global::BLL.TypedSchema.Value(this, "数量1"); } set { this["数量1"] = value; } }
+            public bool Is数量1Null() { return this.IsNull("数量1"); }
+            public void Set数量1Null() { this["数量1"] = Convert.DBNull; }
+            public string 序号2 { get { return (string)global::BLL.TypedSchema.Value(this, "序号2"); } set { this["序号2"] = value; } }
+            public bool Is序号2Null() { return this.IsNull("序号2"); }
+            public void Set序号2Null() { this["序号2"] = Convert.DBNull; }
+            public string 证据物品名称2 { get { return (string)global::BLL.TypedSchema.Value(this, "证据物品名称2"); } set { this["证据物品名称2"] = value; } }
+            public bool Is证据物品名称2Null() { return this.IsNull("证据物品名称2"); }
+            public void Set证据物品名称2Null() { this["证据物品名称2"] = Convert.DBNull; }
+            public string 规格及批号2 { get { return (string)global::BLL.TypedSchema.Value(this, "规格及批号2"); } set { this["规格及批号2"] = value; } }
+            public bool Is规格及批号2Null() { return this.IsNull("规格及批号2"); }
+            public void Set规格及批号2Null() { this["规格及批号2"] = Convert.DBNull; }
+            public string 数量2 { get { return (string)global::BLL.TypedSchema.Value(this, "数量2"); } set { this["数量2"] = value; } }
+            public bool Is数量2Null() { return this.IsNull("数量2"); }
+            public void Set数量2Null() { this["数量2"] = Convert.DBNull; }
+            public string 序号3 { get { return (string)global::BLL.TypedSchema.Value(this, "序号3"); } set { this["序号3"] = value; } }
+            public bool Is序号3Null() { return this.IsNull("序号3"); }
+            public void Set序号3Null() { this["序号3"] = Convert.DBNull; }
+            public string 证据物品名称3 { get { return (string)global::BLL.TypedSchema.Value(this, "证据物品名称3"); } set { this["证据物品名称3"] = value; } }
+            public bool Is证据物品名称3Null() { return this.IsNull("证据物品名称3"); }
+            public void Set证据物品名称3Null() { this["证据物品名称3"] = Convert.DBNull; }
+            public string 规格及批号3 { get { return (string)global::BLL.TypedSchema.Value(this, "规格及批号3"); } set { this["规格及批号3"] = value; } }
+            public bool Is规格及批号3Null() { return this.IsNull("规格及批号3"); }
+            public void Set规格及批号3Null() { this["规格及批号3"] = Convert.DBNull; }
+            public string 数量3 { get { return (string)global::BLL.TypedSchema.Value(this, "数量3"); } set { this["数量3"] = value; } }
+            public bool Is数量3Null() { return this.IsNull("数量3"); }
+            public void Set数量3Null() { this["数量3"] = Convert.DBNull; }
+            public string 序号4 { get { return (string)global::BLL.TypedSchema.Value(this, "序号4"); } set { this["序号4"] = value; } }
+            public bool Is序号4Null() { return this.IsNull("序号4"); }
+            public void Set序号4Null() { this["序号4"] = Convert.DBNull; }
+            public string 证据物品名称4 { get { return (string)global::BLL.TypedSchema.Value(this, "证据物品名称4"); } set { this["证据物品名称4"] = value; } }
+            public bool Is证据物品名称4Null() { return this.IsNull("证据物品名称4"); }
+            public void Set证据物品名称4Null() { this["证据物品名称4"] = Convert.DBNull; }
+            public string 规格及批号4 { get { return (string)global::BLL.TypedSchema.Value(this, "规格及批号4"); } set { this["规格及批号4"] = value; } }
+            public bool Is规格及批号4Null() { return this.IsNull("规格及批号4"); }
+            public void Set规格及批号4Null() { this["规格及批号4"] = Convert.DBNull; }
+            public string 数量4 { get { return (string)global::BLL.TypedSchema.Value(this, "数量4"); } set { this["数量4"] = value; } }
+            public bool Is数量4Null() { return this.IsNull("数量4"); }
+            public void Set数量4Null() { this["数量4"] = Convert.DBNull; }
+            public string 序号5 { get { return (string)global::BLL.TypedSchema.Value(this, "序号5"); } set { this["序号5"] = value; } }
+            public bool Is序号5Null() { return this.IsNull("序号5"); }
+            public void Set序号5Null() { this["序号5"] = Convert.DBNull; }
+            public string 证据物品名称5 { get { return (string)global::BLL.TypedSchema.Value(this, "证据物品名称5"); } set { this["证据物品名称5"] = value; } }
+            public bool Is证据物品名称5Null() { return this.IsNull("证据物品名称5"); }
+            public void Set证据物品名称5Null() { this["证据物品名称5"] = Convert.DBNull; }
+            public string 规格及批号5 { get { return (string)global::BLL.TypedSchema.Value(this, "规格及批号5"); } set { this["规格及批号5"] = value; } }
+            public bool Is规格及批号5Null() { return this.IsNull("规格及批号5"); }
+            public void Set规格及批号5Null() { this["规格及批号5"] = Convert.DBNull; }
+            public string 数量5 { get { return (string)global::BLL.TypedSchema.Value(this, "数量5"); } set { this["数量5"] = value; } }
+            public bool Is数量5Null() { return this.IsNull("数量5"); }
+            public void Set数量5Null() { this["数量5"] = Convert.DBNull; }
+            public string 序号6 { get { return (string)global::BLL.TypedSchema.Value(this, "序号6"); } set { this["序号6"] = value; } }
+            public bool Is序号6Null() { return this.IsNull("序号6"); }
+            public void Set序号6Null() { this["序号6"] = Convert.DBNull; }
+            public string 证据物品名称6 { get { return (string)global::BLL.TypedSchema.Value(this, "证据物品名称6"); } set { this["证据物品名称6"] = value; } }
+            public bool Is证据物品名称6Null() { return this.IsNull("证据物品名称6"); }
+            public void Set证据物品名称6Null() { this["证据物品名称6"] = Convert.DBNull; }
+            public string 规格及批号6 { get { return (string)global::BLL.TypedSchema.Value(this, "规格及批号6"); } set { this["规格及批号6"] = value; } }
+            public bool Is规格及批号6Null() { return this.IsNull("规格及批号6"); }
+            public void Set规格及批号6Null() { this["规格及批号6"] = Convert.DBNull; }
+            public string 数量6 { get { return (string)global::BLL.TypedSchema.Value(this, "数量6"); } set { this["数量6"] = value; } }
+            public bool Is数量6Null() { return this.IsNull("数量6"); }
+            public void Set数量6Null() { this["数量6"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E021先行登记保存证据处理审批表DataTable : TypedTableBase<E021先行登记保存证据处理审批表Row> {
+            public E021先行登记保存证据处理审批表DataTable() {
+                this.TableName = "E021先行登记保存证据处理审批表";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("提请理由及依据", typeof(string));
+                this.Columns.Add("承办人意见", typeof(string));
+                this.Columns.Add("承办人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("承办机构意见", typeof(string));
+                this.Columns.Add("承办机构负责人签名", typeof(string));
+                this.Columns.Add("承办机构负责人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("审核意见", typeof(string));
+                this.Columns.Add("审核人签名", typeof(string));
+                this.Columns.Add("审核人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("审批意见", typeof(string));
+                this.Columns.Add("审批人签名", typeof(string));
+                this.Columns.Add("审批人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E021先行登记保存证据处理审批表Row this[int index] { get { return (E021先行登记保存证据处理审批表Row)this.Rows[index]; } }
+            public E021先行登记保存证据处理审批表Row NewE021先行登记保存证据处理审批表Row() { return (E021先行登记保存证据处理审批表Row)this.NewRow(); }
+            public void AddE021先行登记保存证据处理审批表Row(E021先行登记保存证据处理审批表Row row) { this.Rows.Add(row); }
+            public E021先行登记保存证据处理审批表Row AddE021先行登记保存证据处理审批表Row(int 案件ID, string 提请理由及依据, string 承办人意见, global::System.DateTime 承办人签名日期, string 承办机构意见, string 承办机构负责人签名, global::System.DateTime 承办机构负责人签名日期, string 审核意见, string 审核人签名, global::System.DateTime 审核人签名日期, string 审批意见, string 审批人签名, global::System.DateTime 审批人签名日期, string 文书文号) {
+                E021先行登记保存证据处理审批表Row row = (E021先行登记保存证据处理审批表Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 提请理由及依据, 承办人意见, 承办人签名日期, 承办机构意见, 承办机构负责人签名, 承办机构负责人签名日期, 审核意见, 审核人签名, 审核人签名日期, 审批意见, 审批人签名, 审批人签名日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E021先行登记保存证据处理审批表Row FindBy案件ID(int 案件ID) { return (E021先行登记保存证据处理审批表Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE021先行登记保存证据处理审批表Row(E021先行登记保存证据处理审批表Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E021先行登记保存证据处理审批表Row(builder); }
+            protected override Type GetRowType() { return typeof(E021先行登记保存证据处理审批表Row); }
+            protected override DataTable CreateInstance() { return new E021先行登记保存证据处理审批表DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E021先行登记保存证据处理审批表Row : DataRow {
+            internal E021先行登记保存证据处理审批表Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 提请理由及依据 { get { return (string)global::BLL.TypedSchema.Value(this, "提请理由及依据"); } set { this["提请理由及依据"] = value; } }
+            public bool Is提请理由及依据Null() { return this.IsNull("提请理由及依据"); }
+            public void Set提请理由及依据Null() { this["提请理由及依据"] = Convert.DBNull; }
+            public string 承办人意见 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人意见"); } set { this["承办人意见"] = value; } }
+            public bool Is承办人意见Null() { return this.IsNull("承办人意见"); }
+            public void Set承办人意见Null() { this["承办人意见"] = Convert.DBNull; }
+            public global::System.DateTime 承办人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "承办人签名日期"); } set { this["承办人签名日期"] = value; } }
+            public bool Is承办人签名日期Null() { return this.IsNull("承办人签名日期"); }
+            public void Set承办人签名日期Null() { this["承办人签名日期"] = Convert.DBNull; }
+            public string 承办机构意见 { get { return (string)global::BLL.TypedSchema.Value(this, "承办机构意见"); } set { this["承办机构意见"] = value; } }
+            public bool Is承办机构意见Null() { return this.IsNull("承办机构意见"); }
+            public void Set承办机构意见Null() { this["承办机构意见"] = Convert.DBNull; }
+            public string 承办机构负责人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "承办机构负责人签名"); } set { this["承办机构负责人签名"] = value; } }
+            public bool Is承办机构负责人签名Null() { return this.IsNull("承办机构负责人签名"); }
+            public void Set承办机构负责人签名Null() { this["承办机构负责人签名"] = Convert.DBNull; }
+            public global::System.DateTime 承办机构负责人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "承办机构负责人签名日期"); } set { this["承办机构负责人签名日期"] = value; } }
+            public bool Is承办机构负责人签名日期Null() { return this.IsNull("承办机构负责人签名日期"); }
+            public void Set承办机构负责人签名日期Null() { this["承办机构负责人签名日期"] = Convert.DBNull; }
+            public string 审核意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审核意见"); } set { this["审核意见"] = value; } }
+            public bool Is审核意见Null() { return this.IsNull("审核意见"); }
+            public void Set审核意见Null() { this["审核意见"] = Convert.DBNull; }
+            public string 审核人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审核人签名"); } set { this["审核人签名"] = value; } }
+            public bool Is审核人签名Null() { return this.IsNull("审核人签名"); }
+            public void Set审核人签名Null() { this["审核人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审核人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审核人签名日期"); } set { this["审核人签名日期"] = value; } }
+            public bool Is审核人签名日期Null() { return this.IsNull("审核人签名日期"); }
+            public void Set审核人签名日期Null() { this["审核人签名日期"] = Convert.DBNull; }
+            public string 审批意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审批意见"); } set { this["审批意见"] = value; } }
+            public bool Is审批意见Null() { return this.IsNull("审批意见"); }
+            public void Set审批意见Null() { this["审批意见"] = Convert.DBNull; }
+            public string 审批人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审批人签名"); } set { this["审批人签名"] = value; } }
+            public bool Is审批人签名Null() { return this.IsNull("审批人签名"); }
+            public void Set审批人签名Null() { this["审批人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审批人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审批人签名日期"); } set { this["审批人签名日期"] = value; } }
+            public bool Is审批人签名日期Null() { return this.IsNull("审批人签名日期"); }
+            public void Set审批人签名日期Null() { this["审批人签名日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E023鉴定委托书DataTable : TypedTableBase<E023鉴定委托书Row> {
+            public E023鉴定委托书DataTable() {
+                this.TableName = "E023鉴定委托书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("委托鉴定单位", typeof(string));
+                this.Columns.Add("物品名称1", typeof(string));
+                this.Columns.Add("规格型号1", typeof(string));
+                this.Columns.Add("数量1", typeof(string));
+                this.Columns.Add("备注1", typeof(string));
+                this.Columns.Add("物品名称2", typeof(string));
+                this.Columns.Add("规格型号2", typeof(string));
+                this.Columns.Add("数量2", typeof(string));
+                this.Columns.Add("备注2", typeof(string));
+                this.Columns.Add("物品名称3", typeof(string));
+                this.Columns.Add("规格型号3", typeof(string));
+                this.Columns.Add("数量3", typeof(string));
+                this.Columns.Add("备注3", typeof(string));
+                this.Columns.Add("鉴定要求", typeof(string));
+                this.Columns.Add("提交结果日期", typeof(global::System.DateTime));
+                this.Columns.Add("联系人", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E023鉴定委托书Row this[int index] { get { return (E023鉴定委托书Row)this.Rows[index]; } }
+            public E023鉴定委托书Row NewE023鉴定委托书Row() { return (E023鉴定委托书Row)this.NewRow(); }
+            public void AddE023鉴定委托书Row(E023鉴定委托书Row row) { this.Rows.Add(row); }
+            public E023鉴定委托书Row AddE023鉴定委托书Row(int 案件ID, string 委托鉴定单位, string 物品名称1, string 规格型号1, string 数量1, string 备注1, string 物品名称2, string 规格型号2, string 数量2, string 备注2, string 物品名称3, string 规格型号3, string 数量3, string 备注3, string 鉴定要求, global::System.DateTime 提交结果日期, string 联系人, string 联系电话, global::System.DateTime 日期, string 文书文号) {
+                E023鉴定委托书Row row = (E023鉴定委托书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 委托鉴定单位, 物品名称1, 规格型号1, 数量1, 备注1, 物品名称2, 规格型号2, 数量2, 备注2, 物品名称3, 规格型号3, 数量3, 备注3, 鉴定要求, 提交结果日期, 联系人, 联系电话, 日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E023鉴定委托书Row FindBy案件ID(int 案件ID) { return (E023鉴定委托书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE023鉴定委托书Row(E023鉴定委托书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E023鉴定委托书Row(builder); }
+            protected override Type GetRowType() { return typeof(E023鉴定委托书Row); }
+            protected override DataTable CreateInstance() { return new E023鉴定委托书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E023鉴定委托书Row : DataRow {
+            internal E023鉴定委托书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 委托鉴定单位 { get { return (string)global::BLL.TypedSchema.Value(this, "委托鉴定单位"); } set { this["委托鉴定单位"] = value; } }
+            public bool Is委托鉴定单位Null() { return this.IsNull("委托鉴定单位"); }
+            public void Set委托鉴定单位Null() { this["委托鉴定单位"] = Convert.DBNull; }
+            public string 物品名称1 { get { return (string)global::BLL.TypedSchema.Value(this, "物品名称1"); } set { this["物品名称1"] = value; } }
+            public bool Is物品名称1Null() { return this.IsNull("物品名称1"); }
+            public void Set物品名称1Null() { this["物品名称1"] = Convert.DBNull; }
+            public string 规格型号1 { get { return (string)global::BLL.TypedSchema.Value(this, "规格型号1"); } set { this["规格型号1"] = value; } }
+            public bool Is规格型号1Null() { return this.IsNull("规格型号1"); }
+            public void Set规格型号1Null() { this["规格型号1"] = Convert.DBNull; }
+            public string 数量1 { get { return (string)global::BLL.TypedSchema.Value(this, "数量1"); } set { this["数量1"] = value; } }
+            public bool Is数量1Null() { return this.IsNull("数量1"); }
+            public void Set数量1Null() { this["数量1"] = Convert.DBNull; }
+            public string 备注1 { get { return (string)global::BLL.TypedSchema.Value(this, "备注1"); } set { this["备注1"] = value; } }
+            public bool Is备注1Null() { return this.IsNull("备注1"); }
+            public void Set备注1Null() { this["备注1"] = Convert.DBNull; }
+            public string 物品名称2 { get { return (string)global::BLL.TypedSchema.Value(this, "物品名称2"); } set { this["物品名称2"] = value; } }
+            public bool Is物品名称2Null() { return this.IsNull("物品名称2"); }
+            public void Set物品名称2Null() { this["物品名称2"] = Convert.DBNull; }
+            public string 规格型号2 { get { return (string)global::BLL.TypedSchema.Value(this, "规格型号2"); } set { this["规格型号2"] = value; } }
+            public bool Is规格型号2Null() { return this.IsNull("规格型号2"); }
+            public void Set规格型号2Null() { this["规格型号2"] = Convert.DBNull; }
+            public string 数量2 { get { return (string)global::BLL.TypedSchema.Value(this, "数量2"); } set { this["数量2"] = value; } }
+            public bool Is数量2Null() { return this.IsNull("数量2"); }
+            public void Set数量2Null() { this["数量2"] = Convert.DBNull; }
+            public string 备注2 { get { return (string)global::BLL.TypedSchema.Value(this, "备注2"); } set { this["备注2"] = value; } }
+            public bool Is备注2Null() { return this.IsNull("备注2"); }
+            public void Set备注2Null() { this["备注2"] = Convert.DBNull; }
+            public string 物品名称3 { get { return (string)global::BLL.TypedSchema.Value(this, "物品名称3"); } set { this["物品名称3"] = value; } }
+            public bool Is物品名称3Null() { return this.IsNull("物品名称3"); }
+            public void Set物品名称3Null() { this["物品名称3"] = Convert.DBNull; }
+            public string 规格型号3 { get { return (string)global::BLL.TypedSchema.Value(this, "规格型号3"); } set { this["规格型号3"] = value; } }
+            public bool Is规格型号3Null() { return this.IsNull("规格型号3"); }
+            public void Set规格型号3Null() { this["规格型号3"] = Convert.DBNull; }
+            public string 数量3 { get { return (string)global::BLL.TypedSchema.Value(this, "数量3"); } set { this["数量3"] = value; } }
+            public bool Is数量3Null() { return this.IsNull("数量3"); }
+            public void Set数量3Null() { this["数量3"] = Convert.DBNull; }
+            public string 备注3 { get { return (string)global::BLL.TypedSchema.Value(this, "备注3"); } set { this["备注3"] = value; } }
+            public bool Is备注3Null() { return this.IsNull("备注3"); }
+            public void Set备注3Null() { this["备注3"] = Convert.DBNull; }
+            public string 鉴定要求 { get { return (string)global::BLL.TypedSchema.Value(this, "鉴定要求"); } set { this["鉴定要求"] = value; } }
+            public bool Is鉴定要求Null() { return this.IsNull("鉴定要求"); }
+            public void Set鉴定要求Null() { this["鉴定要求"] = Convert.DBNull; }
+            public global::System.DateTime 提交结果日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "提交结果日期"); } set { this["提交结果日期"] = value; } }
+            public bool Is提交结果日期Null() { return this.IsNull("提交结果日期"); }
+            public void Set提交结果日期Null() { this["提交结果日期"] = Convert.DBNull; }
+            public string 联系人 { get { return (string)global::BLL.TypedSchema.Value(this, "联系人"); } set { this["联系人"] = value; } }
+            public bool Is联系人Null() { return this.IsNull("联系人"); }
+            public void Set联系人Null() { this["联系人"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E025当事人陈述申辩笔录DataTable : TypedTableBase<E025当事人陈述申辩笔录Row> {
+            public E025当事人陈述申辩笔录DataTable() {
+                this.TableName = "E025当事人陈述申辩笔录";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("陈述申辩记录", typeof(string));
+                this.Columns.Add("起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("地点", typeof(string));
+                this.Columns.Add("陈述申辩人", typeof(string));
+                this.Columns.Add("性别", typeof(string));
+                this.Columns.Add("职务", typeof(string));
+                this.Columns.Add("工作单位", typeof(string));
+                this.Columns.Add("电话", typeof(string));
+                this.Columns.Add("联系地址", typeof(string));
+                this.Columns.Add("邮编", typeof(string));
+                this.Columns.Add("记录人", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E025当事人陈述申辩笔录Row this[int index] { get { return (E025当事人陈述申辩笔录Row)this.Rows[index]; } }
+            public E025当事人陈述申辩笔录Row NewE025当事人陈述申辩笔录Row() { return (E025当事人陈述申辩笔录Row)this.NewRow(); }
+            public void AddE025当事人陈述申辩笔录Row(E025当事人陈述申辩笔录Row row) { this.Rows.Add(row); }
+            public E025当事人陈述申辩笔录Row AddE025当事人陈述申辩笔录Row(int 案件ID, string 陈述申辩记录, global::System.DateTime 起始时间, global::System.DateTime 截止时间, string 地点, string 陈述申辩人, string 性别, string 职务, string 工作单位, string 电话, string 联系地址, string 邮编, string 记录人, global::System.DateTime 日期) {
+                E025当事人陈述申辩笔录Row row = (E025当事人陈述申辩笔录Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 陈述申辩记录, 起始时间, 截止时间, 地点, 陈述申辩人, 性别, 职务, 工作单位, 电话, 联系地址, 邮编, 记录人, 日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E025当事人陈述申辩笔录Row FindBy案件ID(int 案件ID) { return (E025当事人陈述申辩笔录Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE025当事人陈述申辩笔录Row(E025当事人陈述申辩笔录Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E025当事人陈述申辩笔录Row(builder); }
+            protected override Type GetRowType() { return typeof(E025当事人陈述申辩笔录Row); }
+            protected override DataTable CreateInstance() { return new E025当事人陈述申辩笔录DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E025当事人陈述申辩笔录Row : DataRow {
+            internal E025当事人陈述申辩笔录Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 陈述申辩记录 { get { return (string)global::BLL.TypedSchema.Value(this, "陈述申辩记录"); } set { this["陈述申辩记录"] = value; } }
+            public bool Is陈述申辩记录Null() { return this.IsNull("陈述申辩记录"); }
+            public void Set陈述申辩记录Null() { this["陈述申辩记录"] = Convert.DBNull; }
+            public global::System.DateTime 起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "起始时间"); } set { this["起始时间"] = value; } }
+            public bool Is起始时间Null() { return this.IsNull("起始时间"); }
+            public void Set起始时间Null() { this["起始时间"] = Convert.DBNull; }
+            public global::System.DateTime 截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "截止时间"); } set { this["截止时间"] = value; } }
+            public bool Is截止时间Null() { return this.IsNull("截止时间"); }
+            public void Set截止时间Null() { this["截止时间"] = Convert.DBNull; }
+            public string 地点 { get { return (string)global::BLL.TypedSchema.Value(this, "地点"); } set { this["地点"] = value; } }
+            public bool Is地点Null() { return this.IsNull("地点"); }
+            public void Set地点Null() { this["地点"] = Convert.DBNull; }
+            public string 陈述申辩人 { get { return (string)global::BLL.TypedSchema.Value(this, "陈述申辩人"); } set { this["陈述申辩人"] = value; } }
+            public bool Is陈述申辩人Null() { return this.IsNull("陈述申辩人"); }
+            public void Set陈述申辩人Null() { this["陈述申辩人"] = Convert.DBNull; }
+            public string 性别 { get { return (string)global::BLL.TypedSchema.Value(this, "性别"); } set { this["性别"] = value; } }
+            public bool Is性别Null() { return this.IsNull("性别"); }
+            public void Set性别Null() { this["性别"] = Convert.DBNull; }
+            public string 职务 { get { return (string)global::BLL.TypedSchema.Value(this, "职务"); } set { this["职务"] = value; } }
+            public bool Is职务Null() { return this.IsNull("职务"); }
+            public void Set职务Null() { this["职务"] = Convert.DBNull; }
+            public string 工作单位 { get { return (string)global::BLL.TypedSchema.Value(this, "工作单位"); } set { this["工作单位"] = value; } }
+            public bool Is工作单位Null() { return this.IsNull("工作单位"); }
+            public void Set工作单位Null() { this["工作单位"] = Convert.DBNull; }
+            public string 电话 { get { return (string)global::BLL.TypedSchema.Value(this, "电话"); } set { this["电话"] = value; } }
+            public bool Is电话Null() { return this.IsNull("电话"); }
+            public void Set电话Null() { this["电话"] = Convert.DBNull; }
+            public string 联系地址 { get { return (string)global::BLL.TypedSchema.Value(this, "联系地址"); } set { this["联系地址"] = value; } }
+            public bool Is联系地址Null() { return this.IsNull("联系地址"); }
+            public void Set联系地址Null() { this["联系地址"] = Convert.DBNull; }
+            public string 邮编 { get { return (string)global::BLL.TypedSchema.Value(this, "邮编"); } set { this["邮编"] = value; } }
+            public bool Is邮编Null() { return this.IsNull("邮编"); }
+            public void Set邮编Null() { this["邮编"] = Convert.DBNull; }
+            public string 记录人 { get { return (string)global::BLL.TypedSchema.Value(this, "记录人"); } set { this["记录人"] = value; } }
+            public bool Is记录人Null() { return this.IsNull("记录人"); }
+            public void Set记录人Null() { this["记录人"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E028听证笔录DataTable : TypedTableBase<E028听证笔录Row> {
+            public E028听证笔录DataTable() {
+                this.TableName = "E028听证笔录";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("主持听证机关", typeof(string));
+                this.Columns.Add("听证地点", typeof(string));
+                this.Columns.Add("听证起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("听证截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("主持人", typeof(string));
+                this.Columns.Add("听证员1", typeof(string));
+                this.Columns.Add("听证员2", typeof(string));
+                this.Columns.Add("书记员", typeof(string));
+                this.Columns.Add("委托代理人1", typeof(string));
+                this.Columns.Add("委托代理人1性别", typeof(string));
+                this.Columns.Add("委托代理人1年龄", typeof(string));
+                this.Columns.Add("委托代理人1工作单位及职务", typeof(string));
+                this.Columns.Add("委托代理人2", typeof(string));
+                this.Columns.Add("委托代理人2性别", typeof(string));
+                this.Columns.Add("委托代理人2年龄", typeof(string));
+                this.Columns.Add("委托代理人2工作单位及职务", typeof(string));
+                this.Columns.Add("第三人", typeof(string));
+                this.Columns.Add("其他参与人员", typeof(string));
+                this.Columns.Add("听证记录", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E028听证笔录Row this[int index] { get { return (E028听证笔录Row)this.Rows[index]; } }
+            public E028听证笔录Row NewE028听证笔录Row() { return (E028听证笔录Row)this.NewRow(); }
+            public void AddE028听证笔录Row(E028听证笔录Row row) { this.Rows.Add(row); }
+            public E028听证笔录Row AddE028听证笔录Row(int 案件ID, string 主持听证机关, string 听证地点, global::System.DateTime 听证起始时间, global::System.DateTime 听证截止时间, string 主持人, string 听证员1, string 听证员2, string 书记员, string 委托代理人1, string 委托代理人1性别, string 委托代理人1年龄, string 委托代理人1工作单位及职务, string 委托代理人2, string 委托代理人2性别, string 委托代理人2年龄, string 委托代理人2工作单位及职务, string 第三人, string 其他参与人员, string 听证记录, global::System.DateTime 日期) {
+                E028听证笔录Row row = (E028听证笔录Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 主持听证机关, 听证地点, 听证起始时间, 听证截止时间, 主持人, 听证员1, 听证员2, 书记员, 委托代理人1, 委托代理人1性别, 委托代理人1年龄, 委托代理人1工作单位及职务, 委托代理人2, 委托代理人2性别, 委托代理人2年龄, 委托代理人2工作单位及职务, 第三人, 其他参与人员, 听证记录, 日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E028听证笔录Row FindBy案件ID(int 案件ID) { return (E028听证笔录Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE028听证笔录Row(E028听证笔录Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E028听证笔录Row(builder); }
+            protected override Type GetRowType() { return typeof(E028听证笔录Row); }
+            protected override DataTable CreateInstance() { return new E028听证笔录DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E028听证笔录Row : DataRow {
+            internal E028听证笔录Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 主持听证机关 { get { return (string)global::BLL.TypedSchema.Value(this, "主持听证机关"); } set { this["主持听证机关"] = value; } }
+            public bool Is主持听证机关Null() { return this.IsNull("主持听证机关"); }
+            public void Set主持听证机关Null() { this["主持听证机关"] = Convert.DBNull; }
+            public string 听证地点 { get { return (string)global::BLL.TypedSchema.Value(this, "听证地点"); } set { this["听证地点"] = value; } }
+            public bool Is听证地点Null() { return this.IsNull("听证地点"); }
+            public void Set听证地点Null() { this["听证地点"] = Convert.DBNull; }
+            public global::System.DateTime 听证起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "听证起始时间"); } set { this["听证起始时间"] = value; } }
+            public bool Is听证起始时间Null() { return this.IsNull("听证起始时间"); }
+            public void Set听证起始时间Null() { this["听证起始时间"] = Convert.DBNull; }
+            public global::System.DateTime 听证截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "听证截止时间"); } set { this["听证截止时间"] = value; } }
+            public bool Is听证截止时间Null() { return this.IsNull("听证截止时间"); }
+            public void Set听证截止时间Null() { this["听证截止时间"] = Convert.DBNull; }
+            public string 主持人 { get { return (string)global::BLL.TypedSchema.Value(this, "主持人"); } set { this["主持人"] = value; } }
+            public bool Is主持人Null() { return this.IsNull("主持人"); }
+            public void Set主持人Null() { this["主持人"] = Convert.DBNull; }
+            public string 听证员1 { get { return (string)global::BLL.TypedSchema.Value(this, "听证员1"); } set { this["听证员1"] = value; } }
+            public bool Is听证员1Null() { return this.IsNull("听证员1"); }
+            public void Set听证员1Null() { this["听证员1"] = Convert.DBNull; }
+            public string 听证员2 { get { return (string)global::BLL.TypedSchema.Value(this, "听证员2"); } set { this["听证员2"] = value; } }
+            public bool Is听证员2Null() { return this.IsNull("听证员2"); }
+            public void Set听证员2Null() { this["听证员2"] = Convert.DBNull; }
+            public string 书记员 { get { return (string)global::BLL.TypedSchema.Value(this, "书记员"); } set { this["书记员"] = value; } }
+            public bool Is书记员Null() { return this.IsNull("书记员"); }
+            public void Set书记员Null() { this["书记员"] = Convert.DBNull; }
+            public string 委托代理人1 { get { return (string)global::BLL.TypedSchema.Value(this, "委托代理人1"); } set { this["委托代理人1"] = value; } }
+            public bool Is委托代理人1Null() { return this.IsNull("委托代理人1"); }
+            public void Set委托代理人1Null() { this["委托代理人1"] = Convert.DBNull; }
+            public string 委托代理人1性别 { get { return (string)global::BLL.TypedSchema.Value(this, "委托代理人1性别"); } set { this["委托代理人1性别"] = value; } }
+            public bool Is委托代理人1性别Null() { return this.IsNull("委托代理人1性别"); }
+            public void Set委托代理人1性别Null() { this["委托代理人1性别"] = Convert.DBNull; }
+            public string 委托代理人1年龄 { get { return (string)global::BLL.TypedSchema.Value(this, "委托代理人1年龄"); } set { this["委托代理人1年龄"] = value; } }
+            public bool Is委托代理人1年龄Null() { return this.IsNull("委托代理人1年龄"); }
+            public void Set委托代理人1年龄Null() { this["委托代理人1年龄"] = Convert.DBNull; }
+            public string 委托代理人1工作单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "委托代理人1工作单位及职务"); } set { this["委托代理人1工作单位及职务"] = value; } }
+            public bool Is委托代理人1工作单位及职务Null() { return this.IsNull("委托代理人1工作单位及职务"); }
+            public void Set委托代理人1工作单位及职务Null() { this["委托代理人1工作单位及职务"] = Convert.DBNull; }
+            public string 委托代理人2 { get { return (string)global::BLL.TypedSchema.Value(this, "委托代理人2"); } set { this["委托代理人2"] = value; } }
+            public bool Is委托代理人2Null() { return this.IsNull("委托代理人2"); }
+            public void Set委托代理人2Null() { this["委托代理人2"] = Convert.DBNull; }
+            public string 委托代理人2性别 { get { return (string)global::BLL.TypedSchema.Value(this, "委托代理人2性别"); } set { this["委托代理人2性别"] = value; } }
+            public bool Is委托代理人2性别Null() { return this.IsNull("委托代理人2性别"); }
+            public void Set委托代理人2性别Null() { this["委托代理人2性别"] = Convert.DBNull; }
+            public string 委托代理人2年龄 { get { return (string)global::BLL.TypedSchema.Value(this, "委托代理人2年龄"); } set { this["委托代理人2年龄"] = value; } }
+            public bool Is委托代理人2年龄Null() { return this.IsNull("委托代理人2年龄"); }
+            public void Set委托代理人2年龄Null() { this["委托代理人2年龄"] = Convert.DBNull; }
+            public string 委托代理人2工作单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "委托代理人2工作单位及职务"); } set { this["委托代理人2工作单位及职务"] = value; } }
+            public bool Is委托代理人2工作单位及职务Null() { return this.IsNull("委托代理人2工作单位及职务"); }
+            public void Set委托代理人2工作单位及职务Null() { this["委托代理人2工作单位及职务"] = Convert.DBNull; }
+            public string 第三人 { get { return (string)global::BLL.TypedSchema.Value(this, "第三人"); } set { this["第三人"] = value; } }
+            public bool Is第三人Null() { return this.IsNull("第三人"); }
+            public void Set第三人Null() { this["第三人"] = Convert.DBNull; }
+            public string 其他参与人员 { get { return (string)global::BLL.TypedSchema.Value(this, "其他参与人员"); } set { this["其他参与人员"] = value; } }
+            public bool Is其他参与人员Null() { return this.IsNull("其他参与人员"); }
+            public void Set其他参与人员Null() { this["其他参与人员"] = Convert.DBNull; }
+            public string 听证记录 { get { return (string)global::BLL.TypedSchema.Value(this, "听证记录"); } set { this["听证记录"] = value; } }
+            public bool Is听证记录Null() { return this.IsNull("听证记录"); }
+            public void Set听证记录Null() { this["听证记录"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E029听证会报告书DataTable : TypedTableBase<E029听证会报告书Row> {
+            public E029听证会报告书DataTable() {
+                this.TableName = "E029听证会报告书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("主持人", typeof(string));
+                this.Columns.Add("听证员1", typeof(string));
+                this.Columns.Add("听证员2", typeof(string));
+                this.Columns.Add("书记员", typeof(string));
+                this.Columns.Add("听证会基本情况摘要", typeof(string));
+                this.Columns.Add("听证主持人意见", typeof(string));
+                this.Columns.Add("听证主持人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("负责人审核意见", typeof(string));
+                this.Columns.Add("负责人签名", typeof(string));
+                this.Columns.Add("负责人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E029听证会报告书Row this[int index] { get { return (E029听证会报告书Row)this.Rows[index]; } }
+            public E029听证会报告书Row NewE029听证会报告书Row() { return (E029听证会报告书Row)this.NewRow(); }
+            public void AddE029听证会报告书Row(E029听证会报告书Row row) { this.Rows.Add(row); }
+            public E029听证会报告书Row AddE029听证会报告书Row(int 案件ID, string 主持人, string 听证员1, string 听证员2, string 书记员, string 听证会基本情况摘要, string 听证主持人意见, global::System.DateTime 听证主持人签名日期, string 负责人审核意见, string 负责人签名, global::System.DateTime 负责人签名日期, string 文书文号) {
+                E029听证会报告书Row row = (E029听证会报告书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 主持人, 听证员1, 听证员2, 书记员, 听证会基本情况摘要, 听证主持人意见, 听证主持人签名日期, 负责人审核意见, 负责人签名, 负责人签名日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E029听证会报告书Row FindBy案件ID(int 案件ID) { return (E029听证会报告书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE029听证会报告书Row(E029听证会报告书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E029听证会报告书Row(builder); }
+            protected override Type GetRowType() { return typeof(E029听证会报告书Row); }
+            protected override DataTable CreateInstance() { return new E029听证会报告书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E029听证会报告书Row : DataRow {
+            internal E029听证会报告书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 主持人 { get { return (string)global::BLL.TypedSchema.Value(this, "主持人"); } set { this["主持人"] = value; } }
+            public bool Is主持人Null() { return this.IsNull("主持人"); }
+            public void Set主持人Null() { this["主持人"] = Convert.DBNull; }
+            public string 听证员1 { get { return (string)global::BLL.TypedSchema.Value(this, "听证员1"); } set { this["听证员1"] = value; } }
+            public bool Is听证员1Null() { return this.IsNull("听证员1"); }
+            public void Set听证员1Null() { this["听证员1"] = Convert.DBNull; }
+            public string 听证员2 { get { return (string)global::BLL.TypedSchema.Value(this, "听证员2"); } set { this["听证员2"] = value; } }
+            public bool Is听证员2Null() { return this.IsNull("听证员2"); }
+            public void Set听证员2Null() { this["听证员2"] = Convert.DBNull; }
+            public string 书记员 { get { return (string)global::BLL.TypedSchema.Value(this, "书记员"); } set { this["书记员"] = value; } }
+            public bool Is书记员Null() { return this.IsNull("书记员"); }
+            public void Set书记员Null() { this["书记员"] = Convert.DBNull; }
+            public string 听证会基本情况摘要 { get { return (string)global::BLL.TypedSchema.Value(this, "听证会基本情况摘要"); } set { this["听证会基本情况摘要"] = value; } }
+            public bool Is听证会基本情况摘要Null() { return this.IsNull("听证会基本情况摘要"); }
+            public void Set听证会基本情况摘要Null() { this["听证会基本情况摘要"] = Convert.DBNull; }
+            public string 听证主持人意见 { get { return (string)global::BLL.TypedSchema.Value(this, "听证主持人意见"); } set { this["听证主持人意见"] = value; } }
+            public bool Is听证主持人意见Null() { return this.IsNull("听证主持人意见"); }
+            public void Set听证主持人意见Null() { this["听证主持人意见"] = Convert.DBNull; }
+            public global::System.DateTime 听证主持人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "听证主持人签名日期"); } set { this["听证主持人签名日期"] = value; } }
+            public bool Is听证主持人签名日期Null() { return this.IsNull("听证主持人签名日期"); }
+            public void Set听证主持人签名日期Null() { this["听证主持人签名日期"] = Convert.DBNull; }
+            public string 负责人审核意见 { get { return (string)global::BLL.TypedSchema.Value(this, "负责人审核意见"); } set { this["负责人审核意见"] = value; } }
+            public bool Is负责人审核意见Null() { return this.IsNull("负责人审核意见"); }
+            public void Set负责人审核意见Null() { this["负责人审核意见"] = Convert.DBNull; }
+            public string 负责人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "负责人签名"); } set { this["负责人签名"] = value; } }
+            public bool Is负责人签名Null() { return this.IsNull("负责人签名"); }
+            public void Set负责人签名Null() { this["负责人签名"] = Convert.DBNull; }
+            public global::System.DateTime 负责人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "负责人签名日期"); } set { this["负责人签名日期"] = value; } }
+            public bool Is负责人签名日期Null() { return this.IsNull("负责人签名日期"); }
+            public void Set负责人签名日期Null() { this["负责人签名日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E030案件处理呈批表DataTable : TypedTableBase<E030案件处理呈批表Row> {
+            public E030案件处理呈批表DataTable() {
+                this.TableName = "E030案件处理呈批表";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("违法事实及处罚依据", typeof(string));
+                this.Columns.Add("当事人的申辩意见", typeof(string));
+                this.Columns.Add("承办人意见", typeof(string));
+                this.Columns.Add("承办人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("审核意见", typeof(string));
+                this.Columns.Add("审核人签名", typeof(string));
+                this.Columns.Add("审核人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("审批意见", typeof(string));
+                this.Columns.Add("审批人签名", typeof(string));
+                this.Columns.Add("审批人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E030案件处理呈批表Row this[int index] { get { return (E030案件处理呈批表Row)this.Rows[index]; } }
+            public E030案件处理呈批表Row NewE030案件处理呈批表Row() { return (E030案件处理呈批表Row)this.NewRow(); }
+            public void AddE030案件处理呈批表Row(E030案件处理呈批表Row row) { this.Rows.Add(row); }
+            public E030案件处理呈批表Row AddE030案件处理呈批表Row(int 案件ID, string 违法事实及处罚依据, string 当事人的申辩意见, string 承办人意见, global::System.DateTime 承办人签名日期, string 审核意见, string 审核人签名, global::System.DateTime 审核人签名日期, string 审批意见, string 审批人签名, global::System.DateTime 审批人签名日期, string 文书文号) {
+                E030案件处理呈批表Row row = (E030案件处理呈批表Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 违法事实及处罚依据, 当事人的申辩意见, 承办人意见, 承办人签名日期, 审核意见, 审核人签名, 审核人签名日期, 审批意见, 审批人签名, 审批人签名日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E030案件处理呈批表Row FindBy案件ID(int 案件ID) { return (E030案件处理呈批表Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE030案件处理呈批表Row(E030案件处理呈批表Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E030案件处理呈批表Row(builder); }
+            protected override Type GetRowType() { return typeof(E030案件处理呈批表Row); }
+            protected override DataTable CreateInstance() { return new E030案件处理呈批表DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E030案件处理呈批表Row : DataRow {
+            internal E030案件处理呈批表Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 违法事实及处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "违法事实及处罚依据"); } set { this["违法事实及处罚依据"] = value; } }
+            public bool Is违法事实及处罚依据Null() { return this.IsNull("违法事实及处罚依据"); }
+            public void Set违法事实及处罚依据Null() { this["违法事实及处罚依据"] = Convert.DBNull; }
+            public string 当事人的申辩意见 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人的申辩意见"); } set { this["当事人的申辩意见"] = value; } }
+            public bool Is当事人的申辩意见Null() { return this.IsNull("当事人的申辩意见"); }
+            public void Set当事人的申辩意见Null() { this["当事人的申辩意见"] = Convert.DBNull; }
+            public string 承办人意见 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人意见"); } set { this["承办人意见"] = value; } }
+            public bool Is承办人意见Null() { return this.IsNull("承办人意见"); }
+            public void Set承办人意见Null() { this["承办人意见"] = Convert.DBNull; }
+            public global::System.DateTime 承办人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "承办人签名日期"); } set { this["承办人签名日期"] = value; } }
+            public bool Is承办人签名日期Null() { return this.IsNull("承办人签名日期"); }
+            public void Set承办人签名日期Null() { this["承办人签名日期"] = Convert.DBNull; }
+            public string 审核意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审核意见"); } set { this["审核意见"] = value; } }
+            public bool Is审核意见Null() { return this.IsNull("审核意见"); }
+            public void Set审核意见Null() { this["审核意见"] = Convert.DBNull; }
+            public string 审核人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审核人签名"); } set { this["审核人签名"] = value; } }
+            public bool Is审核人签名Null() { return this.IsNull("审核人签名"); }
+            public void Set审核人签名Null() { this["审核人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审核人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审核人签名日期"); } set { this["审核人签名日期"] = value; } }
+            public bool Is审核人签名日期Null() { return this.IsNull("审核人签名日期"); }
+            public void Set审核人签名日期Null() { this["审核人签名日期"] = Convert.DBNull; }
+            public string 审批意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审批意见"); } set { this["审批意见"] = value; } }
+            public bool Is审批意见Null() { return this.IsNull("审批意见"); }
+            public void Set审批意见Null() { this["审批意见"] = Convert.DBNull; }
+            public string 审批人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审批人签名"); } set { this["审批人签名"] = value; } }
+            public bool Is审批人签名Null() { return this.IsNull("审批人签名"); }
+            public void Set审批人签名Null() { this["审批人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审批人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审批人签名日期"); } set { this["审批人签名日期"] = value; } }
+            public bool Is审批人签名日期Null() { return this.IsNull("审批人签名日期"); }
+            public void Set审批人签名日期Null() { this["审批人签名日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E031行政处罚集体讨论记录DataTable : TypedTableBase<E031行政处罚集体讨论记录Row> {
+            public E031行政处罚集体讨论记录DataTable() {
+                this.TableName = "E031行政处罚集体讨论记录";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("讨论起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("讨论截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("讨论地点", typeof(string));
+                this.Columns.Add("主持人", typeof(string));
+                this.Columns.Add("汇报人", typeof(string));
+                this.Columns.Add("记录人", typeof(string));
+                this.Columns.Add("出席人员姓名及职务", typeof(string));
+                this.Columns.Add("讨论内容", typeof(string));
+                this.Columns.Add("讨论记录", typeof(string));
+                this.Columns.Add("结论性意见", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E031行政处罚集体讨论记录Row this[int index] { get { return (E031行政处罚集体讨论记录Row)this.Rows[index]; } }
+            public E031行政处罚集体讨论记录Row NewE031行政处罚集体讨论记录Row() { return (E031行政处罚集体讨论记录Row)this.NewRow(); }
+            public void AddE031行政处罚集体讨论记录Row(E031行政处罚集体讨论记录Row row) { this.Rows.Add(row); }
+            public E031行政处罚集体讨论记录Row AddE031行政处罚集体讨论记录Row(int 案件ID, global::System.DateTime 讨论起始时间, global::System.DateTime 讨论截止时间, string 讨论地点, string 主持人, string 汇报人, string 记录人, string 出席人员姓名及职务, string 讨论内容, string 讨论记录, string 结论性意见) {
+                E031行政处罚集体讨论记录Row row = (E031行政处罚集体讨论记录Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 讨论起始时间, 讨论截止时间, 讨论地点, 主持人, 汇报人, 记录人, 出席人员姓名及职务, 讨论内容, 讨论记录, 结论性意见 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E031行政处罚集体讨论记录Row FindBy案件ID(int 案件ID) { return (E031行政处罚集体讨论记录Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE031行政处罚集体讨论记录Row(E031行政处罚集体讨论记录Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E031行政处罚集体讨论记录Row(builder); }
+            protected override Type GetRowType() { return typeof(E031行政处罚集体讨论记录Row); }
+            protected override DataTable CreateInstance() { return new E031行政处罚集体讨论记录DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E031行政处罚集体讨论记录Row : DataRow {
+            internal E031行政处罚集体讨论记录Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public global::System.DateTime 讨论起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "讨论起始时间"); } set { this["讨论起始时间"] = value; } }
+            public bool Is讨论起始时间Null() { return this.IsNull("讨论起始时间"); }
+            public void Set讨论起始时间Null() { this["讨论起始时间"] = Convert.DBNull; }
+            public global::System.DateTime 讨论截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "讨论截止时间"); } set { this["讨论截止时间"] = value; } }
+            public bool Is讨论截止时间Null() { return this.IsNull("讨论截止时间"); }
+            public void Set讨论截止时间Null() { this["讨论截止时间"] = Convert.DBNull; }
+            public string 讨论地点 { get { return (string)global::BLL.TypedSchema.Value(this, "讨论地点"); } set { this["讨论地点"] = value; } }
+            public bool Is讨论地点Null() { return this.IsNull("讨论地点"); }
+            public void Set讨论地点Null() { this["讨论地点"] = Convert.DBNull; }
+            public string 主持人 { get { return (string)global::BLL.TypedSchema.Value(this, "主持人"); } set { this["主持人"] = value; } }
+            public bool Is主持人Null() { return this.IsNull("主持人"); }
+            public void Set主持人Null() { this["主持人"] = Convert.DBNull; }
+            public string 汇报人 { get { return (string)global::BLL.TypedSchema.Value(this, "汇报人"); } set { this["汇报人"] = value; } }
+            public bool Is汇报人Null() { return this.IsNull("汇报人"); }
+            public void Set汇报人Null() { this["汇报人"] = Convert.DBNull; }
+            public string 记录人 { get { return (string)global::BLL.TypedSchema.Value(this, "记录人"); } set { this["记录人"] = value; } }
+            public bool Is记录人Null() { return this.IsNull("记录人"); }
+            public void Set记录人Null() { this["记录人"] = Convert.DBNull; }
+            public string 出席人员姓名及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "出席人员姓名及职务"); } set { this["出席人员姓名及职务"] = value; } }
+            public bool Is出席人员姓名及职务Null() { return this.IsNull("出席人员姓名及职务"); }
+            public void Set出席人员姓名及职务Null() { this["出席人员姓名及职务"] = Convert.DBNull; }
+            public string 讨论内容 { get { return (string)global::BLL.TypedSchema.Value(this, "讨论内容"); } set { this["讨论内容"] = value; } }
+            public bool Is讨论内容Null() { return this.IsNull("讨论内容"); }
+            public void Set讨论内容Null() { this["讨论内容"] = Convert.DBNull; }
+            public string 讨论记录 { get { return (string)global::BLL.TypedSchema.Value(this, "讨论记录"); } set { this["讨论记录"] = value; } }
+            public bool Is讨论记录Null() { return this.IsNull("讨论记录"); }
+            public void Set讨论记录Null() { this["讨论记录"] = Convert.DBNull; }
+            public string 结论性意见 { get { return (string)global::BLL.TypedSchema.Value(this, "结论性意见"); } set { this["结论性意见"] = value; } }
+            public bool Is结论性意见Null() { return this.IsNull("结论性意见"); }
+            public void Set结论性意见Null() { this["结论性意见"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E034行政处罚决定书DataTable : TypedTableBase<E034行政处罚决定书Row> {
+            public E034行政处罚决定书DataTable() {
+                this.TableName = "E034行政处罚决定书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("文书文号", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E034行政处罚决定书Row this[int index] { get { return (E034行政处罚决定书Row)this.Rows[index]; } }
+            public E034行政处罚决定书Row NewE034行政处罚决定书Row() { return (E034行政处罚决定书Row)this.NewRow(); }
+            public void AddE034行政处罚决定书Row(E034行政处罚决定书Row row) { this.Rows.Add(row); }
+            public E034行政处罚决定书Row AddE034行政处罚决定书Row(int 案件ID, string 文书文号, global::System.DateTime 日期) {
+                E034行政处罚决定书Row row = (E034行政处罚决定书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 文书文号, 日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E034行政处罚决定书Row FindBy案件ID(int 案件ID) { return (E034行政处罚决定书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE034行政处罚决定书Row(E034行政处罚决定书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E034行政处罚决定书Row(builder); }
+            protected override Type GetRowType() { return typeof(E034行政处罚决定书Row); }
+            protected override DataTable CreateInstance() { return new E034行政处罚决定书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E034行政处罚决定书Row : DataRow {
+            internal E034行政处罚决定书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E036缴纳罚款催告书DataTable : TypedTableBase<E036缴纳罚款催告书Row> {
+            public E036缴纳罚款催告书DataTable() {
+                this.TableName = "E036缴纳罚款催告书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("缴款截止日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E036缴纳罚款催告书Row this[int index] { get { return (E036缴纳罚款催告书Row)this.Rows[index]; } }
+            public E036缴纳罚款催告书Row NewE036缴纳罚款催告书Row() { return (E036缴纳罚款催告书Row)this.NewRow(); }
+            public void AddE036缴纳罚款催告书Row(E036缴纳罚款催告书Row row) { this.Rows.Add(row); }
+            public E036缴纳罚款催告书Row AddE036缴纳罚款催告书Row(int 案件ID, global::System.DateTime 缴款截止日期) {
+                E036缴纳罚款催告书Row row = (E036缴纳罚款催告书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 缴款截止日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E036缴纳罚款催告书Row FindBy案件ID(int 案件ID) { return (E036缴纳罚款催告书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE036缴纳罚款催告书Row(E036缴纳罚款催告书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E036缴纳罚款催告书Row(builder); }
+            protected override Type GetRowType() { return typeof(E036缴纳罚款催告书Row); }
+            protected override DataTable CreateInstance() { return new E036缴纳罚款催告书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E036缴纳罚款催告书Row : DataRow {
+            internal E036缴纳罚款催告书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public global::System.DateTime 缴款截止日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "缴款截止日期"); } set { this["缴款截止日期"] = value; } }
+            public bool Is缴款截止日期Null() { return this.IsNull("缴款截止日期"); }
+            public void Set缴款截止日期Null() { this["缴款截止日期"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E037加处罚款决定书DataTable : TypedTableBase<E037加处罚款决定书Row> {
+            public E037加处罚款决定书DataTable() {
+                this.TableName = "E037加处罚款决定书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("未履行日期", typeof(global::System.DateTime));
+                this.Columns.Add("缴款银行", typeof(string));
+                this.Columns.Add("银行账号", typeof(string));
+                this.Columns.Add("人民政府", typeof(string));
+                this.Columns.Add("上级机关", typeof(string));
+                this.Columns.Add("人民法院", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E037加处罚款决定书Row this[int index] { get { return (E037加处罚款决定书Row)this.Rows[index]; } }
+            public E037加处罚款决定书Row NewE037加处罚款决定书Row() { return (E037加处罚款决定书Row)this.NewRow(); }
+            public void AddE037加处罚款决定书Row(E037加处罚款决定书Row row) { this.Rows.Add(row); }
+            public E037加处罚款决定书Row AddE037加处罚款决定书Row(int 案件ID, global::System.DateTime 未履行日期, string 缴款银行, string 银行账号, string 人民政府, string 上级机关, string 人民法院, global::System.DateTime 日期, string 文书文号) {
+                E037加处罚款决定书Row row = (E037加处罚款决定书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 未履行日期, 缴款银行, 银行账号, 人民政府, 上级机关, 人民法院, 日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E037加处罚款决定书Row FindBy案件ID(int 案件ID) { return (E037加处罚款决定书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE037加处罚款决定书Row(E037加处罚款决定书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E037加处罚款决定书Row(builder); }
+            protected override Type GetRowType() { return typeof(E037加处罚款决定书Row); }
+            protected override DataTable CreateInstance() { return new E037加处罚款决定书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E037加处罚款决定书Row : DataRow {
+            internal E037加处罚款决定书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public global::System.DateTime 未履行日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "未履行日期"); } set { this["未履行日期"] = value; } }
+            public bool Is未履行日期Null() { return this.IsNull("未履行日期"); }
+            public void Set未履行日期Null() { this["未履行日期"] = Convert.DBNull; }
+            public string 缴款银行 { get { return (string)global::BLL.TypedSchema.Value(this, "缴款银行"); } set { this["缴款银行"] = value; } }
+            public bool Is缴款银行Null() { return this.IsNull("缴款银行"); }
+            public void Set缴款银行Null() { this["缴款银行"] = Convert.DBNull; }
+            public string 银行账号 { get { return (string)global::BLL.TypedSchema.Value(this, "银行账号"); } set { this["银行账号"] = value; } }
+            public bool Is银行账号Null() { return this.IsNull("银行账号"); }
+            public void Set银行账号Null() { this["银行账号"] = Convert.DBNull; }
+            public string 人民政府 { get { return (string)global::BLL.TypedSchema.Value(this, "人民政府"); } set { this["人民政府"] = value; } }
+            public bool Is人民政府Null() { return this.IsNull("人民政府"); }
+            public void Set人民政府Null() { this["人民政府"] = Convert.DBNull; }
+            public string 上级机关 { get { return (string)global::BLL.TypedSchema.Value(this, "上级机关"); } set { this["上级机关"] = value; } }
+            public bool Is上级机关Null() { return this.IsNull("上级机关"); }
+            public void Set上级机关Null() { this["上级机关"] = Convert.DBNull; }
+            public string 人民法院 { get { return (string)global::BLL.TypedSchema.Value(this, "人民法院"); } set { this["人民法院"] = value; } }
+            public bool Is人民法院Null() { return this.IsNull("人民法院"); }
+            public void Set人民法院Null() { this["人民法院"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E038延期分期缴纳罚款审批表DataTable : TypedTableBase<E038延期分期缴纳罚款审批表Row> {
+            public E038延期分期缴纳罚款审批表DataTable() {
+                this.TableName = "E038延期分期缴纳罚款审批表";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("申请理由", typeof(string));
+                this.Columns.Add("承办人意见", typeof(string));
+                this.Columns.Add("承办人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("审核意见", typeof(string));
+                this.Columns.Add("审核人签名", typeof(string));
+                this.Columns.Add("审核人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("审批意见", typeof(string));
+                this.Columns.Add("审批人签名", typeof(string));
+                this.Columns.Add("审批人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E038延期分期缴纳罚款审批表Row this[int index] { get { return (E038延期分期缴纳罚款审批表Row)this.Rows[index]; } }
+            public E038延期分期缴纳罚款审批表Row NewE038延期分期缴纳罚款审批表Row() { return (E038延期分期缴纳罚款审批表Row)this.NewRow(); }
+            public void AddE038延期分期缴纳罚款审批表Row(E038延期分期缴纳罚款审批表Row row) { this.Rows.Add(row); }
+            public E038延期分期缴纳罚款审批表Row AddE038延期分期缴纳罚款审批表Row(int 案件ID, string 申请理由, string 承办人意见, global::System.DateTime 承办人签名日期, string 审核意见, string 审核人签名, global::System.DateTime 审核人签名日期, string 审批意见, string 审批人签名, global::System.DateTime 审批人签名日期, string 文书文号) {
+                E038延期分期缴纳罚款审批表Row row = (E038延期分期缴纳罚款审批表Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 申请理由, 承办人意见, 承办人签名日期, 审核意见, 审核人签名, 审核人签名日期, 审批意见, 审批人签名, 审批人签名日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E038延期分期缴纳罚款审批表Row FindBy案件ID(int 案件ID) { return (E038延期分期缴纳罚款审批表Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE038延期分期缴纳罚款审批表Row(E038延期分期缴纳罚款审批表Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E038延期分期缴纳罚款审批表Row(builder); }
+            protected override Type GetRowType() { return typeof(E038延期分期缴纳罚款审批表Row); }
+            protected override DataTable CreateInstance() { return new E038延期分期缴纳罚款审批表DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E038延期分期缴纳罚款审批表Row : DataRow {
+            internal E038延期分期缴纳罚款审批表Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 申请理由 { get { return (string)global::BLL.TypedSchema.Value(this, "申请理由"); } set { this["申请理由"] = value; } }
+            public bool Is申请理由Null() { return this.IsNull("申请理由"); }
+            public void Set申请理由Null() { this["申请理由"] = Convert.DBNull; }
+            public string 承办人意见 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人意见"); } set { this["承办人意见"] = value; } }
+            public bool Is承办人意见Null() { return this.IsNull("承办人意见"); }
+            public void Set承办人意见Null() { this["承办人意见"] = Convert.DBNull; }
+            public global::System.DateTime 承办人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "承办人签名日期"); } set { this["承办人签名日期"] = value; } }
+            public bool Is承办人签名日期Null() { return this.IsNull("承办人签名日期"); }
+            public void Set承办人签名日期Null() { this["承办人签名日期"] = Convert.DBNull; }
+            public string 审核意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审核意见"); } set { this["审核意见"] = value; } }
+            public bool Is审核意见Null() { return this.IsNull("审核意见"); }
+            public void Set审核意见Null() { this["审核意见"] = Convert.DBNull; }
+            public string 审核人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审核人签名"); } set { this["审核人签名"] = value; } }
+            public bool Is审核人签名Null() { return this.IsNull("审核人签名"); }
+            public void Set审核人签名Null() { this["审核人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审核人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审核人签名日期"); } set { this["审核人签名日期"] = value; } }
+            public bool Is审核人签名日期Null() { return this.IsNull("审核人签名日期"); }
+            public void Set审核人签名日期Null() { this["审核人签名日期"] = Convert.DBNull; }
+            public string 审批意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审批意见"); } set { this["审批意见"] = value; } }
+            public bool Is审批意见Null() { return this.IsNull("审批意见"); }
+            public void Set审批意见Null() { this["审批意见"] = Convert.DBNull; }
+            public string 审批人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审批人签名"); } set { this["审批人签名"] = value; } }
+            public bool Is审批人签名Null() { return this.IsNull("审批人签名"); }
+            public void Set审批人签名Null() { this["审批人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审批人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审批人签名日期"); } set { this["审批人签名日期"] = value; } }
+            public bool Is审批人签名日期Null() { return this.IsNull("审批人签名日期"); }
+            public void Set审批人签名日期Null() { this["审批人签名日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E039延期分期缴纳罚款批准书DataTable : TypedTableBase<E039延期分期缴纳罚款批准书Row> {
+            public E039延期分期缴纳罚款批准书DataTable() {
+                this.TableName = "E039延期分期缴纳罚款批准书";
+                this.Columns.Add("延期分期缴纳罚款批准书ID", typeof(int));
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("延期分期", typeof(string));
+                this.Columns.Add("延期至", typeof(global::System.DateTime));
+                this.Columns.Add("第几期", typeof(int));
+                this.Columns.Add("本期缴款日期", typeof(global::System.DateTime));
+                this.Columns.Add("本期缴款金额", typeof(int));
+                this.Columns.Add("未缴纳罚款金额", typeof(int));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["延期分期缴纳罚款批准书ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E039延期分期缴纳罚款批准书Row this[int index] { get { return (E039延期分期缴纳罚款批准书Row)this.Rows[index]; } }
+            public E039延期分期缴纳罚款批准书Row NewE039延期分期缴纳罚款批准书Row() { return (E039延期分期缴纳罚款批准书Row)this.NewRow(); }
+            public void AddE039延期分期缴纳罚款批准书Row(E039延期分期缴纳罚款批准书Row row) { this.Rows.Add(row); }
+            public E039延期分期缴纳罚款批准书Row AddE039延期分期缴纳罚款批准书Row(int 延期分期缴纳罚款批准书ID, int 案件ID, string 延期分期, global::System.DateTime 延期至, int 第几期, global::System.DateTime 本期缴款日期, int 本期缴款金额, int 未缴纳罚款金额, global::System.DateTime 日期, string 文书文号) {
+                E039延期分期缴纳罚款批准书Row row = (E039延期分期缴纳罚款批准书Row)this.NewRow();
+                row.ItemArray = new object[] { 延期分期缴纳罚款批准书ID, 案件ID, 延期分期, 延期至, 第几期, 本期缴款日期, 本期缴款金额, 未缴纳罚款金额, 日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E039延期分期缴纳罚款批准书Row FindBy延期分期缴纳罚款批准书ID(int 延期分期缴纳罚款批准书ID) { return (E039延期分期缴纳罚款批准书Row)this.Rows.Find(new object[] { 延期分期缴纳罚款批准书ID }); }
+            public void RemoveE039延期分期缴纳罚款批准书Row(E039延期分期缴纳罚款批准书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E039延期分期缴纳罚款批准书Row(builder); }
+            protected override Type GetRowType() { return typeof(E039延期分期缴纳罚款批准书Row); }
+            protected override DataTable CreateInstance() { return new E039延期分期缴纳罚款批准书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E039延期分期缴纳罚款批准书Row : DataRow {
+            internal E039延期分期缴纳罚款批准书Row(DataRowBuilder rb) : base(rb) { }
+            public int 延期分期缴纳罚款批准书ID { get { return (int)global::BLL.TypedSchema.Value(this, "延期分期缴纳罚款批准书ID"); } set { this["延期分期缴纳罚款批准书ID"] = value; } }
+            public bool Is延期分期缴纳罚款批准书IDNull() { return this.IsNull("延期分期缴纳罚款批准书ID"); }
+            public void Set延期分期缴纳罚款批准书IDNull() { this["延期分期缴纳罚款批准书ID"] = Convert.DBNull; }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 延期分期 { get { return (string)global::BLL.TypedSchema.Value(this, "延期分期"); } set { this["延期分期"] = value; } }
+            public bool Is延期分期Null() { return this.IsNull("延期分期"); }
+            public void Set延期分期Null() { this["延期分期"] = Convert.DBNull; }
+            public global::System.DateTime 延期至 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "延期至"); } set { this["延期至"] = value; } }
+            public bool Is延期至Null() { return this.IsNull("延期至"); }
+            public void Set延期至Null() { this["延期至"] = Convert.DBNull; }
+            public int 第几期 { get { return (int)global::BLL.TypedSchema.Value(this, "第几期"); } set { this["第几期"] = value; } }
+            public bool Is第几期Null() { return this.IsNull("第几期"); }
+            public void Set第几期Null() { this["第几期"] = Convert.DBNull; }
+            public global::System.DateTime 本期缴款日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "本期缴款日期"); } set { this["本期缴款日期"] = value; } }
+            public bool Is本期缴款日期Null() { return this.IsNull("本期缴款日期"); }
+            public void Set本期缴款日期Null() { this["本期缴款日期"] = Convert.DBNull; }
+            public int 本期缴款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "本期缴款金额"); } set { this["本期缴款金额"] = value; } }
+            public bool Is本期缴款金额Null() { return this.IsNull("本期缴款金额"); }
+            public void Set本期缴款金额Null() { this["本期缴款金额"] = Convert.DBNull; }
+            public int 未缴纳罚款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "未缴纳罚款金额"); } set { this["未缴纳罚款金额"] = value; } }
+            public bool Is未缴纳罚款金额Null() { return this.IsNull("未缴纳罚款金额"); }
+            public void Set未缴纳罚款金额Null() { this["未缴纳罚款金额"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E043案件移送审批表DataTable : TypedTableBase<E043案件移送审批表Row> {
+            public E043案件移送审批表DataTable() {
+                this.TableName = "E043案件移送审批表";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("受移送机关", typeof(string));
+                this.Columns.Add("案情简介", typeof(string));
+                this.Columns.Add("移送理由", typeof(string));
+                this.Columns.Add("承办人员拟办意见", typeof(string));
+                this.Columns.Add("承办人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("审核意见", typeof(string));
+                this.Columns.Add("审核人签名", typeof(string));
+                this.Columns.Add("审核人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("审批意见", typeof(string));
+                this.Columns.Add("审批人签名", typeof(string));
+                this.Columns.Add("审批人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E043案件移送审批表Row this[int index] { get { return (E043案件移送审批表Row)this.Rows[index]; } }
+            public E043案件移送审批表Row NewE043案件移送审批表Row() { return (E043案件移送审批表Row)this.NewRow(); }
+            public void AddE043案件移送审批表Row(E043案件移送审批表Row row) { this.Rows.Add(row); }
+            public E043案件移送审批表Row AddE043案件移送审批表Row(int 案件ID, string 受移送机关, string 案情简介, string 移送理由, string 承办人员拟办意见, global::System.DateTime 承办人签名日期, string 审核意见, string 审核人签名, global::System.DateTime 审核人签名日期, string 审批意见, string 审批人签名, global::System.DateTime 审批人签名日期, string 文书文号) {
+                E043案件移送审批表Row row = (E043案件移送审批表Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 受移送机关, 案情简介, 移送理由, 承办人员拟办意见, 承办人签名日期, 审核意见, 审核人签名, 审核人签名日期, 审批意见, 审批人签名, 审批人签名日期, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E043案件移送审批表Row FindBy案件ID(int 案件ID) { return (E043案件移送审批表Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE043案件移送审批表Row(E043案件移送审批表Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E043案件移送审批表Row(builder); }
+            protected override Type GetRowType() { return typeof(E043案件移送审批表Row); }
+            protected override DataTable CreateInstance() { return new E043案件移送审批表DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E043案件移送审批表Row : DataRow {
+            internal E043案件移送审批表Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 受移送机关 { get { return (string)global::BLL.TypedSchema.Value(this, "受移送机关"); } set { this["受移送机关"] = value; } }
+            public bool Is受移送机关Null() { return this.IsNull("受移送机关"); }
+            public void Set受移送机关Null() { this["受移送机关"] = Convert.DBNull; }
+            public string 案情简介 { get { return (string)global::BLL.TypedSchema.Value(this, "案情简介"); } set { this["案情简介"] = value; } }
+            public bool Is案情简介Null() { return this.IsNull("案情简介"); }
+            public void Set案情简介Null() { this["案情简介"] = Convert.DBNull; }
+            public string 移送理由 { get { return (string)global::BLL.TypedSchema.Value(this, "移送理由"); } set { this["移送理由"] = value; } }
+            public bool Is移送理由Null() { return this.IsNull("移送理由"); }
+            public void Set移送理由Null() { this["移送理由"] = Convert.DBNull; }
+            public string 承办人员拟办意见 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人员拟办意见"); } set { this["承办人员拟办意见"] = value; } }
+            public bool Is承办人员拟办意见Null() { return this.IsNull("承办人员拟办意见"); }
+            public void Set承办人员拟办意见Null() { this["承办人员拟办意见"] = Convert.DBNull; }
+            public global::System.DateTime 承办人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "承办人签名日期"); } set { this["承办人签名日期"] = value; } }
+            public bool Is承办人签名日期Null() { return this.IsNull("承办人签名日期"); }
+            public void Set承办人签名日期Null() { this["承办人签名日期"] = Convert.DBNull; }
+            public string 审核意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审核意见"); } set { this["审核意见"] = value; } }
+            public bool Is审核意见Null() { return this.IsNull("审核意见"); }
+            public void Set审核意见Null() { this["审核意见"] = Convert.DBNull; }
+            public string 审核人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审核人签名"); } set { this["审核人签名"] = value; } }
+            public bool Is审核人签名Null() { return this.IsNull("审核人签名"); }
+            public void Set审核人签名Null() { this["审核人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审核人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审核人签名日期"); } set { this["审核人签名日期"] = value; } }
+            public bool Is审核人签名日期Null() { return this.IsNull("审核人签名日期"); }
+            public void Set审核人签名日期Null() { this["审核人签名日期"] = Convert.DBNull; }
+            public string 审批意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审批意见"); } set { this["审批意见"] = value; } }
+            public bool Is审批意见Null() { return this.IsNull("审批意见"); }
+            public void Set审批意见Null() { this["审批意见"] = Convert.DBNull; }
+            public string 审批人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审批人签名"); } set { this["审批人签名"] = value; } }
+            public bool Is审批人签名Null() { return this.IsNull("审批人签名"); }
+            public void Set审批人签名Null() { this["审批人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审批人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审批人签名日期"); } set { this["审批人签名日期"] = value; } }
+            public bool Is审批人签名日期Null() { return this.IsNull("审批人签名日期"); }
+            public void Set审批人签名日期Null() { this["审批人签名日期"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E046结案审批表DataTable : TypedTableBase<E046结案审批表Row> {
+            public E046结案审批表DataTable() {
+                this.TableName = "E046结案审批表";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("处理结果", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E046结案审批表Row this[int index] { get { return (E046结案审批表Row)this.Rows[index]; } }
+            public E046结案审批表Row NewE046结案审批表Row() { return (E046结案审批表Row)this.NewRow(); }
+            public void AddE046结案审批表Row(E046结案审批表Row row) { this.Rows.Add(row); }
+            public E046结案审批表Row AddE046结案审批表Row(int 案件ID, string 处理结果) {
+                E046结案审批表Row row = (E046结案审批表Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 处理结果 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E046结案审批表Row FindBy案件ID(int 案件ID) { return (E046结案审批表Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE046结案审批表Row(E046结案审批表Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E046结案审批表Row(builder); }
+            protected override Type GetRowType() { return typeof(E046结案审批表Row); }
+            protected override DataTable CreateInstance() { return new E046结案审批表DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E046结案审批表Row : DataRow {
+            internal E046结案审批表Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 处理结果 { get { return (string)global::BLL.TypedSchema.Value(this, "处理结果"); } set { this["处理结果"] = value; } }
+            public bool Is处理结果Null() { return this.IsNull("处理结果"); }
+            public void Set处理结果Null() { this["处理结果"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E047案卷首页DataTable : TypedTableBase<E047案卷首页Row> {
+            public E047案卷首页DataTable() {
+                this.TableName = "E047案卷首页";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("归档日期", typeof(global::System.DateTime));
+                this.Columns.Add("归档号", typeof(string));
+                this.Columns.Add("保存期限", typeof(string));
+                this.Columns.Add("文书文号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E047案卷首页Row this[int index] { get { return (E047案卷首页Row)this.Rows[index]; } }
+            public E047案卷首页Row NewE047案卷首页Row() { return (E047案卷首页Row)this.NewRow(); }
+            public void AddE047案卷首页Row(E047案卷首页Row row) { this.Rows.Add(row); }
+            public E047案卷首页Row AddE047案卷首页Row(int 案件ID, global::System.DateTime 归档日期, string 归档号, string 保存期限, string 文书文号) {
+                E047案卷首页Row row = (E047案卷首页Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 归档日期, 归档号, 保存期限, 文书文号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E047案卷首页Row FindBy案件ID(int 案件ID) { return (E047案卷首页Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void RemoveE047案卷首页Row(E047案卷首页Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E047案卷首页Row(builder); }
+            protected override Type GetRowType() { return typeof(E047案卷首页Row); }
+            protected override DataTable CreateInstance() { return new E047案卷首页DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E047案卷首页Row : DataRow {
+            internal E047案卷首页Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public global::System.DateTime 归档日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "归档日期"); } set { this["归档日期"] = value; } }
+            public bool Is归档日期Null() { return this.IsNull("归档日期"); }
+            public void Set归档日期Null() { this["归档日期"] = Convert.DBNull; }
+            public string 归档号 { get { return (string)global::BLL.TypedSchema.Value(this, "归档号"); } set { this["归档号"] = value; } }
+            public bool Is归档号Null() { return this.IsNull("归档号"); }
+            public void Set归档号Null() { this["归档号"] = Convert.DBNull; }
+            public string 保存期限 { get { return (string)global::BLL.TypedSchema.Value(this, "保存期限"); } set { this["保存期限"] = value; } }
+            public bool Is保存期限Null() { return this.IsNull("保存期限"); }
+            public void Set保存期限Null() { this["保存期限"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class E048卷内目录DataTable : TypedTableBase<E048卷内目录Row> {
+            public E048卷内目录DataTable() {
+                this.TableName = "E048卷内目录";
+                this.Columns.Add("卷内目录ID", typeof(int));
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("文书ID", typeof(int));
+                this.Columns.Add("文件名称及编号", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("序号", typeof(byte));
+                this.Columns.Add("页号", typeof(string));
+                this.Columns.Add("备注", typeof(string));
+                this.Columns.Add("对象ID", typeof(int));
+                this.PrimaryKey = new DataColumn[] { this.Columns["卷内目录ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public E048卷内目录Row this[int index] { get { return (E048卷内目录Row)this.Rows[index]; } }
+            public E048卷内目录Row NewE048卷内目录Row() { return (E048卷内目录Row)this.NewRow(); }
+            public void AddE048卷内目录Row(E048卷内目录Row row) { this.Rows.Add(row); }
+            public E048卷内目录Row AddE048卷内目录Row(int 卷内目录ID, int 案件ID, int 文书ID, string 文件名称及编号, global::System.DateTime 日期, byte 序号, string 页号, string 备注, int 对象ID) {
+                E048卷内目录Row row = (E048卷内目录Row)this.NewRow();
+                row.ItemArray = new object[] { 卷内目录ID, 案件ID, 文书ID, 文件名称及编号, 日期, 序号, 页号, 备注, 对象ID };
+                this.Rows.Add(row);
+                return row;
+            }
+            public E048卷内目录Row FindBy卷内目录ID(int 卷内目录ID) { return (E048卷内目录Row)this.Rows.Find(new object[] { 卷内目录ID }); }
+            public void RemoveE048卷内目录Row(E048卷内目录Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new E048卷内目录Row(builder); }
+            protected override Type GetRowType() { return typeof(E048卷内目录Row); }
+            protected override DataTable CreateInstance() { return new E048卷内目录DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class E048卷内目录Row : DataRow {
+            internal E048卷内目录Row(DataRowBuilder rb) : base(rb) { }
+            public int 卷内目录ID { get { return (int)global::BLL.TypedSchema.Value(this, "卷内目录ID"); } set { this["卷内目录ID"] = value; } }
+            public bool Is卷内目录IDNull() { return this.IsNull("卷内目录ID"); }
+            public void Set卷内目录IDNull() { this["卷内目录ID"] = Convert.DBNull; }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public int 文书ID { get { return (int)global::BLL.TypedSchema.Value(this, "文书ID"); } set { this["文书ID"] = value; } }
+            public bool Is文书IDNull() { return this.IsNull("文书ID"); }
+            public void Set文书IDNull() { this["文书ID"] = Convert.DBNull; }
+            public string 文件名称及编号 { get { return (string)global::BLL.TypedSchema.Value(this, "文件名称及编号"); } set { this["文件名称及编号"] = value; } }
+            public bool Is文件名称及编号Null() { return this.IsNull("文件名称及编号"); }
+            public void Set文件名称及编号Null() { this["文件名称及编号"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public byte 序号 { get { return (byte)global::BLL.TypedSchema.Value(this, "序号"); } set { this["序号"] = value; } }
+            public bool Is序号Null() { return this.IsNull("序号"); }
+            public void Set序号Null() { this["序号"] = Convert.DBNull; }
+            public string 页号 { get { return (string)global::BLL.TypedSchema.Value(this, "页号"); } set { this["页号"] = value; } }
+            public bool Is页号Null() { return this.IsNull("页号"); }
+            public void Set页号Null() { this["页号"] = Convert.DBNull; }
+            public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
+            public bool Is备注Null() { return this.IsNull("备注"); }
+            public void Set备注Null() { this["备注"] = Convert.DBNull; }
+            public int 对象ID { get { return (int)global::BLL.TypedSchema.Value(this, "对象ID"); } set { this["对象ID"] = value; } }
+            public bool Is对象IDNull() { return this.IsNull("对象ID"); }
+            public void Set对象IDNull() { this["对象ID"] = Convert.DBNull; }
+        }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class 案件DataTable : TypedTableBase<案件Row> {
             public 案件DataTable() {
                 this.TableName = "案件";
                 this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("当事人类别", typeof(string));
+                this.Columns.Add("地区简称", typeof(string));
+                this.Columns.Add("年份", typeof(int));
+                this.Columns.Add("序数", typeof(string));
+                this.Columns.Add("当事人", typeof(string));
+                this.Columns.Add("案件名称", typeof(string));
+                this.Columns.Add("执法机构", typeof(string));
+                this.Columns.Add("执法人1ID", typeof(int));
+                this.Columns.Add("执法人1姓名", typeof(string));
+                this.Columns.Add("执法人1证件号", typeof(string));
+                this.Columns.Add("执法人2ID", typeof(int));
+                this.Columns.Add("执法人2姓名", typeof(string));
+                this.Columns.Add("执法人2证件号", typeof(string));
+                this.Columns.Add("违法行为ID", typeof(int));
+                this.Columns.Add("当事人地址", typeof(string));
+                this.Columns.Add("当事人职务", typeof(string));
+                this.Columns.Add("应罚金额", typeof(int));
+                this.Columns.Add("当事人法定代表人", typeof(string));
+                this.Columns.Add("当事人性别", typeof(string));
+                this.Columns.Add("立案日期", typeof(global::System.DateTime));
+                this.Columns.Add("当事人邮编", typeof(string));
+                this.Columns.Add("当事人年龄", typeof(string));
+                this.Columns.Add("当事人所在单位", typeof(string));
+                this.Columns.Add("当事人所在单位地址", typeof(string));
+                this.Columns.Add("当事人联系电话", typeof(string));
+                this.Columns.Add("结案日期", typeof(global::System.DateTime));
+                this.Columns.Add("案由", typeof(string));
+                this.Columns.Add("案件基本情况", typeof(string));
+                this.Columns.Add("证据名称及数量", typeof(string));
+                this.Columns.Add("加处罚款", typeof(int));
+                this.Columns.Add("违法事实", typeof(string));
+                this.Columns.Add("当事人基本情况", typeof(string));
+                this.Columns.Add("处罚依据", typeof(string));
+                this.Columns.Add("处罚决定", typeof(string));
+                this.Columns.Add("分期未缴纳罚款金额", typeof(int));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 案件Row this[int index] { get { return (案件Row)this.Rows[index]; } }
             public 案件Row New案件Row() { return (案件Row)this.NewRow(); }
             public void Add案件Row(案件Row row) { this.Rows.Add(row); }
-            public 案件Row Add案件Row(int 案件ID) {
+            public 案件Row Add案件Row(int 案件ID, string 当事人类别, string 地区简称, int 年份, string 序数, string 当事人, string 案件名称, string 执法机构, int 执法人1ID, string 执法人1姓名, string 执法人1证件号, int 执法人2ID, string 执法人2姓名, string 执法人2证件号, int 违法行为ID, string 当事人地址, string 当事人职务, int 应罚金额, string 当事人法定代表人, string 当事人性别, global::System.DateTime 立案日期, string 当事人邮编, string 当事人年龄, string 当事人所在单位, string 当事人所在单位地址, string 当事人联系电话, global::System.DateTime 结案日期, string 案由, string 案件基本情况, string 证据名称及数量, int 加处罚款, string 违法事实, string 当事人基本情况, string 处罚依据, string 处罚决定, int 分期未缴纳罚款金额) {
                 案件Row row = (案件Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID };
+                row.ItemArray = new object[] { 案件ID, 当事人类别, 地区简称, 年份, 序数, 当事人, 案件名称, 执法机构, 执法人1ID, 执法人1姓名, 执法人1证件号, 执法人2ID, 执法人2姓名, 执法人2证件号, 违法行为ID, 当事人地址, 当事人职务, 应罚金额, 当事人法定代表人, 当事人性别, 立案日期, 当事人邮编, 当事人年龄, 当事人所在单位, 当事人所在单位地址, 当事人联系电话, 结案日期, 案由, 案件基本情况, 证据名称及数量, 加处罚款, 违法事实, 当事人基本情况, 处罚依据, 处罚决定, 分期未缴纳罚款金额 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -47,6 +1608,111 @@ namespace BLL.EnfService {
             public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
             public bool Is案件IDNull() { return this.IsNull("案件ID"); }
             public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 当事人类别 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人类别"); } set { this["当事人类别"] = value; } }
+            public bool Is当事人类别Null() { return this.IsNull("当事人类别"); }
+            public void Set当事人类别Null() { this["当事人类别"] = Convert.DBNull; }
+            public string 地区简称 { get { return (string)global::BLL.TypedSchema.Value(this, "地区简称"); } set { this["地区简称"] = value; } }
+            public bool Is地区简称Null() { return this.IsNull("地区简称"); }
+            public void Set地区简称Null() { this["地区简称"] = Convert.DBNull; }
+            public int 年份 { get { return (int)global::BLL.TypedSchema.Value(this, "年份"); } set { this["年份"] = value; } }
+            public bool Is年份Null() { return this.IsNull("年份"); }
+            public void Set年份Null() { this["年份"] = Convert.DBNull; }
+            public string 序数 { get { return (string)global::BLL.TypedSchema.Value(this, "序数"); } set { this["序数"] = value; } }
+            public bool Is序数Null() { return this.IsNull("序数"); }
+            public void Set序数Null() { this["序数"] = Convert.DBNull; }
+            public string 当事人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人"); } set { this["当事人"] = value; } }
+            public bool Is当事人Null() { return this.IsNull("当事人"); }
+            public void Set当事人Null() { this["当事人"] = Convert.DBNull; }
+            public string 案件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案件名称"); } set { this["案件名称"] = value; } }
+            public bool Is案件名称Null() { return this.IsNull("案件名称"); }
+            public void Set案件名称Null() { this["案件名称"] = Convert.DBNull; }
+            public string 执法机构 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机构"); } set { this["执法机构"] = value; } }
+            public bool Is执法机构Null() { return this.IsNull("执法机构"); }
+            public void Set执法机构Null() { this["执法机构"] = Convert.DBNull; }
+            public int 执法人1ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人1ID"); } set { this["执法人1ID"] = value; } }
+            public bool Is执法人1IDNull() { return this.IsNull("执法人1ID"); }
+            public void Set执法人1IDNull() { this["执法人1ID"] = Convert.DBNull; }
+            public string 执法人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1姓名"); } set { this["执法人1姓名"] = value; } }
+            public bool Is执法人1姓名Null() { return this.IsNull("执法人1姓名"); }
+            public void Set执法人1姓名Null() { this["执法人1姓名"] = Convert.DBNull; }
+            public string 执法人1证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1证件号"); } set { this["执法人1证件号"] = value; } }
+            public bool Is执法人1证件号Null() { return this.IsNull("执法人1证件号"); }
+            public void Set执法人1证件号Null() { this["执法人1证件号"] = Convert.DBNull; }
+            public int 执法人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人2ID"); } set { this["执法人2ID"] = value; } }
+            public bool Is执法人2IDNull() { return this.IsNull("执法人2ID"); }
+            public void Set执法人2IDNull() { this["执法人2ID"] = Convert.DBNull; }
+            public string 执法人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2姓名"); } set { this["执法人2姓名"] = value; } }
+            public bool Is执法人2姓名Null() { return this.IsNull("执法人2姓名"); }
+            public void Set执法人2姓名Null() { this["执法人2姓名"] = Convert.DBNull; }
+            public string 执法人2证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2证件号"); } set { this["执法人2证件号"] = value; } }
+            public bool Is执法人2证件号Null() { return this.IsNull("执法人2证件号"); }
+            public void Set执法人2证件号Null() { this["执法人2证件号"] = Convert.DBNull; }
+            public int 违法行为ID { get { return (int)global::BLL.TypedSchema.Value(this, "违法行为ID"); } set { this["违法行为ID"] = value; } }
+            public bool Is违法行为IDNull() { return this.IsNull("违法行为ID"); }
+            public void Set违法行为IDNull() { this["违法行为ID"] = Convert.DBNull; }
+            public string 当事人地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人地址"); } set { this["当事人地址"] = value; } }
+            public bool Is当事人地址Null() { return this.IsNull("当事人地址"); }
+            public void Set当事人地址Null() { this["当事人地址"] = Convert.DBNull; }
+            public string 当事人职务 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人职务"); } set { this["当事人职务"] = value; } }
+            public bool Is当事人职务Null() { return this.IsNull("当事人职务"); }
+            public void Set当事人职务Null() { this["当事人职务"] = Convert.DBNull; }
+            public int 应罚金额 { get { return (int)global::BLL.TypedSchema.Value(this, "应罚金额"); } set { this["应罚金额"] = value; } }
+            public bool Is应罚金额Null() { return this.IsNull("应罚金额"); }
+            public void Set应罚金额Null() { this["应罚金额"] = Convert.DBNull; }
+            public string 当事人法定代表人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人法定代表人"); } set { this["当事人法定代表人"] = value; } }
+            public bool Is当事人法定代表人Null() { return this.IsNull("当事人法定代表人"); }
+            public void Set当事人法定代表人Null() { this["当事人法定代表人"] = Convert.DBNull; }
+            public string 当事人性别 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人性别"); } set { this["当事人性别"] = value; } }
+            public bool Is当事人性别Null() { return this.IsNull("当事人性别"); }
+            public void Set当事人性别Null() { this["当事人性别"] = Convert.DBNull; }
+            public global::System.DateTime 立案日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "立案日期"); } set { this["立案日期"] = value; } }
+            public bool Is立案日期Null() { return this.IsNull("立案日期"); }
+            public void Set立案日期Null() { this["立案日期"] = Convert.DBNull; }
+            public string 当事人邮编 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人邮编"); } set { this["当事人邮编"] = value; } }
+            public bool Is当事人邮编Null() { return this.IsNull("当事人邮编"); }
+            public void Set当事人邮编Null() { this["当事人邮编"] = Convert.DBNull; }
+            public string 当事人年龄 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人年龄"); } set { this["当事人年龄"] = value; } }
+            public bool Is当事人年龄Null() { return this.IsNull("当事人年龄"); }
+            public void Set当事人年龄Null() { this["当事人年龄"] = Convert.DBNull; }
+            public string 当事人所在单位 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人所在单位"); } set { this["当事人所在单位"] = value; } }
+            public bool Is当事人所在单位Null() { return this.IsNull("当事人所在单位"); }
+            public void Set当事人所在单位Null() { this["当事人所在单位"] = Convert.DBNull; }
+            public string 当事人所在单位地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人所在单位地址"); } set { this["当事人所在单位地址"] = value; } }
+            public bool Is当事人所在单位地址Null() { return this.IsNull("当事人所在单位地址"); }
+            public void Set当事人所在单位地址Null() { this["当事人所在单位地址"] = Convert.DBNull; }
+            public string 当事人联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人联系电话"); } set { this["当事人联系电话"] = value; } }
+            public bool Is当事人联系电话Null() { return this.IsNull("当事人联系电话"); }
+            public void Set当事人联系电话Null() { this["当事人联系电话"] = Convert.DBNull; }
+            public global::System.DateTime 结案日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "结案日期"); } set { this["结案日期"] = value; } }
+            public bool Is结案日期Null() { return this.IsNull("结案日期"); }
+            public void Set结案日期Null() { this["结案日期"] = Convert.DBNull; }
+            public string 案由 { get { return (string)global::BLL.TypedSchema.Value(this, "案由"); } set { this["案由"] = value; } }
+            public bool Is案由Null() { return this.IsNull("案由"); }
+            public void Set案由Null() { this["案由"] = Convert.DBNull; }
+            public string 案件基本情况 { get { return (string)global::BLL.TypedSchema.Value(this, "案件基本情况"); } set { this["案件基本情况"] = value; } }
+            public bool Is案件基本情况Null() { return this.IsNull("案件基本情况"); }
+            public void Set案件基本情况Null() { this["案件基本情况"] = Convert.DBNull; }
+            public string 证据名称及数量 { get { return (string)global::BLL.TypedSchema.Value(this, "证据名称及数量"); } set { this["证据名称及数量"] = value; } }
+            public bool Is证据名称及数量Null() { return this.IsNull("证据名称及数量"); }
+            public void Set证据名称及数量Null() { this["证据名称及数量"] = Convert.DBNull; }
+            public int 加处罚款 { get { return (int)global::BLL.TypedSchema.Value(this, "加处罚款"); } set { this["加处罚款"] = value; } }
+            public bool Is加处罚款Null() { return this.IsNull("加处罚款"); }
+            public void Set加处罚款Null() { this["加处罚款"] = Convert.DBNull; }
+            public string 违法事实 { get { return (string)global::BLL.TypedSchema.Value(this, "违法事实"); } set { this["违法事实"] = value; } }
+            public bool Is违法事实Null() { return this.IsNull("违法事实"); }
+            public void Set违法事实Null() { this["违法事实"] = Convert.DBNull; }
+            public string 当事人基本情况 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人基本情况"); } set { this["当事人基本情况"] = value; } }
+            public bool Is当事人基本情况Null() { return this.IsNull("当事人基本情况"); }
+            public void Set当事人基本情况Null() { this["当事人基本情况"] = Convert.DBNull; }
+            public string 处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚依据"); } set { this["处罚依据"] = value; } }
+            public bool Is处罚依据Null() { return this.IsNull("处罚依据"); }
+            public void Set处罚依据Null() { this["处罚依据"] = Convert.DBNull; }
+            public string 处罚决定 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚决定"); } set { this["处罚决定"] = value; } }
+            public bool Is处罚决定Null() { return this.IsNull("处罚决定"); }
+            public void Set处罚决定Null() { this["处罚决定"] = Convert.DBNull; }
+            public int 分期未缴纳罚款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "分期未缴纳罚款金额"); } set { this["分期未缴纳罚款金额"] = value; } }
+            public bool Is分期未缴纳罚款金额Null() { return this.IsNull("分期未缴纳罚款金额"); }
+            public void Set分期未缴纳罚款金额Null() { this["分期未缴纳罚款金额"] = Convert.DBNull; }
         }
     }
 }

@@ -72,13 +72,18 @@ namespace LawService
         }
 
         /// <summary>
-        /// Finds a table by name in the three DataSets.
+        /// Finds a table by name in the three DataSets, or a document table by its name without its number.
         /// </summary>
         public DataTable Table(string name)
         {
             foreach (DataSet ds in new DataSet[] { Enforcement, LuZheng, SysConfig })
                 if (ds.Tables.Contains(name))
                     return ds.Tables[name];
+            // A document table is named by its number and its name (E015询问通知书); the client asks
+            // for the keys of "询问通知书".
+            foreach (DataTable table in Enforcement.Tables)
+                if (System.Text.RegularExpressions.Regex.IsMatch(table.TableName, "^[A-Z][0-9]{3}" + System.Text.RegularExpressions.Regex.Escape(name) + "$"))
+                    return table;
             throw new ArgumentException("服务器没有数据表【" + name + "】。");
         }
 
