@@ -9,6 +9,8 @@ namespace BLL.WebService {
     [XmlSchemaProvider("GetTypedDataSetSchema")]
     [XmlRoot("SysConfig")]
     public partial class SysConfig : DataSet {
+        private 范文DataTable table范文;
+        private 意见图片DataTable table意见图片;
         private 执法机构DataTable table执法机构;
         private 执法机构设置DataTable table执法机构设置;
         private 部门DataTable table部门;
@@ -25,7 +27,6 @@ namespace BLL.WebService {
         private 自定义参数DataTable table自定义参数;
         private 法规DataTable table法规;
         private 案由DataTable table案由;
-        private 范文DataTable table范文;
         private 违章事实DataTable table违章事实;
         private 关键证词DataTable table关键证词;
         private 自由裁量权DataTable table自由裁量权;
@@ -40,6 +41,8 @@ namespace BLL.WebService {
         public SysConfig() {
             this.DataSetName = "SysConfig";
             this.Namespace = "http://tempuri.org/SysConfig.xsd";
+            this.table范文 = new 范文DataTable(); this.Tables.Add(this.table范文);
+            this.table意见图片 = new 意见图片DataTable(); this.Tables.Add(this.table意见图片);
             this.table执法机构 = new 执法机构DataTable(); this.Tables.Add(this.table执法机构);
             this.table执法机构设置 = new 执法机构设置DataTable(); this.Tables.Add(this.table执法机构设置);
             this.table部门 = new 部门DataTable(); this.Tables.Add(this.table部门);
@@ -56,7 +59,6 @@ namespace BLL.WebService {
             this.table自定义参数 = new 自定义参数DataTable(); this.Tables.Add(this.table自定义参数);
             this.table法规 = new 法规DataTable(); this.Tables.Add(this.table法规);
             this.table案由 = new 案由DataTable(); this.Tables.Add(this.table案由);
-            this.table范文 = new 范文DataTable(); this.Tables.Add(this.table范文);
             this.table违章事实 = new 违章事实DataTable(); this.Tables.Add(this.table违章事实);
             this.table关键证词 = new 关键证词DataTable(); this.Tables.Add(this.table关键证词);
             this.table自由裁量权 = new 自由裁量权DataTable(); this.Tables.Add(this.table自由裁量权);
@@ -69,6 +71,8 @@ namespace BLL.WebService {
             this.table文书模板 = new 文书模板DataTable(); this.Tables.Add(this.table文书模板);
             this.table查询条件 = new 查询条件DataTable(); this.Tables.Add(this.table查询条件);
         }
+        public 范文DataTable 范文 { get { return this.table范文; } }
+        public 意见图片DataTable 意见图片 { get { return this.table意见图片; } }
         public 执法机构DataTable 执法机构 { get { return this.table执法机构; } }
         public 执法机构设置DataTable 执法机构设置 { get { return this.table执法机构设置; } }
         public 部门DataTable 部门 { get { return this.table部门; } }
@@ -85,7 +89,6 @@ namespace BLL.WebService {
         public 自定义参数DataTable 自定义参数 { get { return this.table自定义参数; } }
         public 法规DataTable 法规 { get { return this.table法规; } }
         public 案由DataTable 案由 { get { return this.table案由; } }
-        public 范文DataTable 范文 { get { return this.table范文; } }
         public 违章事实DataTable 违章事实 { get { return this.table违章事实; } }
         public 关键证词DataTable 关键证词 { get { return this.table关键证词; } }
         public 自由裁量权DataTable 自由裁量权 { get { return this.table自由裁量权; } }
@@ -98,6 +101,112 @@ namespace BLL.WebService {
         public 文书模板DataTable 文书模板 { get { return this.table文书模板; } }
         public 查询条件DataTable 查询条件 { get { return this.table查询条件; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 范文DataTable : TypedTableBase<范文Row> {
+            public 范文DataTable() {
+                this.TableName = "范文";
+                this.Columns.Add("范文ID", typeof(int));
+                this.Columns.Add("案由ID", typeof(int));
+                this.Columns.Add("文书ID", typeof(int));
+                this.Columns.Add("控件名称", typeof(string));
+                this.Columns.Add("内容", typeof(string));
+                this.Columns.Add("执法机构ID", typeof(int));
+                this.Columns.Add("功能ID", typeof(int));
+                this.Columns.Add("名称", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["范文ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 范文Row this[int index] { get { return (范文Row)this.Rows[index]; } }
+            public 范文Row New范文Row() { return (范文Row)this.NewRow(); }
+            public void Add范文Row(范文Row row) { this.Rows.Add(row); }
+            public 范文Row Add范文Row(int 范文ID, int 案由ID, int 文书ID, string 控件名称, string 内容, int 执法机构ID, int 功能ID, string 名称) {
+                范文Row row = (范文Row)this.NewRow();
+                row.ItemArray = new object[] { 范文ID, 案由ID, 文书ID, 控件名称, 内容, 执法机构ID, 功能ID, 名称 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 范文Row FindBy范文ID(int 范文ID) { return (范文Row)this.Rows.Find(new object[] { 范文ID }); }
+            public void Remove范文Row(范文Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 范文Row(builder); }
+            protected override Type GetRowType() { return typeof(范文Row); }
+            protected override DataTable CreateInstance() { return new 范文DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 范文Row : DataRow {
+            internal 范文Row(DataRowBuilder rb) : base(rb) { }
+            public int 范文ID { get { return (int)global::BLL.TypedSchema.Value(this, "范文ID"); } set { this["范文ID"] = value; } }
+            public bool Is范文IDNull() { return this.IsNull("范文ID"); }
+            public void Set范文IDNull() { this["范文ID"] = Convert.DBNull; }
+            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
+            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
+            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
+            public int 文书ID { get { return (int)global::BLL.TypedSchema.Value(this, "文书ID"); } set { this["文书ID"] = value; } }
+            public bool Is文书IDNull() { return this.IsNull("文书ID"); }
+            public void Set文书IDNull() { this["文书ID"] = Convert.DBNull; }
+            public string 控件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "控件名称"); } set { this["控件名称"] = value; } }
+            public bool Is控件名称Null() { return this.IsNull("控件名称"); }
+            public void Set控件名称Null() { this["控件名称"] = Convert.DBNull; }
+            public string 内容 { get { return (string)global::BLL.TypedSchema.Value(this, "内容"); } set { this["内容"] = value; } }
+            public bool Is内容Null() { return this.IsNull("内容"); }
+            public void Set内容Null() { this["内容"] = Convert.DBNull; }
+            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
+            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
+            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
+            public int 功能ID { get { return (int)global::BLL.TypedSchema.Value(this, "功能ID"); } set { this["功能ID"] = value; } }
+            public bool Is功能IDNull() { return this.IsNull("功能ID"); }
+            public void Set功能IDNull() { this["功能ID"] = Convert.DBNull; }
+            public string 名称 { get { return (string)global::BLL.TypedSchema.Value(this, "名称"); } set { this["名称"] = value; } }
+            public bool Is名称Null() { return this.IsNull("名称"); }
+            public void Set名称Null() { this["名称"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 意见图片DataTable : TypedTableBase<意见图片Row> {
+            public 意见图片DataTable() {
+                this.TableName = "意见图片";
+                this.Columns.Add("意见图片ID", typeof(int));
+                this.Columns.Add("执法机构ID", typeof(int));
+                this.Columns.Add("意见类别", typeof(string));
+                this.Columns.Add("文件名", typeof(string));
+                this.Columns.Add("说明", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["意见图片ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 意见图片Row this[int index] { get { return (意见图片Row)this.Rows[index]; } }
+            public 意见图片Row New意见图片Row() { return (意见图片Row)this.NewRow(); }
+            public void Add意见图片Row(意见图片Row row) { this.Rows.Add(row); }
+            public 意见图片Row Add意见图片Row(int 意见图片ID, int 执法机构ID, string 意见类别, string 文件名, string 说明) {
+                意见图片Row row = (意见图片Row)this.NewRow();
+                row.ItemArray = new object[] { 意见图片ID, 执法机构ID, 意见类别, 文件名, 说明 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 意见图片Row FindBy意见图片ID(int 意见图片ID) { return (意见图片Row)this.Rows.Find(new object[] { 意见图片ID }); }
+            public void Remove意见图片Row(意见图片Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 意见图片Row(builder); }
+            protected override Type GetRowType() { return typeof(意见图片Row); }
+            protected override DataTable CreateInstance() { return new 意见图片DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 意见图片Row : DataRow {
+            internal 意见图片Row(DataRowBuilder rb) : base(rb) { }
+            public int 意见图片ID { get { return (int)global::BLL.TypedSchema.Value(this, "意见图片ID"); } set { this["意见图片ID"] = value; } }
+            public bool Is意见图片IDNull() { return this.IsNull("意见图片ID"); }
+            public void Set意见图片IDNull() { this["意见图片ID"] = Convert.DBNull; }
+            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
+            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
+            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
+            public string 意见类别 { get { return (string)global::BLL.TypedSchema.Value(this, "意见类别"); } set { this["意见类别"] = value; } }
+            public bool Is意见类别Null() { return this.IsNull("意见类别"); }
+            public void Set意见类别Null() { this["意见类别"] = Convert.DBNull; }
+            public string 文件名 { get { return (string)global::BLL.TypedSchema.Value(this, "文件名"); } set { this["文件名"] = value; } }
+            public bool Is文件名Null() { return this.IsNull("文件名"); }
+            public void Set文件名Null() { this["文件名"] = Convert.DBNull; }
+            public string 说明 { get { return (string)global::BLL.TypedSchema.Value(this, "说明"); } set { this["说明"] = value; } }
+            public bool Is说明Null() { return this.IsNull("说明"); }
+            public void Set说明Null() { this["说明"] = Convert.DBNull; }
+        }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class 执法机构DataTable : TypedTableBase<执法机构Row> {
@@ -869,53 +978,6 @@ namespace BLL.WebService {
             public string 案由名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案由名称"); } set { this["案由名称"] = value; } }
             public bool Is案由名称Null() { return this.IsNull("案由名称"); }
             public void Set案由名称Null() { this["案由名称"] = Convert.DBNull; }
-        }
-        [Serializable]
-        [XmlSchemaProvider("GetTypedTableSchema")]
-        public partial class 范文DataTable : TypedTableBase<范文Row> {
-            public 范文DataTable() {
-                this.TableName = "范文";
-                this.Columns.Add("范文ID", typeof(int));
-                this.Columns.Add("执法机构ID", typeof(int));
-                this.Columns.Add("功能ID", typeof(int));
-                this.Columns.Add("名称", typeof(string));
-                this.Columns.Add("内容", typeof(string));
-                this.PrimaryKey = new DataColumn[] { this.Columns["范文ID"] };
-            }
-            public int Count { get { return this.Rows.Count; } }
-            public 范文Row this[int index] { get { return (范文Row)this.Rows[index]; } }
-            public 范文Row New范文Row() { return (范文Row)this.NewRow(); }
-            public void Add范文Row(范文Row row) { this.Rows.Add(row); }
-            public 范文Row Add范文Row(int 范文ID, int 执法机构ID, int 功能ID, string 名称, string 内容) {
-                范文Row row = (范文Row)this.NewRow();
-                row.ItemArray = new object[] { 范文ID, 执法机构ID, 功能ID, 名称, 内容 };
-                this.Rows.Add(row);
-                return row;
-            }
-            public 范文Row FindBy范文ID(int 范文ID) { return (范文Row)this.Rows.Find(new object[] { 范文ID }); }
-            public void Remove范文Row(范文Row row) { this.Rows.Remove(row); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 范文Row(builder); }
-            protected override Type GetRowType() { return typeof(范文Row); }
-            protected override DataTable CreateInstance() { return new 范文DataTable(); }
-            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
-        }
-        public partial class 范文Row : DataRow {
-            internal 范文Row(DataRowBuilder rb) : base(rb) { }
-            public int 范文ID { get { return (int)global::BLL.TypedSchema.Value(this, "范文ID"); } set { this["范文ID"] = value; } }
-            public bool Is范文IDNull() { return this.IsNull("范文ID"); }
-            public void Set范文IDNull() { this["范文ID"] = Convert.DBNull; }
-            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
-            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
-            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
-            public int 功能ID { get { return (int)global::BLL.TypedSchema.Value(this, "功能ID"); } set { this["功能ID"] = value; } }
-            public bool Is功能IDNull() { return this.IsNull("功能ID"); }
-            public void Set功能IDNull() { this["功能ID"] = Convert.DBNull; }
-            public string 名称 { get { return (string)global::BLL.TypedSchema.Value(this, "名称"); } set { this["名称"] = value; } }
-            public bool Is名称Null() { return this.IsNull("名称"); }
-            public void Set名称Null() { this["名称"] = Convert.DBNull; }
-            public string 内容 { get { return (string)global::BLL.TypedSchema.Value(this, "内容"); } set { this["内容"] = value; } }
-            public bool Is内容Null() { return this.IsNull("内容"); }
-            public void Set内容Null() { this["内容"] = Convert.DBNull; }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]

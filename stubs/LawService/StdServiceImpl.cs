@@ -6,7 +6,7 @@ namespace LawService
     /// <summary>
     /// StdService.asmx: sign-in, the organ's configuration, users, menus and key counters.
     /// </summary>
-    public class StdServiceImpl
+    public partial class StdServiceImpl
     {
         readonly Store store;
         readonly SysConfig db;
