@@ -9,10 +9,10 @@ import glob, os, re, collections
 
 here = os.path.dirname(os.path.abspath(__file__))
 TYPES = {"int": "int", "string": "string", "DateTime": "global::System.DateTime", "decimal": "decimal",
-         "bool": "bool", "double": "double", "long": "long", "short": "short", "byte[]": "byte[]",
+         "bool": "bool", "double": "double", "long": "long", "short": "short", "byte": "byte", "byte[]": "byte[]",
          "float": "float", "Guid": "global::System.Guid", "object": "object"}
 RUNTIME = {"int": "int", "string": "string", "DateTime": "global::System.DateTime", "decimal": "decimal",
-           "bool": "bool", "double": "double", "long": "long", "short": "short", "byte[]": "byte[]",
+           "bool": "bool", "double": "double", "long": "long", "short": "short", "byte": "byte", "byte[]": "byte[]",
            "float": "float", "Guid": "global::System.Guid", "object": "object"}
 
 def load():
