@@ -10,12 +10,71 @@ namespace BLL.EnfService {
     [XmlRoot("Enforcement")]
     public partial class Enforcement : DataSet {
         private 案件DataTable table案件;
+        private 现场笔录DataTable table现场笔录;
+        private 询问笔录DataTable table询问笔录;
+        private 勘验检查笔录DataTable table勘验检查笔录;
+        private 证据登记保存清单DataTable table证据登记保存清单;
+        private 陈述申辩书DataTable table陈述申辩书;
+        private 不予行政处罚决定书DataTable table不予行政处罚决定书;
+        private 同意分期延期缴纳罚款通知书DataTable table同意分期延期缴纳罚款通知书;
+        private 文书送达回证DataTable table文书送达回证;
+        private 案件审核意见表DataTable table案件审核意见表;
+        private 行政处罚决定书DataTable table行政处罚决定书;
+        private 行政当场处罚决定书DataTable table行政当场处罚决定书;
+        private 违法行为通知书DataTable table违法行为通知书;
+        private 道路运输行政强制措施决定书DataTable table道路运输行政强制措施决定书;
+        private 解除行政强制措施通知书DataTable table解除行政强制措施通知书;
+        private 责令改正通知书DataTable table责令改正通知书;
+        private 行政处罚告知书DataTable table行政处罚告知书;
         public Enforcement() {
             this.DataSetName = "Enforcement";
             this.Namespace = "http://tempuri.org/Enforcement.xsd";
             this.table案件 = new 案件DataTable(); this.Tables.Add(this.table案件);
+            this.table现场笔录 = new 现场笔录DataTable(); this.Tables.Add(this.table现场笔录);
+            this.table询问笔录 = new 询问笔录DataTable(); this.Tables.Add(this.table询问笔录);
+            this.table勘验检查笔录 = new 勘验检查笔录DataTable(); this.Tables.Add(this.table勘验检查笔录);
+            this.table证据登记保存清单 = new 证据登记保存清单DataTable(); this.Tables.Add(this.table证据登记保存清单);
+            this.table陈述申辩书 = new 陈述申辩书DataTable(); this.Tables.Add(this.table陈述申辩书);
+            this.table不予行政处罚决定书 = new 不予行政处罚决定书DataTable(); this.Tables.Add(this.table不予行政处罚决定书);
+            this.table同意分期延期缴纳罚款通知书 = new 同意分期延期缴纳罚款通知书DataTable(); this.Tables.Add(this.table同意分期延期缴纳罚款通知书);
+            this.table文书送达回证 = new 文书送达回证DataTable(); this.Tables.Add(this.table文书送达回证);
+            this.table案件审核意见表 = new 案件审核意见表DataTable(); this.Tables.Add(this.table案件审核意见表);
+            this.table行政处罚决定书 = new 行政处罚决定书DataTable(); this.Tables.Add(this.table行政处罚决定书);
+            this.table行政当场处罚决定书 = new 行政当场处罚决定书DataTable(); this.Tables.Add(this.table行政当场处罚决定书);
+            this.table违法行为通知书 = new 违法行为通知书DataTable(); this.Tables.Add(this.table违法行为通知书);
+            this.table道路运输行政强制措施决定书 = new 道路运输行政强制措施决定书DataTable(); this.Tables.Add(this.table道路运输行政强制措施决定书);
+            this.table解除行政强制措施通知书 = new 解除行政强制措施通知书DataTable(); this.Tables.Add(this.table解除行政强制措施通知书);
+            this.table责令改正通知书 = new 责令改正通知书DataTable(); this.Tables.Add(this.table责令改正通知书);
+            this.table行政处罚告知书 = new 行政处罚告知书DataTable(); this.Tables.Add(this.table行政处罚告知书);
+            this.Relations.Add(new DataRelation("案件_现场笔录_0", this.table案件.Columns["案件ID"], this.table现场笔录.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_询问笔录_1", this.table案件.Columns["案件ID"], this.table询问笔录.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_勘验检查笔录_2", this.table案件.Columns["案件ID"], this.table勘验检查笔录.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_证据登记保存清单_3", this.table案件.Columns["案件ID"], this.table证据登记保存清单.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_陈述申辩书_4", this.table案件.Columns["案件ID"], this.table陈述申辩书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_不予行政处罚决定书_5", this.table案件.Columns["案件ID"], this.table不予行政处罚决定书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_同意分期延期缴纳罚款通知书_6", this.table案件.Columns["案件ID"], this.table同意分期延期缴纳罚款通知书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_文书送达回证_7", this.table案件.Columns["案件ID"], this.table文书送达回证.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_案件审核意见表_8", this.table案件.Columns["案件ID"], this.table案件审核意见表.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_行政处罚决定书_9", this.table案件.Columns["案件ID"], this.table行政处罚决定书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_道路运输行政强制措施决定书_10", this.table案件.Columns["案件ID"], this.table道路运输行政强制措施决定书.Columns["案件ID"], false));
         }
         public 案件DataTable 案件 { get { return this.table案件; } }
+        public 现场笔录DataTable 现场笔录 { get { return this.table现场笔录; } }
+        public 询问笔录DataTable 询问笔录 { get { return this.table询问笔录; } }
+        public 勘验检查笔录DataTable 勘验检查笔录 { get { return this.table勘验检查笔录; } }
+        public 证据登记保存清单DataTable 证据登记保存清单 { get { return this.table证据登记保存清单; } }
+        public 陈述申辩书DataTable 陈述申辩书 { get { return this.table陈述申辩书; } }
+        public 不予行政处罚决定书DataTable 不予行政处罚决定书 { get { return this.table不予行政处罚决定书; } }
+        public 同意分期延期缴纳罚款通知书DataTable 同意分期延期缴纳罚款通知书 { get { return this.table同意分期延期缴纳罚款通知书; } }
+        public 文书送达回证DataTable 文书送达回证 { get { return this.table文书送达回证; } }
+        public 案件审核意见表DataTable 案件审核意见表 { get { return this.table案件审核意见表; } }
+        public 行政处罚决定书DataTable 行政处罚决定书 { get { return this.table行政处罚决定书; } }
+        public 行政当场处罚决定书DataTable 行政当场处罚决定书 { get { return this.table行政当场处罚决定书; } }
+        public 违法行为通知书DataTable 违法行为通知书 { get { return this.table违法行为通知书; } }
+        public 道路运输行政强制措施决定书DataTable 道路运输行政强制措施决定书 { get { return this.table道路运输行政强制措施决定书; } }
+        public 解除行政强制措施通知书DataTable 解除行政强制措施通知书 { get { return this.table解除行政强制措施通知书; } }
+        public 责令改正通知书DataTable 责令改正通知书 { get { return this.table责令改正通知书; } }
+        public 行政处罚告知书DataTable 行政处罚告知书 { get { return this.table行政处罚告知书; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -23,15 +82,55 @@ namespace BLL.EnfService {
             public 案件DataTable() {
                 this.TableName = "案件";
                 this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("执法机构ID", typeof(int));
+                this.Columns.Add("部门", typeof(string));
+                this.Columns.Add("部门名称", typeof(string));
+                this.Columns.Add("案件状态", typeof(string));
+                this.Columns.Add("案由ID", typeof(int));
+                this.Columns.Add("案由", typeof(string));
+                this.Columns.Add("立案日期", typeof(global::System.DateTime));
+                this.Columns.Add("违章地点", typeof(string));
+                this.Columns.Add("违章车号", typeof(string));
+                this.Columns.Add("违章车型", typeof(string));
+                this.Columns.Add("违章车辆所属企业统一社会信用代码", typeof(string));
+                this.Columns.Add("当事人", typeof(string));
+                this.Columns.Add("当事人类别", typeof(string));
+                this.Columns.Add("当事人性别", typeof(string));
+                this.Columns.Add("当事人年龄", typeof(string));
+                this.Columns.Add("当事人职业", typeof(string));
+                this.Columns.Add("当事人地址", typeof(string));
+                this.Columns.Add("当事人法定代表人", typeof(string));
+                this.Columns.Add("当事人联系电话", typeof(string));
+                this.Columns.Add("当事司机", typeof(string));
+                this.Columns.Add("当事司机身份证号", typeof(string));
+                this.Columns.Add("当事司机工作单位", typeof(string));
+                this.Columns.Add("当事司机职务", typeof(string));
+                this.Columns.Add("当事司机联系电话", typeof(string));
+                this.Columns.Add("当事司机联系地址", typeof(string));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("执法人1姓名", typeof(string));
+                this.Columns.Add("执法人1证件号", typeof(string));
+                this.Columns.Add("执法人2姓名", typeof(string));
+                this.Columns.Add("执法人2证件号", typeof(string));
+                this.Columns.Add("执法人3姓名", typeof(string));
+                this.Columns.Add("执法人3证件号", typeof(string));
+                this.Columns.Add("执法人4姓名", typeof(string));
+                this.Columns.Add("执法人4证件号", typeof(string));
+                this.Columns.Add("承办人1ID", typeof(int));
+                this.Columns.Add("承办人1姓名", typeof(string));
+                this.Columns.Add("承办人2ID", typeof(int));
+                this.Columns.Add("承办人2姓名", typeof(string));
+                this.Columns.Add("应罚金额", typeof(int));
+                this.Columns.Add("减免金额", typeof(int));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 案件Row this[int index] { get { return (案件Row)this.Rows[index]; } }
             public 案件Row New案件Row() { return (案件Row)this.NewRow(); }
             public void Add案件Row(案件Row row) { this.Rows.Add(row); }
-            public 案件Row Add案件Row(int 案件ID) {
+            public 案件Row Add案件Row(int 案件ID, int 执法机构ID, string 部门, string 部门名称, string 案件状态, int 案由ID, string 案由, global::System.DateTime 立案日期, string 违章地点, string 违章车号, string 违章车型, string 违章车辆所属企业统一社会信用代码, string 当事人, string 当事人类别, string 当事人性别, string 当事人年龄, string 当事人职业, string 当事人地址, string 当事人法定代表人, string 当事人联系电话, string 当事司机, string 当事司机身份证号, string 当事司机工作单位, string 当事司机职务, string 当事司机联系电话, string 当事司机联系地址, string 执法机关, string 执法人1姓名, string 执法人1证件号, string 执法人2姓名, string 执法人2证件号, string 执法人3姓名, string 执法人3证件号, string 执法人4姓名, string 执法人4证件号, int 承办人1ID, string 承办人1姓名, int 承办人2ID, string 承办人2姓名, int 应罚金额, int 减免金额) {
                 案件Row row = (案件Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID };
+                row.ItemArray = new object[] { 案件ID, 执法机构ID, 部门, 部门名称, 案件状态, 案由ID, 案由, 立案日期, 违章地点, 违章车号, 违章车型, 违章车辆所属企业统一社会信用代码, 当事人, 当事人类别, 当事人性别, 当事人年龄, 当事人职业, 当事人地址, 当事人法定代表人, 当事人联系电话, 当事司机, 当事司机身份证号, 当事司机工作单位, 当事司机职务, 当事司机联系电话, 当事司机联系地址, 执法机关, 执法人1姓名, 执法人1证件号, 执法人2姓名, 执法人2证件号, 执法人3姓名, 执法人3证件号, 执法人4姓名, 执法人4证件号, 承办人1ID, 承办人1姓名, 承办人2ID, 承办人2姓名, 应罚金额, 减免金额 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -47,6 +146,1528 @@ namespace BLL.EnfService {
             public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
             public bool Is案件IDNull() { return this.IsNull("案件ID"); }
             public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
+            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
+            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
+            public string 部门 { get { return (string)global::BLL.TypedSchema.Value(this, "部门"); } set { this["部门"] = value; } }
+            public bool Is部门Null() { return this.IsNull("部门"); }
+            public void Set部门Null() { this["部门"] = Convert.DBNull; }
+            public string 部门名称 { get { return (string)global::BLL.TypedSchema.Value(this, "部门名称"); } set { this["部门名称"] = value; } }
+            public bool Is部门名称Null() { return this.IsNull("部门名称"); }
+            public void Set部门名称Null() { this["部门名称"] = Convert.DBNull; }
+            public string 案件状态 { get { return (string)global::BLL.TypedSchema.Value(this, "案件状态"); } set { this["案件状态"] = value; } }
+            public bool Is案件状态Null() { return this.IsNull("案件状态"); }
+            public void Set案件状态Null() { this["案件状态"] = Convert.DBNull; }
+            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
+            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
+            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
+            public string 案由 { get { return (string)global::BLL.TypedSchema.Value(this, "案由"); } set { this["案由"] = value; } }
+            public bool Is案由Null() { return this.IsNull("案由"); }
+            public void Set案由Null() { this["案由"] = Convert.DBNull; }
+            public global::System.DateTime 立案日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "立案日期"); } set { this["立案日期"] = value; } }
+            public bool Is立案日期Null() { return this.IsNull("立案日期"); }
+            public void Set立案日期Null() { this["立案日期"] = Convert.DBNull; }
+            public string 违章地点 { get { return (string)global::BLL.TypedSchema.Value(this, "违章地点"); } set { this["违章地点"] = value; } }
+            public bool Is违章地点Null() { return this.IsNull("违章地点"); }
+            public void Set违章地点Null() { this["违章地点"] = Convert.DBNull; }
+            public string 违章车号 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车号"); } set { this["违章车号"] = value; } }
+            public bool Is违章车号Null() { return this.IsNull("违章车号"); }
+            public void Set违章车号Null() { this["违章车号"] = Convert.DBNull; }
+            public string 违章车型 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车型"); } set { this["违章车型"] = value; } }
+            public bool Is违章车型Null() { return this.IsNull("违章车型"); }
+            public void Set违章车型Null() { this["违章车型"] = Convert.DBNull; }
+            public string 违章车辆所属企业统一社会信用代码 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车辆所属企业统一社会信用代码"); } set { this["违章车辆所属企业统一社会信用代码"] = value; } }
+            public bool Is违章车辆所属企业统一社会信用代码Null() { return this.IsNull("违章车辆所属企业统一社会信用代码"); }
+            public void Set违章车辆所属企业统一社会信用代码Null() { this["违章车辆所属企业统一社会信用代码"] = Convert.DBNull; }
+            public string 当事人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人"); } set { this["当事人"] = value; } }
+            public bool Is当事人Null() { return this.IsNull("当事人"); }
+            public void Set当事人Null() { this["当事人"] = Convert.DBNull; }
+            public string 当事人类别 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人类别"); } set { this["当事人类别"] = value; } }
+            public bool Is当事人类别Null() { return this.IsNull("当事人类别"); }
+            public void Set当事人类别Null() { this["当事人类别"] = Convert.DBNull; }
+            public string 当事人性别 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人性别"); } set { this["当事人性别"] = value; } }
+            public bool Is当事人性别Null() { return this.IsNull("当事人性别"); }
+            public void Set当事人性别Null() { this["当事人性别"] = Convert.DBNull; }
+            public string 当事人年龄 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人年龄"); } set { this["当事人年龄"] = value; } }
+            public bool Is当事人年龄Null() { return this.IsNull("当事人年龄"); }
+            public void Set当事人年龄Null() { this["当事人年龄"] = Convert.DBNull; }
+            public string 当事人职业 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人职业"); } set { this["当事人职业"] = value; } }
+            public bool Is当事人职业Null() { return this.IsNull("当事人职业"); }
+            public void Set当事人职业Null() { this["当事人职业"] = Convert.DBNull; }
+            public string 当事人地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人地址"); } set { this["当事人地址"] = value; } }
+            public bool Is当事人地址Null() { return this.IsNull("当事人地址"); }
+            public void Set当事人地址Null() { this["当事人地址"] = Convert.DBNull; }
+            public string 当事人法定代表人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人法定代表人"); } set { this["当事人法定代表人"] = value; } }
+            public bool Is当事人法定代表人Null() { return this.IsNull("当事人法定代表人"); }
+            public void Set当事人法定代表人Null() { this["当事人法定代表人"] = Convert.DBNull; }
+            public string 当事人联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人联系电话"); } set { this["当事人联系电话"] = value; } }
+            public bool Is当事人联系电话Null() { return this.IsNull("当事人联系电话"); }
+            public void Set当事人联系电话Null() { this["当事人联系电话"] = Convert.DBNull; }
+            public string 当事司机 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机"); } set { this["当事司机"] = value; } }
+            public bool Is当事司机Null() { return this.IsNull("当事司机"); }
+            public void Set当事司机Null() { this["当事司机"] = Convert.DBNull; }
+            public string 当事司机身份证号 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机身份证号"); } set { this["当事司机身份证号"] = value; } }
+            public bool Is当事司机身份证号Null() { return this.IsNull("当事司机身份证号"); }
+            public void Set当事司机身份证号Null() { this["当事司机身份证号"] = Convert.DBNull; }
+            public string 当事司机工作单位 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机工作单位"); } set { this["当事司机工作单位"] = value; } }
+            public bool Is当事司机工作单位Null() { return this.IsNull("当事司机工作单位"); }
+            public void Set当事司机工作单位Null() { this["当事司机工作单位"] = Convert.DBNull; }
+            public string 当事司机职务 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机职务"); } set { this["当事司机职务"] = value; } }
+            public bool Is当事司机职务Null() { return this.IsNull("当事司机职务"); }
+            public void Set当事司机职务Null() { this["当事司机职务"] = Convert.DBNull; }
+            public string 当事司机联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机联系电话"); } set { this["当事司机联系电话"] = value; } }
+            public bool Is当事司机联系电话Null() { return this.IsNull("当事司机联系电话"); }
+            public void Set当事司机联系电话Null() { this["当事司机联系电话"] = Convert.DBNull; }
+            public string 当事司机联系地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机联系地址"); } set { this["当事司机联系地址"] = value; } }
+            public bool Is当事司机联系地址Null() { return this.IsNull("当事司机联系地址"); }
+            public void Set当事司机联系地址Null() { this["当事司机联系地址"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public string 执法人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1姓名"); } set { this["执法人1姓名"] = value; } }
+            public bool Is执法人1姓名Null() { return this.IsNull("执法人1姓名"); }
+            public void Set执法人1姓名Null() { this["执法人1姓名"] = Convert.DBNull; }
+            public string 执法人1证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1证件号"); } set { this["执法人1证件号"] = value; } }
+            public bool Is执法人1证件号Null() { return this.IsNull("执法人1证件号"); }
+            public void Set执法人1证件号Null() { this["执法人1证件号"] = Convert.DBNull; }
+            public string 执法人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2姓名"); } set { this["执法人2姓名"] = value; } }
+            public bool Is执法人2姓名Null() { return this.IsNull("执法人2姓名"); }
+            public void Set执法人2姓名Null() { this["执法人2姓名"] = Convert.DBNull; }
+            public string 执法人2证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2证件号"); } set { this["执法人2证件号"] = value; } }
+            public bool Is执法人2证件号Null() { return this.IsNull("执法人2证件号"); }
+            public void Set执法人2证件号Null() { this["执法人2证件号"] = Convert.DBNull; }
+            public string 执法人3姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人3姓名"); } set { this["执法人3姓名"] = value; } }
+            public bool Is执法人3姓名Null() { return this.IsNull("执法人3姓名"); }
+            public void Set执法人3姓名Null() { this["执法人3姓名"] = Convert.DBNull; }
+            public string 执法人3证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人3证件号"); } set { this["执法人3证件号"] = value; } }
+            public bool Is执法人3证件号Null() { return this.IsNull("执法人3证件号"); }
+            public void Set执法人3证件号Null() { this["执法人3证件号"] = Convert.DBNull; }
+            public string 执法人4姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人4姓名"); } set { this["执法人4姓名"] = value; } }
+            public bool Is执法人4姓名Null() { return this.IsNull("执法人4姓名"); }
+            public void Set执法人4姓名Null() { this["执法人4姓名"] = Convert.DBNull; }
+            public string 执法人4证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人4证件号"); } set { this["执法人4证件号"] = value; } }
+            public bool Is执法人4证件号Null() { return this.IsNull("执法人4证件号"); }
+            public void Set执法人4证件号Null() { this["执法人4证件号"] = Convert.DBNull; }
+            public int 承办人1ID { get { return (int)global::BLL.TypedSchema.Value(this, "承办人1ID"); } set { this["承办人1ID"] = value; } }
+            public bool Is承办人1IDNull() { return this.IsNull("承办人1ID"); }
+            public void Set承办人1IDNull() { this["承办人1ID"] = Convert.DBNull; }
+            public string 承办人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人1姓名"); } set { this["承办人1姓名"] = value; } }
+            public bool Is承办人1姓名Null() { return this.IsNull("承办人1姓名"); }
+            public void Set承办人1姓名Null() { this["承办人1姓名"] = Convert.DBNull; }
+            public int 承办人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "承办人2ID"); } set { this["承办人2ID"] = value; } }
+            public bool Is承办人2IDNull() { return this.IsNull("承办人2ID"); }
+            public void Set承办人2IDNull() { this["承办人2ID"] = Convert.DBNull; }
+            public string 承办人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人2姓名"); } set { this["承办人2姓名"] = value; } }
+            public bool Is承办人2姓名Null() { return this.IsNull("承办人2姓名"); }
+            public void Set承办人2姓名Null() { this["承办人2姓名"] = Convert.DBNull; }
+            public int 应罚金额 { get { return (int)global::BLL.TypedSchema.Value(this, "应罚金额"); } set { this["应罚金额"] = value; } }
+            public bool Is应罚金额Null() { return this.IsNull("应罚金额"); }
+            public void Set应罚金额Null() { this["应罚金额"] = Convert.DBNull; }
+            public int 减免金额 { get { return (int)global::BLL.TypedSchema.Value(this, "减免金额"); } set { this["减免金额"] = value; } }
+            public bool Is减免金额Null() { return this.IsNull("减免金额"); }
+            public void Set减免金额Null() { this["减免金额"] = Convert.DBNull; }
+            public 现场笔录Row[] Get现场笔录Rows() { return (现场笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_现场笔录_0"]); }
+            public 询问笔录Row[] Get询问笔录Rows() { return (询问笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_询问笔录_1"]); }
+            public 勘验检查笔录Row[] Get勘验检查笔录Rows() { return (勘验检查笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_勘验检查笔录_2"]); }
+            public 证据登记保存清单Row[] Get证据登记保存清单Rows() { return (证据登记保存清单Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存清单_3"]); }
+            public 陈述申辩书Row[] Get陈述申辩书Rows() { return (陈述申辩书Row[])this.GetChildRows(this.Table.ChildRelations["案件_陈述申辩书_4"]); }
+            public 不予行政处罚决定书Row[] Get不予行政处罚决定书Rows() { return (不予行政处罚决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_不予行政处罚决定书_5"]); }
+            public 同意分期延期缴纳罚款通知书Row[] Get同意分期延期缴纳罚款通知书Rows() { return (同意分期延期缴纳罚款通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_同意分期延期缴纳罚款通知书_6"]); }
+            public 文书送达回证Row[] Get文书送达回证Rows() { return (文书送达回证Row[])this.GetChildRows(this.Table.ChildRelations["案件_文书送达回证_7"]); }
+            public 案件审核意见表Row[] Get案件审核意见表Rows() { return (案件审核意见表Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件审核意见表_8"]); }
+            public 行政处罚决定书Row[] Get行政处罚决定书Rows() { return (行政处罚决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政处罚决定书_9"]); }
+            public 道路运输行政强制措施决定书Row[] Get道路运输行政强制措施决定书Rows() { return (道路运输行政强制措施决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_道路运输行政强制措施决定书_10"]); }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 现场笔录DataTable : TypedTableBase<现场笔录Row> {
+            public 现场笔录DataTable() {
+                this.TableName = "现场笔录";
+                this.Columns.Add("现场笔录ID", typeof(int));
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("执法地点", typeof(string));
+                this.Columns.Add("起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("执法人1姓名", typeof(string));
+                this.Columns.Add("执法人1证件号", typeof(string));
+                this.Columns.Add("执法人2姓名", typeof(string));
+                this.Columns.Add("执法人2证件号", typeof(string));
+                this.Columns.Add("记录人", typeof(string));
+                this.Columns.Add("姓名", typeof(string));
+                this.Columns.Add("性别", typeof(string));
+                this.Columns.Add("身份证号", typeof(string));
+                this.Columns.Add("与案件关系", typeof(string));
+                this.Columns.Add("工作单位及职务", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.Columns.Add("联系地址", typeof(string));
+                this.Columns.Add("车船号", typeof(string));
+                this.Columns.Add("车船型", typeof(string));
+                this.Columns.Add("主要内容", typeof(string));
+                this.Columns.Add("现场人员签名时间", typeof(global::System.DateTime));
+                this.Columns.Add("执法人员签名时间", typeof(global::System.DateTime));
+                this.Columns.Add("备注", typeof(string));
+                this.Columns.Add("扩展1", typeof(string));
+                this.Columns.Add("扩展2", typeof(string));
+                this.Columns.Add("扩展3", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["现场笔录ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 现场笔录Row this[int index] { get { return (现场笔录Row)this.Rows[index]; } }
+            public 现场笔录Row New现场笔录Row() { return (现场笔录Row)this.NewRow(); }
+            public void Add现场笔录Row(现场笔录Row row) { this.Rows.Add(row); }
+            public 现场笔录Row Add现场笔录Row(int 现场笔录ID, int 案件ID, string 案号, string 执法地点, global::System.DateTime 起始时间, global::System.DateTime 截止时间, string 执法人1姓名, string 执法人1证件号, string 执法人2姓名, string 执法人2证件号, string 记录人, string 姓名, string 性别, string 身份证号, string 与案件关系, string 工作单位及职务, string 联系电话, string 联系地址, string 车船号, string 车船型, string 主要内容, global::System.DateTime 现场人员签名时间, global::System.DateTime 执法人员签名时间, string 备注, string 扩展1, string 扩展2, string 扩展3) {
+                现场笔录Row row = (现场笔录Row)this.NewRow();
+                row.ItemArray = new object[] { 现场笔录ID, 案件ID, 案号, 执法地点, 起始时间, 截止时间, 执法人1姓名, 执法人1证件号, 执法人2姓名, 执法人2证件号, 记录人, 姓名, 性别, 身份证号, 与案件关系, 工作单位及职务, 联系电话, 联系地址, 车船号, 车船型, 主要内容, 现场人员签名时间, 执法人员签名时间, 备注, 扩展1, 扩展2, 扩展3 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 现场笔录Row FindBy现场笔录ID(int 现场笔录ID) { return (现场笔录Row)this.Rows.Find(new object[] { 现场笔录ID }); }
+            public void Remove现场笔录Row(现场笔录Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 现场笔录Row(builder); }
+            protected override Type GetRowType() { return typeof(现场笔录Row); }
+            protected override DataTable CreateInstance() { return new 现场笔录DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 现场笔录Row : DataRow {
+            internal 现场笔录Row(DataRowBuilder rb) : base(rb) { }
+            public int 现场笔录ID { get { return (int)global::BLL.TypedSchema.Value(this, "现场笔录ID"); } set { this["现场笔录ID"] = value; } }
+            public bool Is现场笔录IDNull() { return this.IsNull("现场笔录ID"); }
+            public void Set现场笔录IDNull() { this["现场笔录ID"] = Convert.DBNull; }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 执法地点 { get { return (string)global::BLL.TypedSchema.Value(this, "执法地点"); } set { this["执法地点"] = value; } }
+            public bool Is执法地点Null() { return this.IsNull("执法地点"); }
+            public void Set执法地点Null() { this["执法地点"] = Convert.DBNull; }
+            public global::System.DateTime 起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "起始时间"); } set { this["起始时间"] = value; } }
+            public bool Is起始时间Null() { return this.IsNull("起始时间"); }
+            public void Set起始时间Null() { this["起始时间"] = Convert.DBNull; }
+            public global::System.DateTime 截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "截止时间"); } set { this["截止时间"] = value; } }
+            public bool Is截止时间Null() { return this.IsNull("截止时间"); }
+            public void Set截止时间Null() { this["截止时间"] = Convert.DBNull; }
+            public string 执法人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1姓名"); } set { this["执法人1姓名"] = value; } }
+            public bool Is执法人1姓名Null() { return this.IsNull("执法人1姓名"); }
+            public void Set执法人1姓名Null() { this["执法人1姓名"] = Convert.DBNull; }
+            public string 执法人1证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1证件号"); } set { this["执法人1证件号"] = value; } }
+            public bool Is执法人1证件号Null() { return this.IsNull("执法人1证件号"); }
+            public void Set执法人1证件号Null() { this["执法人1证件号"] = Convert.DBNull; }
+            public string 执法人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2姓名"); } set { this["执法人2姓名"] = value; } }
+            public bool Is执法人2姓名Null() { return this.IsNull("执法人2姓名"); }
+            public void Set执法人2姓名Null() { this["执法人2姓名"] = Convert.DBNull; }
+            public string 执法人2证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2证件号"); } set { this["执法人2证件号"] = value; } }
+            public bool Is执法人2证件号Null() { return this.IsNull("执法人2证件号"); }
+            public void Set执法人2证件号Null() { this["执法人2证件号"] = Convert.DBNull; }
+            public string 记录人 { get { return (string)global::BLL.TypedSchema.Value(this, "记录人"); } set { this["记录人"] = value; } }
+            public bool Is记录人Null() { return this.IsNull("记录人"); }
+            public void Set记录人Null() { this["记录人"] = Convert.DBNull; }
+            public string 姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "姓名"); } set { this["姓名"] = value; } }
+            public bool Is姓名Null() { return this.IsNull("姓名"); }
+            public void Set姓名Null() { this["姓名"] = Convert.DBNull; }
+            public string 性别 { get { return (string)global::BLL.TypedSchema.Value(this, "性别"); } set { this["性别"] = value; } }
+            public bool Is性别Null() { return this.IsNull("性别"); }
+            public void Set性别Null() { this["性别"] = Convert.DBNull; }
+            public string 身份证号 { get { return (string)global::BLL.TypedSchema.Value(this, "身份证号"); } set { this["身份证号"] = value; } }
+            public bool Is身份证号Null() { return this.IsNull("身份证号"); }
+            public void Set身份证号Null() { this["身份证号"] = Convert.DBNull; }
+            public string 与案件关系 { get { return (string)global::BLL.TypedSchema.Value(this, "与案件关系"); } set { this["与案件关系"] = value; } }
+            public bool Is与案件关系Null() { return this.IsNull("与案件关系"); }
+            public void Set与案件关系Null() { this["与案件关系"] = Convert.DBNull; }
+            public string 工作单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "工作单位及职务"); } set { this["工作单位及职务"] = value; } }
+            public bool Is工作单位及职务Null() { return this.IsNull("工作单位及职务"); }
+            public void Set工作单位及职务Null() { this["工作单位及职务"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
+            public string 联系地址 { get { return (string)global::BLL.TypedSchema.Value(this, "联系地址"); } set { this["联系地址"] = value; } }
+            public bool Is联系地址Null() { return this.IsNull("联系地址"); }
+            public void Set联系地址Null() { this["联系地址"] = Convert.DBNull; }
+            public string 车船号 { get { return (string)global::BLL.TypedSchema.Value(this, "车船号"); } set { this["车船号"] = value; } }
+            public bool Is车船号Null() { return this.IsNull("车船号"); }
+            public void Set车船号Null() { this["车船号"] = Convert.DBNull; }
+            public string 车船型 { get { return (string)global::BLL.TypedSchema.Value(this, "车船型"); } set { this["车船型"] = value; } }
+            public bool Is车船型Null() { return this.IsNull("车船型"); }
+            public void Set车船型Null() { this["车船型"] = Convert.DBNull; }
+            public string 主要内容 { get { return (string)global::BLL.TypedSchema.Value(this, "主要内容"); } set { this["主要内容"] = value; } }
+            public bool Is主要内容Null() { return this.IsNull("主要内容"); }
+            public void Set主要内容Null() { this["主要内容"] = Convert.DBNull; }
+            public global::System.DateTime 现场人员签名时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "现场人员签名时间"); } set { this["现场人员签名时间"] = value; } }
+            public bool Is现场人员签名时间Null() { return this.IsNull("现场人员签名时间"); }
+            public void Set现场人员签名时间Null() { this["现场人员签名时间"] = Convert.DBNull; }
+            public global::System.DateTime 执法人员签名时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "执法人员签名时间"); } set { this["执法人员签名时间"] = value; } }
+            public bool Is执法人员签名时间Null() { return this.IsNull("执法人员签名时间"); }
+            public void Set执法人员签名时间Null() { this["执法人员签名时间"] = Convert.DBNull; }
+            public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
+            public bool Is备注Null() { return this.IsNull("备注"); }
+            public void Set备注Null() { this["备注"] = Convert.DBNull; }
+            public string 扩展1 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展1"); } set { this["扩展1"] = value; } }
+            public bool Is扩展1Null() { return this.IsNull("扩展1"); }
+            public void Set扩展1Null() { this["扩展1"] = Convert.DBNull; }
+            public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
+            public bool Is扩展2Null() { return this.IsNull("扩展2"); }
+            public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
+            public string 扩展3 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展3"); } set { this["扩展3"] = value; } }
+            public bool Is扩展3Null() { return this.IsNull("扩展3"); }
+            public void Set扩展3Null() { this["扩展3"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_现场笔录_0"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_现场笔录_0"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 询问笔录DataTable : TypedTableBase<询问笔录Row> {
+            public 询问笔录DataTable() {
+                this.TableName = "询问笔录";
+                this.Columns.Add("询问笔录ID", typeof(int));
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("第几次询问", typeof(int));
+                this.Columns.Add("起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("地点", typeof(string));
+                this.Columns.Add("询问人", typeof(string));
+                this.Columns.Add("记录人", typeof(string));
+                this.Columns.Add("被询问人", typeof(string));
+                this.Columns.Add("与案件关系", typeof(string));
+                this.Columns.Add("性别", typeof(string));
+                this.Columns.Add("年龄", typeof(string));
+                this.Columns.Add("身份证号", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.Columns.Add("工作单位及职务", typeof(string));
+                this.Columns.Add("联系地址", typeof(string));
+                this.Columns.Add("执法单位", typeof(string));
+                this.Columns.Add("详细笔录", typeof(string));
+                this.Columns.Add("备注", typeof(string));
+                this.Columns.Add("扩展1", typeof(string));
+                this.Columns.Add("扩展2", typeof(string));
+                this.Columns.Add("扩展3", typeof(string));
+                this.Columns.Add("扩展4", typeof(string));
+                this.Columns.Add("扩展5", typeof(string));
+                this.Columns.Add("扩展9", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["询问笔录ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 询问笔录Row this[int index] { get { return (询问笔录Row)this.Rows[index]; } }
+            public 询问笔录Row New询问笔录Row() { return (询问笔录Row)this.NewRow(); }
+            public void Add询问笔录Row(询问笔录Row row) { this.Rows.Add(row); }
+            public 询问笔录Row Add询问笔录Row(int 询问笔录ID, int 案件ID, string 案号, int 第几次询问, global::System.DateTime 起始时间, global::System.DateTime 截止时间, string 地点, string 询问人, string 记录人, string 被询问人, string 与案件关系, string 性别, string 年龄, string 身份证号, string 联系电话, string 工作单位及职务, string 联系地址, string 执法单位, string 详细笔录, string 备注, string 扩展1, string 扩展2, string 扩展3, string 扩展4, string 扩展5, string 扩展9) {
+                询问笔录Row row = (询问笔录Row)this.NewRow();
+                row.ItemArray = new object[] { 询问笔录ID, 案件ID, 案号, 第几次询问, 起始时间, 截止时间, 地点, 询问人, 记录人, 被询问人, 与案件关系, 性别, 年龄, 身份证号, 联系电话, 工作单位及职务, 联系地址, 执法单位, 详细笔录, 备注, 扩展1, 扩展2, 扩展3, 扩展4, 扩展5, 扩展9 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 询问笔录Row FindBy询问笔录ID(int 询问笔录ID) { return (询问笔录Row)this.Rows.Find(new object[] { 询问笔录ID }); }
+            public void Remove询问笔录Row(询问笔录Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 询问笔录Row(builder); }
+            protected override Type GetRowType() { return typeof(询问笔录Row); }
+            protected override DataTable CreateInstance() { return new 询问笔录DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 询问笔录Row : DataRow {
+            internal 询问笔录Row(DataRowBuilder rb) : base(rb) { }
+            public int 询问笔录ID { get { return (int)global::BLL.TypedSchema.Value(this, "询问笔录ID"); } set { this["询问笔录ID"] = value; } }
+            public bool Is询问笔录IDNull() { return this.IsNull("询问笔录ID"); }
+            public void Set询问笔录IDNull() { this["询问笔录ID"] = Convert.DBNull; }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public int 第几次询问 { get { return (int)global::BLL.TypedSchema.Value(this, "第几次询问"); } set { this["第几次询问"] = value; } }
+            public bool Is第几次询问Null() { return this.IsNull("第几次询问"); }
+            public void Set第几次询问Null() { this["第几次询问"] = Convert.DBNull; }
+            public global::System.DateTime 起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "起始时间"); } set { this["起始时间"] = value; } }
+            public bool Is起始时间Null() { return this.IsNull("起始时间"); }
+            public void Set起始时间Null() { this["起始时间"] = Convert.DBNull; }
+            public global::System.DateTime 截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "截止时间"); } set { this["截止时间"] = value; } }
+            public bool Is截止时间Null() { return this.IsNull("截止时间"); }
+            public void Set截止时间Null() { this["截止时间"] = Convert.DBNull; }
+            public string 地点 { get { return (string)global::BLL.TypedSchema.Value(this, "地点"); } set { this["地点"] = value; } }
+            public bool Is地点Null() { return this.IsNull("地点"); }
+            public void Set地点Null() { this["地点"] = Convert.DBNull; }
+            public string 询问人 { get { return (string)global::BLL.TypedSchema.Value(this, "询问人"); } set { this["询问人"] = value; } }
+            public bool Is询问人Null() { return this.IsNull("询问人"); }
+            public void Set询问人Null() { this["询问人"] = Convert.DBNull; }
+            public string 记录人 { get { return (string)global::BLL.TypedSchema.Value(this, "记录人"); } set { this["记录人"] = value; } }
+            public bool Is记录人Null() { return this.IsNull("记录人"); }
+            public void Set记录人Null() { this["记录人"] = Convert.DBNull; }
+            public string 被询问人 { get { return (string)global::BLL.TypedSchema.Value(this, "被询问人"); } set { this["被询问人"] = value; } }
+            public bool Is被询问人Null() { return this.IsNull("被询问人"); }
+            public void Set被询问人Null() { this["被询问人"] = Convert.DBNull; }
+            public string 与案件关系 { get { return (string)global::BLL.TypedSchema.Value(this, "与案件关系"); } set { this["与案件关系"] = value; } }
+            public bool Is与案件关系Null() { return this.IsNull("与案件关系"); }
+            public void Set与案件关系Null() { this["与案件关系"] = Convert.DBNull; }
+            public string 性别 { get { return (string)global::BLL.TypedSchema.Value(this, "性别"); } set { this["性别"] = value; } }
+            public bool Is性别Null() { return this.IsNull("性别"); }
+            public void Set性别Null() { this["性别"] = Convert.DBNull; }
+            public string 年龄 { get { return (string)global::BLL.TypedSchema.Value(this, "年龄"); } set { this["年龄"] = value; } }
+            public bool Is年龄Null() { return this.IsNull("年龄"); }
+            public void Set年龄Null() { this["年龄"] = Convert.DBNull; }
+            public string 身份证号 { get { return (string)global::BLL.TypedSchema.Value(this, "身份证号"); } set { this["身份证号"] = value; } }
+            public bool Is身份证号Null() { return this.IsNull("身份证号"); }
+            public void Set身份证号Null() { this["身份证号"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
+            public string 工作单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "工作单位及职务"); } set { this["工作单位及职务"] = value; } }
+            public bool Is工作单位及职务Null() { return this.IsNull("工作单位及职务"); }
+            public void Set工作单位及职务Null() { this["工作单位及职务"] = Convert.DBNull; }
+            public string 联系地址 { get { return (string)global::BLL.TypedSchema.Value(this, "联系地址"); } set { this["联系地址"] = value; } }
+            public bool Is联系地址Null() { return this.IsNull("联系地址"); }
+            public void Set联系地址Null() { this["联系地址"] = Convert.DBNull; }
+            public string 执法单位 { get { return (string)global::BLL.TypedSchema.Value(this, "执法单位"); } set { this["执法单位"] = value; } }
+            public bool Is执法单位Null() { return this.IsNull("执法单位"); }
+            public void Set执法单位Null() { this["执法单位"] = Convert.DBNull; }
+            public string 详细笔录 { get { return (string)global::BLL.TypedSchema.Value(this, "详细笔录"); } set { this["详细笔录"] = value; } }
+            public bool Is详细笔录Null() { return this.IsNull("详细笔录"); }
+            public void Set详细笔录Null() { this["详细笔录"] = Convert.DBNull; }
+            public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
+            public bool Is备注Null() { return this.IsNull("备注"); }
+            public void Set备注Null() { this["备注"] = Convert.DBNull; }
+            public string 扩展1 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展1"); } set { this["扩展1"] = value; } }
+            public bool Is扩展1Null() { return this.IsNull("扩展1"); }
+            public void Set扩展1Null() { this["扩展1"] = Convert.DBNull; }
+            public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
+            public bool Is扩展2Null() { return this.IsNull("扩展2"); }
+            public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
+            public string 扩展3 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展3"); } set { this["扩展3"] = value; } }
+            public bool Is扩展3Null() { return this.IsNull("扩展3"); }
+            public void Set扩展3Null() { this["扩展3"] = Convert.DBNull; }
+            public string 扩展4 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展4"); } set { this["扩展4"] = value; } }
+            public bool Is扩展4Null() { return this.IsNull("扩展4"); }
+            public void Set扩展4Null() { this["扩展4"] = Convert.DBNull; }
+            public string 扩展5 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展5"); } set { this["扩展5"] = value; } }
+            public bool Is扩展5Null() { return this.IsNull("扩展5"); }
+            public void Set扩展5Null() { this["扩展5"] = Convert.DBNull; }
+            public string 扩展9 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展9"); } set { this["扩展9"] = value; } }
+            public bool Is扩展9Null() { return this.IsNull("扩展9"); }
+            public void Set扩展9Null() { this["扩展9"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_询问笔录_1"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_询问笔录_1"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 勘验检查笔录DataTable : TypedTableBase<勘验检查笔录Row> {
+            public 勘验检查笔录DataTable() {
+                this.TableName = "勘验检查笔录";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("截止时间", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 勘验检查笔录Row this[int index] { get { return (勘验检查笔录Row)this.Rows[index]; } }
+            public 勘验检查笔录Row New勘验检查笔录Row() { return (勘验检查笔录Row)this.NewRow(); }
+            public void Add勘验检查笔录Row(勘验检查笔录Row row) { this.Rows.Add(row); }
+            public 勘验检查笔录Row Add勘验检查笔录Row(int 案件ID, global::System.DateTime 截止时间) {
+                勘验检查笔录Row row = (勘验检查笔录Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 截止时间 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 勘验检查笔录Row FindBy案件ID(int 案件ID) { return (勘验检查笔录Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove勘验检查笔录Row(勘验检查笔录Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 勘验检查笔录Row(builder); }
+            protected override Type GetRowType() { return typeof(勘验检查笔录Row); }
+            protected override DataTable CreateInstance() { return new 勘验检查笔录DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 勘验检查笔录Row : DataRow {
+            internal 勘验检查笔录Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public global::System.DateTime 截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "截止时间"); } set { this["截止时间"] = value; } }
+            public bool Is截止时间Null() { return this.IsNull("截止时间"); }
+            public void Set截止时间Null() { this["截止时间"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_勘验检查笔录_2"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_勘验检查笔录_2"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 证据登记保存清单DataTable : TypedTableBase<证据登记保存清单Row> {
+            public 证据登记保存清单DataTable() {
+                this.TableName = "证据登记保存清单";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("接受处理人", typeof(string));
+                this.Columns.Add("接受处理时间", typeof(global::System.DateTime));
+                this.Columns.Add("接受处理地址", typeof(string));
+                this.Columns.Add("被取证人签名", typeof(string));
+                this.Columns.Add("被取证人签名时间", typeof(global::System.DateTime));
+                this.Columns.Add("时间", typeof(global::System.DateTime));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("序号1", typeof(string));
+                this.Columns.Add("序号2", typeof(string));
+                this.Columns.Add("序号3", typeof(string));
+                this.Columns.Add("序号4", typeof(string));
+                this.Columns.Add("序号5", typeof(string));
+                this.Columns.Add("序号6", typeof(string));
+                this.Columns.Add("证据名称1", typeof(string));
+                this.Columns.Add("证据名称2", typeof(string));
+                this.Columns.Add("证据名称3", typeof(string));
+                this.Columns.Add("证据名称4", typeof(string));
+                this.Columns.Add("证据名称5", typeof(string));
+                this.Columns.Add("证据名称6", typeof(string));
+                this.Columns.Add("规格1", typeof(string));
+                this.Columns.Add("规格2", typeof(string));
+                this.Columns.Add("规格3", typeof(string));
+                this.Columns.Add("规格4", typeof(string));
+                this.Columns.Add("规格5", typeof(string));
+                this.Columns.Add("规格6", typeof(string));
+                this.Columns.Add("数量1", typeof(string));
+                this.Columns.Add("数量2", typeof(string));
+                this.Columns.Add("数量3", typeof(string));
+                this.Columns.Add("数量4", typeof(string));
+                this.Columns.Add("数量5", typeof(string));
+                this.Columns.Add("数量6", typeof(string));
+                this.Columns.Add("登记保存地点1", typeof(string));
+                this.Columns.Add("登记保存地点2", typeof(string));
+                this.Columns.Add("登记保存地点3", typeof(string));
+                this.Columns.Add("登记保存地点4", typeof(string));
+                this.Columns.Add("登记保存地点5", typeof(string));
+                this.Columns.Add("登记保存地点6", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 证据登记保存清单Row this[int index] { get { return (证据登记保存清单Row)this.Rows[index]; } }
+            public 证据登记保存清单Row New证据登记保存清单Row() { return (证据登记保存清单Row)this.NewRow(); }
+            public void Add证据登记保存清单Row(证据登记保存清单Row row) { this.Rows.Add(row); }
+            public 证据登记保存清单Row Add证据登记保存清单Row(int 案件ID, string 案号, string 接受处理人, global::System.DateTime 接受处理时间, string 接受处理地址, string 被取证人签名, global::System.DateTime 被取证人签名时间, global::System.DateTime 时间, string 执法机关, string 序号1, string 序号2, string 序号3, string 序号4, string 序号5, string 序号6, string 证据名称1, string 证据名称2, string 证据名称3, string 证据名称4, string 证据名称5, string 证据名称6, string 规格1, string 规格2, string 规格3, string 规格4, string 规格5, string 规格6, string 数量1, string 数量2, string 数量3, string 数量4, string 数量5, string 数量6, string 登记保存地点1, string 登记保存地点2, string 登记保存地点3, string 登记保存地点4, string 登记保存地点5, string 登记保存地点6) {
+                证据登记保存清单Row row = (证据登记保存清单Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号, 接受处理人, 接受处理时间, 接受处理地址, 被取证人签名, 被取证人签名时间, 时间, 执法机关, 序号1, 序号2, 序号3, 序号4, 序号5, 序号6, 证据名称1, 证据名称2, 证据名称3, 证据名称4, 证据名称5, 证据名称6, 规格1, 规格2, 规格3, 规格4, 规格5, 规格6, 数量1, 数量2, 数量3, 数量4, 数量5, 数量6, 登记保存地点1, 登记保存地点2, 登记保存地点3, 登记保存地点4, 登记保存地点5, 登记保存地点6 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 证据登记保存清单Row FindBy案件ID(int 案件ID) { return (证据登记保存清单Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove证据登记保存清单Row(证据登记保存清单Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 证据登记保存清单Row(builder); }
+            protected override Type GetRowType() { return typeof(证据登记保存清单Row); }
+            protected override DataTable CreateInstance() { return new 证据登记保存清单DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 证据登记保存清单Row : DataRow {
+            internal 证据登记保存清单Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 接受处理人 { get { return (string)global::BLL.TypedSchema.Value(this, "接受处理人"); } set { this["接受处理人"] = value; } }
+            public bool Is接受处理人Null() { return this.IsNull("接受处理人"); }
+            public void Set接受处理人Null() { this["接受处理人"] = Convert.DBNull; }
+            public global::System.DateTime 接受处理时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "接受处理时间"); } set { this["接受处理时间"] = value; } }
+            public bool Is接受处理时间Null() { return this.IsNull("接受处理时间"); }
+            public void Set接受处理时间Null() { this["接受处理时间"] = Convert.DBNull; }
+            public string 接受处理地址 { get { return (string)global::BLL.TypedSchema.Value(this, "接受处理地址"); } set { this["接受处理地址"] = value; } }
+            public bool Is接受处理地址Null() { return this.IsNull("接受处理地址"); }
+            public void Set接受处理地址Null() { this["接受处理地址"] = Convert.DBNull; }
+            public string 被取证人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "被取证人签名"); } set { this["被取证人签名"] = value; } }
+            public bool Is被取证人签名Null() { return this.IsNull("被取证人签名"); }
+            public void Set被取证人签名Null() { this["被取证人签名"] = Convert.DBNull; }
+            public global::System.DateTime 被取证人签名时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "被取证人签名时间"); } set { this["被取证人签名时间"] = value; } }
+            public bool Is被取证人签名时间Null() { return this.IsNull("被取证人签名时间"); }
+            public void Set被取证人签名时间Null() { this["被取证人签名时间"] = Convert.DBNull; }
+            public global::System.DateTime 时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "时间"); } set { this["时间"] = value; } }
+            public bool Is时间Null() { return this.IsNull("时间"); }
+            public void Set时间Null() { this["时间"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public string 序号1 { get { return (string)global::BLL.TypedSchema.Value(this, "序号1"); } set { this["序号1"] = value; } }
+            public bool Is序号1Null() { return this.IsNull("序号1"); }
+            public void Set序号1Null() { this["序号1"] = Convert.DBNull; }
+            public string 序号2 { get { return (string)global::BLL.TypedSchema.Value(this, "序号2"); } set { this["序号2"] = value; } }
+            public bool Is序号2Null() { return this.IsNull("序号2"); }
+            public void Set序号2Null() { this["序号2"] = Convert.DBNull; }
+            public string 序号3 { get { return (string)global::BLL.TypedSchema.Value(this, "序号3"); } set { this["序号3"] = value; } }
+            public bool Is序号3Null() { return this.IsNull("序号3"); }
+            public void Set序号3Null() { this["序号3"] = Convert.DBNull; }
+            public string 序号4 { get { return (string)global::BLL.TypedSchema.Value(this, "序号4"); } set { this["序号4"] = value; } }
+            public bool Is序号4Null() { return this.IsNull("序号4"); }
+            public void Set序号4Null() { this["序号4"] = Convert.DBNull; }
+            public string 序号5 { get { return (string)global::BLL.TypedSchema.Value(this, "序号5"); } set { this["序号5"] = value; } }
+            public bool Is序号5Null() { return this.IsNull("序号5"); }
+            public void Set序号5Null() { this["序号5"] = Convert.DBNull; }
+            public string 序号6 { get { return (string)global::BLL.TypedSchema.Value(this, "序号6"); } set { this["序号6"] = value; } }
+            public bool Is序号6Null() { return this.IsNull("序号6"); }
+            public void Set序号6Null() { this["序号6"] = Convert.DBNull; }
+            public string 证据名称1 { get { return (string)global::BLL.TypedSchema.Value(this, "证据名称1"); } set { this["证据名称1"] = value; } }
+            public bool Is证据名称1Null() { return this.IsNull("证据名称1"); }
+            public void Set证据名称1Null() { this["证据名称1"] = Convert.DBNull; }
+            public string 证据名称2 { get { return (string)global::BLL.TypedSchema.Value(this, "证据名称2"); } set { this["证据名称2"] = value; } }
+            public bool Is证据名称2Null() { return this.IsNull("证据名称2"); }
+            public void Set证据名称2Null() { this["证据名称2"] = Convert.DBNull; }
+            public string 证据名称3 { get { return (string)global::BLL.TypedSchema.Value(this, "证据名称3"); } set { this["证据名称3"] = value; } }
+            public bool Is证据名称3Null() { return this.IsNull("证据名称3"); }
+            public void Set证据名称3Null() { this["证据名称3"] = Convert.DBNull; }
+            public string 证据名称4 { get { return (string)global::BLL.TypedSchema.Value(this, "证据名称4"); } set { this["证据名称4"] = value; } }
+            public bool Is证据名称4Null() { return this.IsNull("证据名称4"); }
+            public void Set证据名称4Null() { this["证据名称4"] = Convert.DBNull; }
+            public string 证据名称5 { get { return (string)global::BLL.TypedSchema.Value(this, "证据名称5"); } set { this["证据名称5"] = value; } }
+            public bool Is证据名称5Null() { return this.IsNull("证据名称5"); }
+            public void Set证据名称5Null() { this["证据名称5"] = Convert.DBNull; }
+            public string 证据名称6 { get { return (string)global::BLL.TypedSchema.Value(this, "证据名称6"); } set { this["证据名称6"] = value; } }
+            public bool Is证据名称6Null() { return this.IsNull("证据名称6"); }
+            public void Set证据名称6Null() { this["证据名称6"] = Convert.DBNull; }
+            public string 规格1 { get { return (string)global::BLL.TypedSchema.Value(this, "规格1"); } set { this["规格1"] = value; } }
+            public bool Is规格1Null() { return this.IsNull("规格1"); }
+            public void Set规格1Null() { this["规格1"] = Convert.DBNull; }
+            public string 规格2 { get { return (string)global::BLL.TypedSchema.Value(this, "规格2"); } set { this["规格2"] = value; } }
+            public bool Is规格2Null() { return this.IsNull("规格2"); }
+            public void Set规格2Null() { this["规格2"] = Convert.DBNull; }
+            public string 规格3 { get { return (string)global::BLL.TypedSchema.Value(this, "规格3"); } set { this["规格3"] = value; } }
+            public bool Is规格3Null() { return this.IsNull("规格3"); }
+            public void Set规格3Null() { this["规格3"] = Convert.DBNull; }
+            public string 规格4 { get { return (string)global::BLL.TypedSchema.Value(this, "规格4"); } set { this["规格4"] = value; } }
+            public bool Is规格4Null() { return this.IsNull("规格4"); }
+            public void Set规格4Null() { this["规格4"] = Convert.DBNull; }
+            public string 规格5 { get { return (string)global::BLL.TypedSchema.Value(this, "规格5"); } set { this["规格5"] = value; } }
+            public bool Is规格5Null() { return this.IsNull("规格5"); }
+            public void Set规格5Null() { this["规格5"] = Convert.DBNull; }
+            public string 规格6 { get { return (string)global::BLL.TypedSchema.Value(this, "规格6"); } set { this["规格6"] = value; } }
+            public bool Is规格6Null() { return this.IsNull("规格6"); }
+            public void Set规格6Null() { this["规格6"] = Convert.DBNull; }
+            public string 数量1 { get { return (string)global::BLL.TypedSchema.Value(this, "数量1"); } set { this["数量1"] = value; } }
+            public bool Is数量1Null() { return this.IsNull("数量1"); }
+            public void Set数量1Null() { this["数量1"] = Convert.DBNull; }
+            public string 数量2 { get { return (string)global::BLL.TypedSchema.Value(this, "数量2"); } set { this["数量2"] = value; } }
+            public bool Is数量2Null() { return this.IsNull("数量2"); }
+            public void Set数量2Null() { this["数量2"] = Convert.DBNull; }
+            public string 数量3 { get { return (string)global::BLL.TypedSchema.Value(this, "数量3"); } set { this["数量3"] = value; } }
+            public bool Is数量3Null() { return this.IsNull("数量3"); }
+            public void Set数量3Null() { this["数量3"] = Convert.DBNull; }
+            public string 数量4 { get { return (string)global::BLL.TypedSchema.Value(this, "数量4"); } set { this["数量4"] = value; } }
+            public bool Is数量4Null() { return this.IsNull("数量4"); }
+            public void Set数量4Null() { this["数量4"] = Convert.DBNull; }
+            public string 数量5 { get { return (string)global::BLL.TypedSchema.Value(this, "数量5"); } set { this["数量5"] = value; } }
+            public bool Is数量5Null() { return this.IsNull("数量5"); }
+            public void Set数量5Null() { this["数量5"] = Convert.DBNull; }
+            public string 数量6 { get { return (string)global::BLL.TypedSchema.Value(this, "数量6"); } set { this["数量6"] = value; } }
+            public bool Is数量6Null() { return this.IsNull("数量6"); }
+            public void Set数量6Null() { this["数量6"] = Convert.DBNull; }
+            public string 登记保存地点1 { get { return (string)global::BLL.TypedSchema.Value(this, "登记保存地点1"); } set { this["登记保存地点1"] = value; } }
+            public bool Is登记保存地点1Null() { return this.IsNull("登记保存地点1"); }
+            public void Set登记保存地点1Null() { this["登记保存地点1"] = Convert.DBNull; }
+            public string 登记保存地点2 { get { return (string)global::BLL.TypedSchema.Value(this, "登记保存地点2"); } set { this["登记保存地点2"] = value; } }
+            public bool Is登记保存地点2Null() { return this.IsNull("登记保存地点2"); }
+            public void Set登记保存地点2Null() { this["登记保存地点2"] = Convert.DBNull; }
+            public string 登记保存地点3 { get { return (string)global::BLL.TypedSchema.Value(this, "登记保存地点3"); } set { this["登记保存地点3"] = value; } }
+            public bool Is登记保存地点3Null() { return this.IsNull("登记保存地点3"); }
+            public void Set登记保存地点3Null() { this["登记保存地点3"] = Convert.DBNull; }
+            public string 登记保存地点4 { get { return (string)global::BLL.TypedSchema.Value(this, "登记保存地点4"); } set { this["登记保存地点4"] = value; } }
+            public bool Is登记保存地点4Null() { return this.IsNull("登记保存地点4"); }
+            public void Set登记保存地点4Null() { this["登记保存地点4"] = Convert.DBNull; }
+            public string 登记保存地点5 { get { return (string)global::BLL.TypedSchema.Value(this, "登记保存地点5"); } set { this["登记保存地点5"] = value; } }
+            public bool Is登记保存地点5Null() { return this.IsNull("登记保存地点5"); }
+            public void Set登记保存地点5Null() { this["登记保存地点5"] = Convert.DBNull; }
+            public string 登记保存地点6 { get { return (string)global::BLL.TypedSchema.Value(this, "登记保存地点6"); } set { this["登记保存地点6"] = value; } }
+            public bool Is登记保存地点6Null() { return this.IsNull("登记保存地点6"); }
+            public void Set登记保存地点6Null() { this["登记保存地点6"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_证据登记保存清单_3"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_证据登记保存清单_3"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 陈述申辩书DataTable : TypedTableBase<陈述申辩书Row> {
+            public 陈述申辩书DataTable() {
+                this.TableName = "陈述申辩书";
+                this.Columns.Add("陈述申辩书ID", typeof(int));
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("地点", typeof(string));
+                this.Columns.Add("陈述申辩人", typeof(string));
+                this.Columns.Add("性别", typeof(string));
+                this.Columns.Add("工作单位及职务", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.Columns.Add("联系地址", typeof(string));
+                this.Columns.Add("邮编", typeof(string));
+                this.Columns.Add("执法人1姓名", typeof(string));
+                this.Columns.Add("执法人1证件号", typeof(string));
+                this.Columns.Add("执法人2姓名", typeof(string));
+                this.Columns.Add("执法人2证件号", typeof(string));
+                this.Columns.Add("记录人", typeof(string));
+                this.Columns.Add("陈述申辩人签名时间", typeof(global::System.DateTime));
+                this.Columns.Add("陈述申辩内容", typeof(string));
+                this.Columns.Add("扩展1", typeof(string));
+                this.Columns.Add("扩展2", typeof(string));
+                this.Columns.Add("扩展3", typeof(string));
+                this.Columns.Add("扩展4", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["陈述申辩书ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 陈述申辩书Row this[int index] { get { return (陈述申辩书Row)this.Rows[index]; } }
+            public 陈述申辩书Row New陈述申辩书Row() { return (陈述申辩书Row)this.NewRow(); }
+            public void Add陈述申辩书Row(陈述申辩书Row row) { this.Rows.Add(row); }
+            public 陈述申辩书Row Add陈述申辩书Row(int 陈述申辩书ID, int 案件ID, string 案号, global::System.DateTime 起始时间, global::System.DateTime 截止时间, string 地点, string 陈述申辩人, string 性别, string 工作单位及职务, string 联系电话, string 联系地址, string 邮编, string 执法人1姓名, string 执法人1证件号, string 执法人2姓名, string 执法人2证件号, string 记录人, global::System.DateTime 陈述申辩人签名时间, string 陈述申辩内容, string 扩展1, string 扩展2, string 扩展3, string 扩展4) {
+                陈述申辩书Row row = (陈述申辩书Row)this.NewRow();
+                row.ItemArray = new object[] { 陈述申辩书ID, 案件ID, 案号, 起始时间, 截止时间, 地点, 陈述申辩人, 性别, 工作单位及职务, 联系电话, 联系地址, 邮编, 执法人1姓名, 执法人1证件号, 执法人2姓名, 执法人2证件号, 记录人, 陈述申辩人签名时间, 陈述申辩内容, 扩展1, 扩展2, 扩展3, 扩展4 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 陈述申辩书Row FindBy陈述申辩书ID(int 陈述申辩书ID) { return (陈述申辩书Row)this.Rows.Find(new object[] { 陈述申辩书ID }); }
+            public void Remove陈述申辩书Row(陈述申辩书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 陈述申辩书Row(builder); }
+            protected override Type GetRowType() { return typeof(陈述申辩书Row); }
+            protected override DataTable CreateInstance() { return new 陈述申辩书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 陈述申辩书Row : DataRow {
+            internal 陈述申辩书Row(DataRowBuilder rb) : base(rb) { }
+            public int 陈述申辩书ID { get { return (int)global::BLL.TypedSchema.Value(this, "陈述申辩书ID"); } set { this["陈述申辩书ID"] = value; } }
+            public bool Is陈述申辩书IDNull() { return this.IsNull("陈述申辩书ID"); }
+            public void Set陈述申辩书IDNull() { this["陈述申辩书ID"] = Convert.DBNull; }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public global::System.DateTime 起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "起始时间"); } set { this["起始时间"] = value; } }
+            public bool Is起始时间Null() { return this.IsNull("起始时间"); }
+            public void Set起始时间Null() { this["起始时间"] = Convert.DBNull; }
+            public global::System.DateTime 截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "截止时间"); } set { this["截止时间"] = value; } }
+            public bool Is截止时间Null() { return this.IsNull("截止时间"); }
+            public void Set截止时间Null() { this["截止时间"] = Convert.DBNull; }
+            public string 地点 { get { return (string)global::BLL.TypedSchema.Value(this, "地点"); } set { this["地点"] = value; } }
+            public bool Is地点Null() { return this.IsNull("地点"); }
+            public void Set地点Null() { this["地点"] = Convert.DBNull; }
+            public string 陈述申辩人 { get { return (string)global::BLL.TypedSchema.Value(this, "陈述申辩人"); } set { this["陈述申辩人"] = value; } }
+            public bool Is陈述申辩人Null() { return this.IsNull("陈述申辩人"); }
+            public void Set陈述申辩人Null() { this["陈述申辩人"] = Convert.DBNull; }
+            public string 性别 { get { return (string)global::BLL.TypedSchema.Value(this, "性别"); } set { this["性别"] = value; } }
+            public bool Is性别Null() { return this.IsNull("性别"); }
+            public void Set性别Null() { this["性别"] = Convert.DBNull; }
+            public string 工作单位及职务 { get { return (string)global::BLL.TypedSchema.Value(this, "工作单位及职务"); } set { this["工作单位及职务"] = value; } }
+            public bool Is工作单位及职务Null() { return this.IsNull("工作单位及职务"); }
+            public void Set工作单位及职务Null() { this["工作单位及职务"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
+            public string 联系地址 { get { return (string)global::BLL.TypedSchema.Value(this, "联系地址"); } set { this["联系地址"] = value; } }
+            public bool Is联系地址Null() { return this.IsNull("联系地址"); }
+            public void Set联系地址Null() { this["联系地址"] = Convert.DBNull; }
+            public string 邮编 { get { return (string)global::BLL.TypedSchema.Value(this, "邮编"); } set { this["邮编"] = value; } }
+            public bool Is邮编Null() { return this.IsNull("邮编"); }
+            public void Set邮编Null() { this["邮编"] = Convert.DBNull; }
+            public string 执法人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1姓名"); } set { this["执法人1姓名"] = value; } }
+            public bool Is执法人1姓名Null() { return this.IsNull("执法人1姓名"); }
+            public void Set执法人1姓名Null() { this["执法人1姓名"] = Convert.DBNull; }
+            public string 执法人1证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1证件号"); } set { this["执法人1证件号"] = value; } }
+            public bool Is执法人1证件号Null() { return this.IsNull("执法人1证件号"); }
+            public void Set执法人1证件号Null() { this["执法人1证件号"] = Convert.DBNull; }
+            public string 执法人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2姓名"); } set { this["执法人2姓名"] = value; } }
+            public bool Is执法人2姓名Null() { return this.IsNull("执法人2姓名"); }
+            public void Set执法人2姓名Null() { this["执法人2姓名"] = Convert.DBNull; }
+            public string 执法人2证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2证件号"); } set { this["执法人2证件号"] = value; } }
+            public bool Is执法人2证件号Null() { return this.IsNull("执法人2证件号"); }
+            public void Set执法人2证件号Null() { this["执法人2证件号"] = Convert.DBNull; }
+            public string 记录人 { get { return (string)global::BLL.TypedSchema.Value(this, "记录人"); } set { this["记录人"] = value; } }
+            public bool Is记录人Null() { return this.IsNull("记录人"); }
+            public void Set记录人Null() { this["记录人"] = Convert.DBNull; }
+            public global::System.DateTime 陈述申辩人签名时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "陈述申辩人签名时间"); } set { this["陈述申辩人签名时间"] = value; } }
+            public bool Is陈述申辩人签名时间Null() { return this.IsNull("陈述申辩人签名时间"); }
+            public void Set陈述申辩人签名时间Null() { this["陈述申辩人签名时间"] = Convert.DBNull; }
+            public string 陈述申辩内容 { get { return (string)global::BLL.TypedSchema.Value(this, "陈述申辩内容"); } set { this["陈述申辩内容"] = value; } }
+            public bool Is陈述申辩内容Null() { return this.IsNull("陈述申辩内容"); }
+            public void Set陈述申辩内容Null() { this["陈述申辩内容"] = Convert.DBNull; }
+            public string 扩展1 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展1"); } set { this["扩展1"] = value; } }
+            public bool Is扩展1Null() { return this.IsNull("扩展1"); }
+            public void Set扩展1Null() { this["扩展1"] = Convert.DBNull; }
+            public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
+            public bool Is扩展2Null() { return this.IsNull("扩展2"); }
+            public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
+            public string 扩展3 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展3"); } set { this["扩展3"] = value; } }
+            public bool Is扩展3Null() { return this.IsNull("扩展3"); }
+            public void Set扩展3Null() { this["扩展3"] = Convert.DBNull; }
+            public string 扩展4 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展4"); } set { this["扩展4"] = value; } }
+            public bool Is扩展4Null() { return this.IsNull("扩展4"); }
+            public void Set扩展4Null() { this["扩展4"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_陈述申辩书_4"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_陈述申辩书_4"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 不予行政处罚决定书DataTable : TypedTableBase<不予行政处罚决定书Row> {
+            public 不予行政处罚决定书DataTable() {
+                this.TableName = "不予行政处罚决定书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("违法事实及证据", typeof(string));
+                this.Columns.Add("法规名称", typeof(string));
+                this.Columns.Add("条", typeof(string));
+                this.Columns.Add("款", typeof(string));
+                this.Columns.Add("项", typeof(string));
+                this.Columns.Add("政府", typeof(string));
+                this.Columns.Add("上级机关", typeof(string));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 不予行政处罚决定书Row this[int index] { get { return (不予行政处罚决定书Row)this.Rows[index]; } }
+            public 不予行政处罚决定书Row New不予行政处罚决定书Row() { return (不予行政处罚决定书Row)this.NewRow(); }
+            public void Add不予行政处罚决定书Row(不予行政处罚决定书Row row) { this.Rows.Add(row); }
+            public 不予行政处罚决定书Row Add不予行政处罚决定书Row(int 案件ID, string 案号, string 违法事实及证据, string 法规名称, string 条, string 款, string 项, string 政府, string 上级机关, string 执法机关, global::System.DateTime 日期) {
+                不予行政处罚决定书Row row = (不予行政处罚决定书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号, 违法事实及证据, 法规名称, 条, 款, 项, 政府, 上级机关, 执法机关, 日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 不予行政处罚决定书Row FindBy案件ID(int 案件ID) { return (不予行政处罚决定书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove不予行政处罚决定书Row(不予行政处罚决定书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 不予行政处罚决定书Row(builder); }
+            protected override Type GetRowType() { return typeof(不予行政处罚决定书Row); }
+            protected override DataTable CreateInstance() { return new 不予行政处罚决定书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 不予行政处罚决定书Row : DataRow {
+            internal 不予行政处罚决定书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 违法事实及证据 { get { return (string)global::BLL.TypedSchema.Value(this, "违法事实及证据"); } set { this["违法事实及证据"] = value; } }
+            public bool Is违法事实及证据Null() { return this.IsNull("违法事实及证据"); }
+            public void Set违法事实及证据Null() { this["违法事实及证据"] = Convert.DBNull; }
+            public string 法规名称 { get { return (string)global::BLL.TypedSchema.Value(this, "法规名称"); } set { this["法规名称"] = value; } }
+            public bool Is法规名称Null() { return this.IsNull("法规名称"); }
+            public void Set法规名称Null() { this["法规名称"] = Convert.DBNull; }
+            public string 条 { get { return (string)global::BLL.TypedSchema.Value(this, "条"); } set { this["条"] = value; } }
+            public bool Is条Null() { return this.IsNull("条"); }
+            public void Set条Null() { this["条"] = Convert.DBNull; }
+            public string 款 { get { return (string)global::BLL.TypedSchema.Value(this, "款"); } set { this["款"] = value; } }
+            public bool Is款Null() { return this.IsNull("款"); }
+            public void Set款Null() { this["款"] = Convert.DBNull; }
+            public string 项 { get { return (string)global::BLL.TypedSchema.Value(this, "项"); } set { this["项"] = value; } }
+            public bool Is项Null() { return this.IsNull("项"); }
+            public void Set项Null() { this["项"] = Convert.DBNull; }
+            public string 政府 { get { return (string)global::BLL.TypedSchema.Value(this, "政府"); } set { this["政府"] = value; } }
+            public bool Is政府Null() { return this.IsNull("政府"); }
+            public void Set政府Null() { this["政府"] = Convert.DBNull; }
+            public string 上级机关 { get { return (string)global::BLL.TypedSchema.Value(this, "上级机关"); } set { this["上级机关"] = value; } }
+            public bool Is上级机关Null() { return this.IsNull("上级机关"); }
+            public void Set上级机关Null() { this["上级机关"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_不予行政处罚决定书_5"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_不予行政处罚决定书_5"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 同意分期延期缴纳罚款通知书DataTable : TypedTableBase<同意分期延期缴纳罚款通知书Row> {
+            public 同意分期延期缴纳罚款通知书DataTable() {
+                this.TableName = "同意分期延期缴纳罚款通知书";
+                this.Columns.Add("同意分期延期缴纳罚款通知书ID", typeof(int));
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("分期延期", typeof(string));
+                this.Columns.Add("送达日期", typeof(global::System.DateTime));
+                this.Columns.Add("文号", typeof(string));
+                this.Columns.Add("罚款金额", typeof(int));
+                this.Columns.Add("罚款金额大写", typeof(string));
+                this.Columns.Add("延期日期", typeof(global::System.DateTime));
+                this.Columns.Add("延期日期大写", typeof(string));
+                this.Columns.Add("第几期", typeof(int));
+                this.Columns.Add("本期缴款日期", typeof(global::System.DateTime));
+                this.Columns.Add("本期缴款日期大写", typeof(string));
+                this.Columns.Add("本期缴款金额", typeof(int));
+                this.Columns.Add("本期缴款金额大写", typeof(string));
+                this.Columns.Add("未缴纳罚款金额", typeof(int));
+                this.Columns.Add("未缴纳罚款金额大写", typeof(string));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("应罚金额", typeof(int));
+                this.Columns.Add("减免金额", typeof(int));
+                this.Columns.Add("减免人", typeof(string));
+                this.Columns.Add("减免时间", typeof(string));
+                this.Columns.Add("扩展1", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["同意分期延期缴纳罚款通知书ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 同意分期延期缴纳罚款通知书Row this[int index] { get { return (同意分期延期缴纳罚款通知书Row)this.Rows[index]; } }
+            public 同意分期延期缴纳罚款通知书Row New同意分期延期缴纳罚款通知书Row() { return (同意分期延期缴纳罚款通知书Row)this.NewRow(); }
+            public void Add同意分期延期缴纳罚款通知书Row(同意分期延期缴纳罚款通知书Row row) { this.Rows.Add(row); }
+            public 同意分期延期缴纳罚款通知书Row Add同意分期延期缴纳罚款通知书Row(int 同意分期延期缴纳罚款通知书ID, int 案件ID, string 案号, string 分期延期, global::System.DateTime 送达日期, string 文号, int 罚款金额, string 罚款金额大写, global::System.DateTime 延期日期, string 延期日期大写, int 第几期, global::System.DateTime 本期缴款日期, string 本期缴款日期大写, int 本期缴款金额, string 本期缴款金额大写, int 未缴纳罚款金额, string 未缴纳罚款金额大写, string 执法机关, global::System.DateTime 日期, int 应罚金额, int 减免金额, string 减免人, string 减免时间, string 扩展1) {
+                同意分期延期缴纳罚款通知书Row row = (同意分期延期缴纳罚款通知书Row)this.NewRow();
+                row.ItemArray = new object[] { 同意分期延期缴纳罚款通知书ID, 案件ID, 案号, 分期延期, 送达日期, 文号, 罚款金额, 罚款金额大写, 延期日期, 延期日期大写, 第几期, 本期缴款日期, 本期缴款日期大写, 本期缴款金额, 本期缴款金额大写, 未缴纳罚款金额, 未缴纳罚款金额大写, 执法机关, 日期, 应罚金额, 减免金额, 减免人, 减免时间, 扩展1 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 同意分期延期缴纳罚款通知书Row FindBy同意分期延期缴纳罚款通知书ID(int 同意分期延期缴纳罚款通知书ID) { return (同意分期延期缴纳罚款通知书Row)this.Rows.Find(new object[] { 同意分期延期缴纳罚款通知书ID }); }
+            public void Remove同意分期延期缴纳罚款通知书Row(同意分期延期缴纳罚款通知书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 同意分期延期缴纳罚款通知书Row(builder); }
+            protected override Type GetRowType() { return typeof(同意分期延期缴纳罚款通知书Row); }
+            protected override DataTable CreateInstance() { return new 同意分期延期缴纳罚款通知书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 同意分期延期缴纳罚款通知书Row : DataRow {
+            internal 同意分期延期缴纳罚款通知书Row(DataRowBuilder rb) : base(rb) { }
+            public int 同意分期延期缴纳罚款通知书ID { get { return (int)global::BLL.TypedSchema.Value(this, "同意分期延期缴纳罚款通知书ID"); } set { this["同意分期延期缴纳罚款通知书ID"] = value; } }
+            public bool Is同意分期延期缴纳罚款通知书IDNull() { return this.IsNull("同意分期延期缴纳罚款通知书ID"); }
+            public void Set同意分期延期缴纳罚款通知书IDNull() { this["同意分期延期缴纳罚款通知书ID"] = Convert.DBNull; }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 分期延期 { get { return (string)global::BLL.TypedSchema.Value(this, "分期延期"); } set { this["分期延期"] = value; } }
+            public bool Is分期延期Null() { return this.IsNull("分期延期"); }
+            public void Set分期延期Null() { this["分期延期"] = Convert.DBNull; }
+            public global::System.DateTime 送达日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "送达日期"); } set { this["送达日期"] = value; } }
+            public bool Is送达日期Null() { return this.IsNull("送达日期"); }
+            public void Set送达日期Null() { this["送达日期"] = Convert.DBNull; }
+            public string 文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文号"); } set { this["文号"] = value; } }
+            public bool Is文号Null() { return this.IsNull("文号"); }
+            public void Set文号Null() { this["文号"] = Convert.DBNull; }
+            public int 罚款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "罚款金额"); } set { this["罚款金额"] = value; } }
+            public bool Is罚款金额Null() { return this.IsNull("罚款金额"); }
+            public void Set罚款金额Null() { this["罚款金额"] = Convert.DBNull; }
+            public string 罚款金额大写 { get { return (string)global::BLL.TypedSchema.Value(this, "罚款金额大写"); } set { this["罚款金额大写"] = value; } }
+            public bool Is罚款金额大写Null() { return this.IsNull("罚款金额大写"); }
+            public void Set罚款金额大写Null() { this["罚款金额大写"] = Convert.DBNull; }
+            public global::System.DateTime 延期日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "延期日期"); } set { this["延期日期"] = value; } }
+            public bool Is延期日期Null() { return this.IsNull("延期日期"); }
+            public void Set延期日期Null() { this["延期日期"] = Convert.DBNull; }
+            public string 延期日期大写 { get { return (string)global::BLL.TypedSchema.Value(this, "延期日期大写"); } set { this["延期日期大写"] = value; } }
+            public bool Is延期日期大写Null() { return this.IsNull("延期日期大写"); }
+            public void Set延期日期大写Null() { this["延期日期大写"] = Convert.DBNull; }
+            public int 第几期 { get { return (int)global::BLL.TypedSchema.Value(this, "第几期"); } set { this["第几期"] = value; } }
+            public bool Is第几期Null() { return this.IsNull("第几期"); }
+            public void Set第几期Null() { this["第几期"] = Convert.DBNull; }
+            public global::System.DateTime 本期缴款日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "本期缴款日期"); } set { this["本期缴款日期"] = value; } }
+            public bool Is本期缴款日期Null() { return this.IsNull("本期缴款日期"); }
+            public void Set本期缴款日期Null() { this["本期缴款日期"] = Convert.DBNull; }
+            public string 本期缴款日期大写 { get { return (string)global::BLL.TypedSchema.Value(this, "本期缴款日期大写"); } set { this["本期缴款日期大写"] = value; } }
+            public bool Is本期缴款日期大写Null() { return this.IsNull("本期缴款日期大写"); }
+            public void Set本期缴款日期大写Null() { this["本期缴款日期大写"] = Convert.DBNull; }
+            public int 本期缴款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "本期缴款金额"); } set { this["本期缴款金额"] = value; } }
+            public bool Is本期缴款金额Null() { return this.IsNull("本期缴款金额"); }
+            public void Set本期缴款金额Null() { this["本期缴款金额"] = Convert.DBNull; }
+            public string 本期缴款金额大写 { get { return (string)global::BLL.TypedSchema.Value(this, "本期缴款金额大写"); } set { this["本期缴款金额大写"] = value; } }
+            public bool Is本期缴款金额大写Null() { return this.IsNull("本期缴款金额大写"); }
+            public void Set本期缴款金额大写Null() { this["本期缴款金额大写"] = Convert.DBNull; }
+            public int 未缴纳罚款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "未缴纳罚款金额"); } set { this["未缴纳罚款金额"] = value; } }
+            public bool Is未缴纳罚款金额Null() { return this.IsNull("未缴纳罚款金额"); }
+            public void Set未缴纳罚款金额Null() { this["未缴纳罚款金额"] = Convert.DBNull; }
+            public string 未缴纳罚款金额大写 { get { return (string)global::BLL.TypedSchema.Value(this, "未缴纳罚款金额大写"); } set { this["未缴纳罚款金额大写"] = value; } }
+            public bool Is未缴纳罚款金额大写Null() { return this.IsNull("未缴纳罚款金额大写"); }
+            public void Set未缴纳罚款金额大写Null() { this["未缴纳罚款金额大写"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public int 应罚金额 { get { return (int)global::BLL.TypedSchema.Value(this, "应罚金额"); } set { this["应罚金额"] = value; } }
+            public bool Is应罚金额Null() { return this.IsNull("应罚金额"); }
+            public void Set应罚金额Null() { this["应罚金额"] = Convert.DBNull; }
+            public int 减免金额 { get { return (int)global::BLL.TypedSchema.Value(this, "减免金额"); } set { this["减免金额"] = value; } }
+            public bool Is减免金额Null() { return this.IsNull("减免金额"); }
+            public void Set减免金额Null() { this["减免金额"] = Convert.DBNull; }
+            public string 减免人 { get { return (string)global::BLL.TypedSchema.Value(this, "减免人"); } set { this["减免人"] = value; } }
+            public bool Is减免人Null() { return this.IsNull("减免人"); }
+            public void Set减免人Null() { this["减免人"] = Convert.DBNull; }
+            public string 减免时间 { get { return (string)global::BLL.TypedSchema.Value(this, "减免时间"); } set { this["减免时间"] = value; } }
+            public bool Is减免时间Null() { return this.IsNull("减免时间"); }
+            public void Set减免时间Null() { this["减免时间"] = Convert.DBNull; }
+            public string 扩展1 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展1"); } set { this["扩展1"] = value; } }
+            public bool Is扩展1Null() { return this.IsNull("扩展1"); }
+            public void Set扩展1Null() { this["扩展1"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_同意分期延期缴纳罚款通知书_6"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_同意分期延期缴纳罚款通知书_6"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 文书送达回证DataTable : TypedTableBase<文书送达回证Row> {
+            public 文书送达回证DataTable() {
+                this.TableName = "文书送达回证";
+                this.Columns.Add("文书送达回证ID", typeof(int));
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("案件名称", typeof(string));
+                this.Columns.Add("送达单位", typeof(string));
+                this.Columns.Add("受送达人", typeof(string));
+                this.Columns.Add("代收人", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("备注", typeof(string));
+                this.Columns.Add("送达文书名称文号1", typeof(string));
+                this.Columns.Add("收件人签名1", typeof(string));
+                this.Columns.Add("送达地点1", typeof(string));
+                this.Columns.Add("送达日期1", typeof(string));
+                this.Columns.Add("送达方式1", typeof(string));
+                this.Columns.Add("送达人1", typeof(string));
+                this.Columns.Add("送达文书名称文号2", typeof(string));
+                this.Columns.Add("收件人签名2", typeof(string));
+                this.Columns.Add("送达地点2", typeof(string));
+                this.Columns.Add("送达日期2", typeof(string));
+                this.Columns.Add("送达方式2", typeof(string));
+                this.Columns.Add("送达人2", typeof(string));
+                this.Columns.Add("送达文书名称文号3", typeof(string));
+                this.Columns.Add("收件人签名3", typeof(string));
+                this.Columns.Add("送达地点3", typeof(string));
+                this.Columns.Add("送达日期3", typeof(string));
+                this.Columns.Add("送达方式3", typeof(string));
+                this.Columns.Add("送达人3", typeof(string));
+                this.Columns.Add("送达文书名称文号4", typeof(string));
+                this.Columns.Add("收件人签名4", typeof(string));
+                this.Columns.Add("送达地点4", typeof(string));
+                this.Columns.Add("送达日期4", typeof(string));
+                this.Columns.Add("送达方式4", typeof(string));
+                this.Columns.Add("送达人4", typeof(string));
+                this.Columns.Add("送达文书名称文号5", typeof(string));
+                this.Columns.Add("收件人签名5", typeof(string));
+                this.Columns.Add("送达地点5", typeof(string));
+                this.Columns.Add("送达日期5", typeof(string));
+                this.Columns.Add("送达方式5", typeof(string));
+                this.Columns.Add("送达人5", typeof(string));
+                this.Columns.Add("送达文书名称文号6", typeof(string));
+                this.Columns.Add("收件人签名6", typeof(string));
+                this.Columns.Add("送达地点6", typeof(string));
+                this.Columns.Add("送达日期6", typeof(string));
+                this.Columns.Add("送达方式6", typeof(string));
+                this.Columns.Add("送达人6", typeof(string));
+                this.Columns.Add("送达文书名称文号7", typeof(string));
+                this.Columns.Add("收件人签名7", typeof(string));
+                this.Columns.Add("送达地点7", typeof(string));
+                this.Columns.Add("送达日期7", typeof(string));
+                this.Columns.Add("送达方式7", typeof(string));
+                this.Columns.Add("送达人7", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["文书送达回证ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 文书送达回证Row this[int index] { get { return (文书送达回证Row)this.Rows[index]; } }
+            public 文书送达回证Row New文书送达回证Row() { return (文书送达回证Row)this.NewRow(); }
+            public void Add文书送达回证Row(文书送达回证Row row) { this.Rows.Add(row); }
+            public 文书送达回证Row Add文书送达回证Row(int 文书送达回证ID, int 案件ID, string 案号, string 案件名称, string 送达单位, string 受送达人, string 代收人, global::System.DateTime 日期, string 备注, string 送达文书名称文号1, string 收件人签名1, string 送达地点1, string 送达日期1, string 送达方式1, string 送达人1, string 送达文书名称文号2, string 收件人签名2, string 送达地点2, string 送达日期2, string 送达方式2, string 送达人2, string 送达文书名称文号3, string 收件人签名3, string 送达地点3, string 送达日期3, string 送达方式3, string 送达人3, string 送达文书名称文号4, string 收件人签名4, string 送达地点4, string 送达日期4, string 送达方式4, string 送达人4, string 送达文书名称文号5, string 收件人签名5, string 送达地点5, string 送达日期5, string 送达方式5, string 送达人5, string 送达文书名称文号6, string 收件人签名6, string 送达地点6, string 送达日期6, string 送达方式6, string 送达人6, string 送达文书名称文号7, string 收件人签名7, string 送达地点7, string 送达日期7, string 送达方式7, string 送达人7) {
+                文书送达回证Row row = (文书送达回证Row)this.NewRow();
+                row.ItemArray = new object[] { 文书送达回证ID, 案件ID, 案号, 案件名称, 送达单位, 受送达人, 代收人, 日期, 备注, 送达文书名称文号1, 收件人签名1, 送达地点1, 送达日期1, 送达方式1, 送达人1, 送达文书名称文号2, 收件人签名2, 送达地点2, 送达日期2, 送达方式2, 送达人2, 送达文书名称文号3, 收件人签名3, 送达地点3, 送达日期3, 送达方式3, 送达人3, 送达文书名称文号4, 收件人签名4, 送达地点4, 送达日期4, 送达方式4, 送达人4, 送达文书名称文号5, 收件人签名5, 送达地点5, 送达日期5, 送达方式5, 送达人5, 送达文书名称文号6, 收件人签名6, 送达地点6, 送达日期6, 送达方式6, 送达人6, 送达文书名称文号7, 收件人签名7, 送达地点7, 送达日期7, 送达方式7, 送达人7 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 文书送达回证Row FindBy文书送达回证ID(int 文书送达回证ID) { return (文书送达回证Row)this.Rows.Find(new object[] { 文书送达回证ID }); }
+            public void Remove文书送达回证Row(文书送达回证Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 文书送达回证Row(builder); }
+            protected override Type GetRowType() { return typeof(文书送达回证Row); }
+            protected override DataTable CreateInstance() { return new 文书送达回证DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 文书送达回证Row : DataRow {
+            internal 文书送达回证Row(DataRowBuilder rb) : base(rb) { }
+            public int 文书送达回证ID { get { return (int)global::BLL.TypedSchema.Value(this, "文书送达回证ID"); } set { this["文书送达回证ID"] = value; } }
+            public bool Is文书送达回证IDNull() { return this.IsNull("文书送达回证ID"); }
+            public void Set文书送达回证IDNull() { this["文书送达回证ID"] = Convert.DBNull; }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 案件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案件名称"); } set { this["案件名称"] = value; } }
+            public bool Is案件名称Null() { return this.IsNull("案件名称"); }
+            public void Set案件名称Null() { this["案件名称"] = Convert.DBNull; }
+            public string 送达单位 { get { return (string)global::BLL.TypedSchema.Value(this, "送达单位"); } set { this["送达单位"] = value; } }
+            public bool Is送达单位Null() { return this.IsNull("送达单位"); }
+            public void Set送达单位Null() { this["送达单位"] = Convert.DBNull; }
+            public string 受送达人 { get { return (string)global::BLL.TypedSchema.Value(this, "受送达人"); } set { this["受送达人"] = value; } }
+            public bool Is受送达人Null() { return this.IsNull("受送达人"); }
+            public void Set受送达人Null() { this["受送达人"] = Convert.DBNull; }
+            public string 代收人 { get { return (string)global::BLL.TypedSchema.Value(this, "代收人"); } set { this["代收人"] = value; } }
+            public bool Is代收人Null() { return this.IsNull("代收人"); }
+            public void Set代收人Null() { this["代收人"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
+            public bool Is备注Null() { return this.IsNull("备注"); }
+            public void Set备注Null() { this["备注"] = Convert.DBNull; }
+            public string 送达文书名称文号1 { get { return (string)global::BLL.TypedSchema.Value(this, "送达文书名称文号1"); } set { this["送达文书名称文号1"] = value; } }
+            public bool Is送达文书名称文号1Null() { return this.IsNull("送达文书名称文号1"); }
+            public void Set送达文书名称文号1Null() { this["送达文书名称文号1"] = Convert.DBNull; }
+            public string 收件人签名1 { get { return (string)global::BLL.TypedSchema.Value(this, "收件人签名1"); } set { this["收件人签名1"] = value; } }
+            public bool Is收件人签名1Null() { return this.IsNull("收件人签名1"); }
+            public void Set收件人签名1Null() { this["收件人签名1"] = Convert.DBNull; }
+            public string 送达地点1 { get { return (string)global::BLL.TypedSchema.Value(this, "送达地点1"); } set { this["送达地点1"] = value; } }
+            public bool Is送达地点1Null() { return this.IsNull("送达地点1"); }
+            public void Set送达地点1Null() { this["送达地点1"] = Convert.DBNull; }
+            public string 送达日期1 { get { return (string)global::BLL.TypedSchema.Value(this, "送达日期1"); } set { this["送达日期1"] = value; } }
+            public bool Is送达日期1Null() { return this.IsNull("送达日期1"); }
+            public void Set送达日期1Null() { this["送达日期1"] = Convert.DBNull; }
+            public string 送达方式1 { get { return (string)global::BLL.TypedSchema.Value(this, "送达方式1"); } set { this["送达方式1"] = value; } }
+            public bool Is送达方式1Null() { return this.IsNull("送达方式1"); }
+            public void Set送达方式1Null() { this["送达方式1"] = Convert.DBNull; }
+            public string 送达人1 { get { return (string)global::BLL.TypedSchema.Value(this, "送达人1"); } set { this["送达人1"] = value; } }
+            public bool Is送达人1Null() { return this.IsNull("送达人1"); }
+            public void Set送达人1Null() { this["送达人1"] = Convert.DBNull; }
+            public string 送达文书名称文号2 { get { return (string)global::BLL.TypedSchema.Value(this, "送达文书名称文号2"); } set { this["送达文书名称文号2"] = value; } }
+            public bool Is送达文书名称文号2Null() { return this.IsNull("送达文书名称文号2"); }
+            public void Set送达文书名称文号2Null() { this["送达文书名称文号2"] = Convert.DBNull; }
+            public string 收件人签名2 { get { return (string)global::BLL.TypedSchema.Value(this, "收件人签名2"); } set { this["收件人签名2"] = value; } }
+            public bool Is收件人签名2Null() { return this.IsNull("收件人签名2"); }
+            public void Set收件人签名2Null() { this["收件人签名2"] = Convert.DBNull; }
+            public string 送达地点2 { get { return (string)global::BLL.TypedSchema.Value(this, "送达地点2"); } set { this["送达地点2"] = value; } }
+            public bool Is送达地点2Null() { return this.IsNull("送达地点2"); }
+            public void Set送达地点2Null() { this["送达地点2"] = Convert.DBNull; }
+            public string 送达日期2 { get { return (string)global::BLL.TypedSchema.Value(this, "送达日期2"); } set { this["送达日期2"] = value; } }
+            public bool Is送达日期2Null() { return this.IsNull("送达日期2"); }
+            public void Set送达日期2Null() { this["送达日期2"] = Convert.DBNull; }
+            public string 送达方式2 { get { return (string)global::BLL.TypedSchema.Value(this, "送达方式2"); } set { this["送达方式2"] = value; } }
+            public bool Is送达方式2Null() { return this.IsNull("送达方式2"); }
+            public void Set送达方式2Null() { this["送达方式2"] = Convert.DBNull; }
+            public string 送达人2 { get { return (string)global::BLL.TypedSchema.Value(this, "送达人2"); } set { this["送达人2"] = value; } }
+            public bool Is送达人2Null() { return this.IsNull("送达人2"); }
+            public void Set送达人2Null() { this["送达人2"] = Convert.DBNull; }
+            public string 送达文书名称文号3 { get { return (string)global::BLL.TypedSchema.Value(this, "送达文书名称文号3"); } set { this["送达文书名称文号3"] = value; } }
+            public bool Is送达文书名称文号3Null() { return this.IsNull("送达文书名称文号3"); }
+            public void Set送达文书名称文号3Null() { this["送达文书名称文号3"] = Convert.DBNull; }
+            public string 收件人签名3 { get { return (string)global::BLL.TypedSchema.Value(this, "收件人签名3"); } set { this["收件人签名3"] = value; } }
+            public bool Is收件人签名3Null() { return this.IsNull("收件人签名3"); }
+            public void Set收件人签名3Null() { this["收件人签名3"] = Convert.DBNull; }
+            public string 送达地点3 { get { return (string)global::BLL.TypedSchema.Value(this, "送达地点3"); } set { this["送达地点3"] = value; } }
+            public bool Is送达地点3Null() { return this.IsNull("送达地点3"); }
+            public void Set送达地点3Null() { this["送达地点3"] = Convert.DBNull; }
+            public string 送达日期3 { get { return (string)global::BLL.TypedSchema.Value(this, "送达日期3"); } set { this["送达日期3"] = value; } }
+            public bool Is送达日期3Null() { return this.IsNull("送达日期3"); }
+            public void Set送达日期3Null() { this["送达日期3"] = Convert.DBNull; }
+            public string 送达方式3 { get { return (string)global::BLL.TypedSchema.Value(this, "送达方式3"); } set { this["送达方式3"] = value; } }
+            public bool Is送达方式3Null() { return this.IsNull("送达方式3"); }
+            public void Set送达方式3Null() { this["送达方式3"] = Convert.DBNull; }
+            public string 送达人3 { get { return (string)global::BLL.TypedSchema.Value(this, "送达人3"); } set { this["送达人3"] = value; } }
+            public bool Is送达人3Null() { return this.IsNull("送达人3"); }
+            public void Set送达人3Null() { this["送达人3"] = Convert.DBNull; }
+            public string 送达文书名称文号4 { get { return (string)global::BLL.TypedSchema.Value(this, "送达文书名称文号4"); } set { this["送达文书名称文号4"] = value; } }
+            public bool Is送达文书名称文号4Null() { return this.IsNull("送达文书名称文号4"); }
+            public void Set送达文书名称文号4Null() { this["送达文书名称文号4"] = Convert.DBNull; }
+            public string 收件人签名4 { get { return (string)global::BLL.TypedSchema.Value(this, "收件人签名4"); } set { this["收件人签名4"] = value; } }
+            public bool Is收件人签名4Null() { return this.IsNull("收件人签名4"); }
+            public void Set收件人签名4Null() { this["收件人签名4"] = Convert.DBNull; }
+            public string 送达地点4 { get { return (string)global::BLL.TypedSchema.Value(this, "送达地点4"); } set { this["送达地点4"] = value; } }
+            public bool Is送达地点4Null() { return this.IsNull("送达地点4"); }
+            public void Set送达地点4Null() { this["送达地点4"] = Convert.DBNull; }
+            public string 送达日期4 { get { return (string)global::BLL.TypedSchema.Value(this, "送达日期4"); } set { this["送达日期4"] = value; } }
+            public bool Is送达日期4Null() { return this.IsNull("送达日期4"); }
+            public void Set送达日期4Null() { this["送达日期4"] = Convert.DBNull; }
+            public string 送达方式4 { get { return (string)global::BLL.TypedSchema.Value(this, "送达方式4"); } set { this["送达方式4"] = value; } }
+            public bool Is送达方式4Null() { return this.IsNull("送达方式4"); }
+            public void Set送达方式4Null() { this["送达方式4"] = Convert.DBNull; }
+            public string 送达人4 { get { return (string)global::BLL.TypedSchema.Value(this, "送达人4"); } set { this["送达人4"] = value; } }
+            public bool Is送达人4Null() { return this.IsNull("送达人4"); }
+            public void Set送达人4Null() { this["送达人4"] = Convert.DBNull; }
+            public string 送达文书名称文号5 { get { return (string)global::BLL.TypedSchema.Value(this, "送达文书名称文号5"); } set { this["送达文书名称文号5"] = value; } }
+            public bool Is送达文书名称文号5Null() { return this.IsNull("送达文书名称文号5"); }
+            public void Set送达文书名称文号5Null() { this["送达文书名称文号5"] = Convert.DBNull; }
+            public string 收件人签名5 { get { return (string)global::BLL.TypedSchema.Value(this, "收件人签名5"); } set { this["收件人签名5"] = value; } }
+            public bool Is收件人签名5Null() { return this.IsNull("收件人签名5"); }
+            public void Set收件人签名5Null() { this["收件人签名5"] = Convert.DBNull; }
+            public string 送达地点5 { get { return (string)global::BLL.TypedSchema.Value(this, "送达地点5"); } set { this["送达地点5"] = value; } }
+            public bool Is送达地点5Null() { return this.IsNull("送达地点5"); }
+            public void Set送达地点5Null() { this["送达地点5"] = Convert.DBNull; }
+            public string 送达日期5 { get { return (string)global::BLL.TypedSchema.Value(this, "送达日期5"); } set { this["送达日期5"] = value; } }
+            public bool Is送达日期5Null() { return this.IsNull("送达日期5"); }
+            public void Set送达日期5Null() { this["送达日期5"] = Convert.DBNull; }
+            public string 送达方式5 { get { return (string)global::BLL.TypedSchema.Value(this, "送达方式5"); } set { this["送达方式5"] = value; } }
+            public bool Is送达方式5Null() { return this.IsNull("送达方式5"); }
+            public void Set送达方式5Null() { this["送达方式5"] = Convert.DBNull; }
+            public string 送达人5 { get { return (string)global::BLL.TypedSchema.Value(this, "送达人5"); } set { this["送达人5"] = value; } }
+            public bool Is送达人5Null() { return this.IsNull("送达人5"); }
+            public void Set送达人5Null() { this["送达人5"] = Convert.DBNull; }
+            public string 送达文书名称文号6 { get { return (string)global::BLL.TypedSchema.Value(this, "送达文书名称文号6"); } set { this["送达文书名称文号6"] = value; } }
+            public bool Is送达文书名称文号6Null() { return this.IsNull("送达文书名称文号6"); }
+            public void Set送达文书名称文号6Null() { this["送达文书名称文号6"] = Convert.DBNull; }
+            public string 收件人签名6 { get { return (string)global::BLL.TypedSchema.Value(this, "收件人签名6"); } set { this["收件人签名6"] = value; } }
+            public bool Is收件人签名6Null() { return this.IsNull("收件人签名6"); }
+            public void Set收件人签名6Null() { this["收件人签名6"] = Convert.DBNull; }
+            public string 送达地点6 { get { return (string)global::BLL.TypedSchema.Value(this, "送达地点6"); } set { this["送达地点6"] = value; } }
+            public bool Is送达地点6Null() { return this.IsNull("送达地点6"); }
+            public void Set送达地点6Null() { this["送达地点6"] = Convert.DBNull; }
+            public string 送达日期6 { get { return (string)global::BLL.TypedSchema.Value(this, "送达日期6"); } set { this["送达日期6"] = value; } }
+            public bool Is送达日期6Null() { return this.IsNull("送达日期6"); }
+            public void Set送达日期6Null() { this["送达日期6"] = Convert.DBNull; }
+            public string 送达方式6 { get { return (string)global::BLL.TypedSchema.Value(this, "送达方式6"); } set { this["送达方式6"] = value; } }
+            public bool Is送达方式6Null() { return this.IsNull("送达方式6"); }
+            public void Set送达方式6Null() { this["送达方式6"] = Convert.DBNull; }
+            public string 送达人6 { get { return (string)global::BLL.TypedSchema.Value(this, "送达人6"); } set { this["送达人6"] = value; } }
+            public bool Is送达人6Null() { return this.IsNull("送达人6"); }
+            public void Set送达人6Null() { this["送达人6"] = Convert.DBNull; }
+            public string 送达文书名称文号7 { get { return (string)global::BLL.TypedSchema.Value(this, "送达文书名称文号7"); } set { this["送达文书名称文号7"] = value; } }
+            public bool Is送达文书名称文号7Null() { return this.IsNull("送达文书名称文号7"); }
+            public void Set送达文书名称文号7Null() { this["送达文书名称文号7"] = Convert.DBNull; }
+            public string 收件人签名7 { get { return (string)global::BLL.TypedSchema.Value(this, "收件人签名7"); } set { this["收件人签名7"] = value; } }
+            public bool Is收件人签名7Null() { return this.IsNull("收件人签名7"); }
+            public void Set收件人签名7Null() { this["收件人签名7"] = Convert.DBNull; }
+            public string 送达地点7 { get { return (string)global::BLL.TypedSchema.Value(this, "送达地点7"); } set { this["送达地点7"] = value; } }
+            public bool Is送达地点7Null() { return this.IsNull("送达地点7"); }
+            public void Set送达地点7Null() { this["送达地点7"] = Convert.DBNull; }
+            public string 送达日期7 { get { return (string)global::BLL.TypedSchema.Value(this, "送达日期7"); } set { this["送达日期7"] = value; } }
+            public bool Is送达日期7Null() { return this.IsNull("送达日期7"); }
+            public void Set送达日期7Null() { this["送达日期7"] = Convert.DBNull; }
+            public string 送达方式7 { get { return (string)global::BLL.TypedSchema.Value(this, "送达方式7"); } set { this["送达方式7"] = value; } }
+            public bool Is送达方式7Null() { return this.IsNull("送达方式7"); }
+            public void Set送达方式7Null() { this["送达方式7"] = Convert.DBNull; }
+            public string 送达人7 { get { return (string)global::BLL.TypedSchema.Value(this, "送达人7"); } set { this["送达人7"] = value; } }
+            public bool Is送达人7Null() { return this.IsNull("送达人7"); }
+            public void Set送达人7Null() { this["送达人7"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_文书送达回证_7"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_文书送达回证_7"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 案件审核意见表DataTable : TypedTableBase<案件审核意见表Row> {
+            public 案件审核意见表DataTable() {
+                this.TableName = "案件审核意见表";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案件名称", typeof(string));
+                this.Columns.Add("送审机构", typeof(string));
+                this.Columns.Add("送审时间", typeof(global::System.DateTime));
+                this.Columns.Add("退审时间", typeof(string));
+                this.Columns.Add("承办人意见", typeof(string));
+                this.Columns.Add("承办人签字日期", typeof(global::System.DateTime));
+                this.Columns.Add("承办单位意见", typeof(string));
+                this.Columns.Add("承办单位负责人ID", typeof(int));
+                this.Columns.Add("承办单位负责人签字", typeof(string));
+                this.Columns.Add("承办单位负责人签字日期", typeof(global::System.DateTime));
+                this.Columns.Add("法制工作机构意见", typeof(string));
+                this.Columns.Add("法制工作机构负责人ID", typeof(int));
+                this.Columns.Add("法制工作机构负责人签字", typeof(string));
+                this.Columns.Add("法制工作机构负责人签字日期", typeof(global::System.DateTime));
+                this.Columns.Add("案件审核委员会意见", typeof(string));
+                this.Columns.Add("案件审核委员会主任ID", typeof(int));
+                this.Columns.Add("案件审核委员会主任签字", typeof(string));
+                this.Columns.Add("案件审核委员会主任签字日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 案件审核意见表Row this[int index] { get { return (案件审核意见表Row)this.Rows[index]; } }
+            public 案件审核意见表Row New案件审核意见表Row() { return (案件审核意见表Row)this.NewRow(); }
+            public void Add案件审核意见表Row(案件审核意见表Row row) { this.Rows.Add(row); }
+            public 案件审核意见表Row Add案件审核意见表Row(int 案件ID, string 案件名称, string 送审机构, global::System.DateTime 送审时间, string 退审时间, string 承办人意见, global::System.DateTime 承办人签字日期, string 承办单位意见, int 承办单位负责人ID, string 承办单位负责人签字, global::System.DateTime 承办单位负责人签字日期, string 法制工作机构意见, int 法制工作机构负责人ID, string 法制工作机构负责人签字, global::System.DateTime 法制工作机构负责人签字日期, string 案件审核委员会意见, int 案件审核委员会主任ID, string 案件审核委员会主任签字, global::System.DateTime 案件审核委员会主任签字日期) {
+                案件审核意见表Row row = (案件审核意见表Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案件名称, 送审机构, 送审时间, 退审时间, 承办人意见, 承办人签字日期, 承办单位意见, 承办单位负责人ID, 承办单位负责人签字, 承办单位负责人签字日期, 法制工作机构意见, 法制工作机构负责人ID, 法制工作机构负责人签字, 法制工作机构负责人签字日期, 案件审核委员会意见, 案件审核委员会主任ID, 案件审核委员会主任签字, 案件审核委员会主任签字日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 案件审核意见表Row FindBy案件ID(int 案件ID) { return (案件审核意见表Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove案件审核意见表Row(案件审核意见表Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 案件审核意见表Row(builder); }
+            protected override Type GetRowType() { return typeof(案件审核意见表Row); }
+            protected override DataTable CreateInstance() { return new 案件审核意见表DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 案件审核意见表Row : DataRow {
+            internal 案件审核意见表Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案件名称"); } set { this["案件名称"] = value; } }
+            public bool Is案件名称Null() { return this.IsNull("案件名称"); }
+            public void Set案件名称Null() { this["案件名称"] = Convert.DBNull; }
+            public string 送审机构 { get { return (string)global::BLL.TypedSchema.Value(this, "送审机构"); } set { this["送审机构"] = value; } }
+            public bool Is送审机构Null() { return this.IsNull("送审机构"); }
+            public void Set送审机构Null() { this["送审机构"] = Convert.DBNull; }
+            public global::System.DateTime 送审时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "送审时间"); } set { this["送审时间"] = value; } }
+            public bool Is送审时间Null() { return this.IsNull("送审时间"); }
+            public void Set送审时间Null() { this["送审时间"] = Convert.DBNull; }
+            public string 退审时间 { get { return (string)global::BLL.TypedSchema.Value(this, "退审时间"); } set { this["退审时间"] = value; } }
+            public bool Is退审时间Null() { return this.IsNull("退审时间"); }
+            public void Set退审时间Null() { this["退审时间"] = Convert.DBNull; }
+            public string 承办人意见 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人意见"); } set { this["承办人意见"] = value; } }
+            public bool Is承办人意见Null() { return this.IsNull("承办人意见"); }
+            public void Set承办人意见Null() { this["承办人意见"] = Convert.DBNull; }
+            public global::System.DateTime 承办人签字日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "承办人签字日期"); } set { this["承办人签字日期"] = value; } }
+            public bool Is承办人签字日期Null() { return this.IsNull("承办人签字日期"); }
+            public void Set承办人签字日期Null() { this["承办人签字日期"] = Convert.DBNull; }
+            public string 承办单位意见 { get { return (string)global::BLL.TypedSchema.Value(this, "承办单位意见"); } set { this["承办单位意见"] = value; } }
+            public bool Is承办单位意见Null() { return this.IsNull("承办单位意见"); }
+            public void Set承办单位意见Null() { this["承办单位意见"] = Convert.DBNull; }
+            public int 承办单位负责人ID { get { return (int)global::BLL.TypedSchema.Value(this, "承办单位负责人ID"); } set { this["承办单位负责人ID"] = value; } }
+            public bool Is承办单位负责人IDNull() { return this.IsNull("承办单位负责人ID"); }
+            public void Set承办单位负责人IDNull() { this["承办单位负责人ID"] = Convert.DBNull; }
+            public string 承办单位负责人签字 { get { return (string)global::BLL.TypedSchema.Value(this, "承办单位负责人签字"); } set { this["承办单位负责人签字"] = value; } }
+            public bool Is承办单位负责人签字Null() { return this.IsNull("承办单位负责人签字"); }
+            public void Set承办单位负责人签字Null() { this["承办单位负责人签字"] = Convert.DBNull; }
+            public global::System.DateTime 承办单位负责人签字日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "承办单位负责人签字日期"); } set { this["承办单位负责人签字日期"] = value; } }
+            public bool Is承办单位负责人签字日期Null() { return this.IsNull("承办单位负责人签字日期"); }
+            public void Set承办单位负责人签字日期Null() { this["承办单位负责人签字日期"] = Convert.DBNull; }
+            public string 法制工作机构意见 { get { return (string)global::BLL.TypedSchema.Value(this, "法制工作机构意见"); } set { this["法制工作机构意见"] = value; } }
+            public bool Is法制工作机构意见Null() { return this.IsNull("法制工作机构意见"); }
+            public void Set法制工作机构意见Null() { this["法制工作机构意见"] = Convert.DBNull; }
+            public int 法制工作机构负责人ID { get { return (int)global::BLL.TypedSchema.Value(this, "法制工作机构负责人ID"); } set { this["法制工作机构负责人ID"] = value; } }
+            public bool Is法制工作机构负责人IDNull() { return this.IsNull("法制工作机构负责人ID"); }
+            public void Set法制工作机构负责人IDNull() { this["法制工作机构负责人ID"] = Convert.DBNull; }
+            public string 法制工作机构负责人签字 { get { return (string)global::BLL.TypedSchema.Value(this, "法制工作机构负责人签字"); } set { this["法制工作机构负责人签字"] = value; } }
+            public bool Is法制工作机构负责人签字Null() { return this.IsNull("法制工作机构负责人签字"); }
+            public void Set法制工作机构负责人签字Null() { this["法制工作机构负责人签字"] = Convert.DBNull; }
+            public global::System.DateTime 法制工作机构负责人签字日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "法制工作机构负责人签字日期"); } set { this["法制工作机构负责人签字日期"] = value; } }
+            public bool Is法制工作机构负责人签字日期Null() { return this.IsNull("法制工作机构负责人签字日期"); }
+            public void Set法制工作机构负责人签字日期Null() { this["法制工作机构负责人签字日期"] = Convert.DBNull; }
+            public string 案件审核委员会意见 { get { return (string)global::BLL.TypedSchema.Value(this, "案件审核委员会意见"); } set { this["案件审核委员会意见"] = value; } }
+            public bool Is案件审核委员会意见Null() { return this.IsNull("案件审核委员会意见"); }
+            public void Set案件审核委员会意见Null() { this["案件审核委员会意见"] = Convert.DBNull; }
+            public int 案件审核委员会主任ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件审核委员会主任ID"); } set { this["案件审核委员会主任ID"] = value; } }
+            public bool Is案件审核委员会主任IDNull() { return this.IsNull("案件审核委员会主任ID"); }
+            public void Set案件审核委员会主任IDNull() { this["案件审核委员会主任ID"] = Convert.DBNull; }
+            public string 案件审核委员会主任签字 { get { return (string)global::BLL.TypedSchema.Value(this, "案件审核委员会主任签字"); } set { this["案件审核委员会主任签字"] = value; } }
+            public bool Is案件审核委员会主任签字Null() { return this.IsNull("案件审核委员会主任签字"); }
+            public void Set案件审核委员会主任签字Null() { this["案件审核委员会主任签字"] = Convert.DBNull; }
+            public global::System.DateTime 案件审核委员会主任签字日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "案件审核委员会主任签字日期"); } set { this["案件审核委员会主任签字日期"] = value; } }
+            public bool Is案件审核委员会主任签字日期Null() { return this.IsNull("案件审核委员会主任签字日期"); }
+            public void Set案件审核委员会主任签字日期Null() { this["案件审核委员会主任签字日期"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_案件审核意见表_8"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_案件审核意见表_8"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 行政处罚决定书DataTable : TypedTableBase<行政处罚决定书Row> {
+            public 行政处罚决定书DataTable() {
+                this.TableName = "行政处罚决定书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("处罚决定日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 行政处罚决定书Row this[int index] { get { return (行政处罚决定书Row)this.Rows[index]; } }
+            public 行政处罚决定书Row New行政处罚决定书Row() { return (行政处罚决定书Row)this.NewRow(); }
+            public void Add行政处罚决定书Row(行政处罚决定书Row row) { this.Rows.Add(row); }
+            public 行政处罚决定书Row Add行政处罚决定书Row(int 案件ID, string 案号, global::System.DateTime 处罚决定日期) {
+                行政处罚决定书Row row = (行政处罚决定书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号, 处罚决定日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 行政处罚决定书Row FindBy案件ID(int 案件ID) { return (行政处罚决定书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove行政处罚决定书Row(行政处罚决定书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 行政处罚决定书Row(builder); }
+            protected override Type GetRowType() { return typeof(行政处罚决定书Row); }
+            protected override DataTable CreateInstance() { return new 行政处罚决定书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 行政处罚决定书Row : DataRow {
+            internal 行政处罚决定书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public global::System.DateTime 处罚决定日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "处罚决定日期"); } set { this["处罚决定日期"] = value; } }
+            public bool Is处罚决定日期Null() { return this.IsNull("处罚决定日期"); }
+            public void Set处罚决定日期Null() { this["处罚决定日期"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_行政处罚决定书_9"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_行政处罚决定书_9"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 行政当场处罚决定书DataTable : TypedTableBase<行政当场处罚决定书Row> {
+            public 行政当场处罚决定书DataTable() {
+                this.TableName = "行政当场处罚决定书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 行政当场处罚决定书Row this[int index] { get { return (行政当场处罚决定书Row)this.Rows[index]; } }
+            public 行政当场处罚决定书Row New行政当场处罚决定书Row() { return (行政当场处罚决定书Row)this.NewRow(); }
+            public void Add行政当场处罚决定书Row(行政当场处罚决定书Row row) { this.Rows.Add(row); }
+            public 行政当场处罚决定书Row Add行政当场处罚决定书Row(int 案件ID, string 案号) {
+                行政当场处罚决定书Row row = (行政当场处罚决定书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 行政当场处罚决定书Row FindBy案件ID(int 案件ID) { return (行政当场处罚决定书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove行政当场处罚决定书Row(行政当场处罚决定书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 行政当场处罚决定书Row(builder); }
+            protected override Type GetRowType() { return typeof(行政当场处罚决定书Row); }
+            protected override DataTable CreateInstance() { return new 行政当场处罚决定书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 行政当场处罚决定书Row : DataRow {
+            internal 行政当场处罚决定书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 违法行为通知书DataTable : TypedTableBase<违法行为通知书Row> {
+            public 违法行为通知书DataTable() {
+                this.TableName = "违法行为通知书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 违法行为通知书Row this[int index] { get { return (违法行为通知书Row)this.Rows[index]; } }
+            public 违法行为通知书Row New违法行为通知书Row() { return (违法行为通知书Row)this.NewRow(); }
+            public void Add违法行为通知书Row(违法行为通知书Row row) { this.Rows.Add(row); }
+            public 违法行为通知书Row Add违法行为通知书Row(int 案件ID, string 案号) {
+                违法行为通知书Row row = (违法行为通知书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 违法行为通知书Row FindBy案件ID(int 案件ID) { return (违法行为通知书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove违法行为通知书Row(违法行为通知书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 违法行为通知书Row(builder); }
+            protected override Type GetRowType() { return typeof(违法行为通知书Row); }
+            protected override DataTable CreateInstance() { return new 违法行为通知书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 违法行为通知书Row : DataRow {
+            internal 违法行为通知书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 道路运输行政强制措施决定书DataTable : TypedTableBase<道路运输行政强制措施决定书Row> {
+            public 道路运输行政强制措施决定书DataTable() {
+                this.TableName = "道路运输行政强制措施决定书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 道路运输行政强制措施决定书Row this[int index] { get { return (道路运输行政强制措施决定书Row)this.Rows[index]; } }
+            public 道路运输行政强制措施决定书Row New道路运输行政强制措施决定书Row() { return (道路运输行政强制措施决定书Row)this.NewRow(); }
+            public void Add道路运输行政强制措施决定书Row(道路运输行政强制措施决定书Row row) { this.Rows.Add(row); }
+            public 道路运输行政强制措施决定书Row Add道路运输行政强制措施决定书Row(int 案件ID, string 案号) {
+                道路运输行政强制措施决定书Row row = (道路运输行政强制措施决定书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 道路运输行政强制措施决定书Row FindBy案件ID(int 案件ID) { return (道路运输行政强制措施决定书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove道路运输行政强制措施决定书Row(道路运输行政强制措施决定书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 道路运输行政强制措施决定书Row(builder); }
+            protected override Type GetRowType() { return typeof(道路运输行政强制措施决定书Row); }
+            protected override DataTable CreateInstance() { return new 道路运输行政强制措施决定书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 道路运输行政强制措施决定书Row : DataRow {
+            internal 道路运输行政强制措施决定书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_道路运输行政强制措施决定书_10"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_道路运输行政强制措施决定书_10"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 解除行政强制措施通知书DataTable : TypedTableBase<解除行政强制措施通知书Row> {
+            public 解除行政强制措施通知书DataTable() {
+                this.TableName = "解除行政强制措施通知书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 解除行政强制措施通知书Row this[int index] { get { return (解除行政强制措施通知书Row)this.Rows[index]; } }
+            public 解除行政强制措施通知书Row New解除行政强制措施通知书Row() { return (解除行政强制措施通知书Row)this.NewRow(); }
+            public void Add解除行政强制措施通知书Row(解除行政强制措施通知书Row row) { this.Rows.Add(row); }
+            public 解除行政强制措施通知书Row Add解除行政强制措施通知书Row(int 案件ID, string 案号) {
+                解除行政强制措施通知书Row row = (解除行政强制措施通知书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 解除行政强制措施通知书Row FindBy案件ID(int 案件ID) { return (解除行政强制措施通知书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove解除行政强制措施通知书Row(解除行政强制措施通知书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 解除行政强制措施通知书Row(builder); }
+            protected override Type GetRowType() { return typeof(解除行政强制措施通知书Row); }
+            protected override DataTable CreateInstance() { return new 解除行政强制措施通知书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 解除行政强制措施通知书Row : DataRow {
+            internal 解除行政强制措施通知书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 责令改正通知书DataTable : TypedTableBase<责令改正通知书Row> {
+            public 责令改正通知书DataTable() {
+                this.TableName = "责令改正通知书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 责令改正通知书Row this[int index] { get { return (责令改正通知书Row)this.Rows[index]; } }
+            public 责令改正通知书Row New责令改正通知书Row() { return (责令改正通知书Row)this.NewRow(); }
+            public void Add责令改正通知书Row(责令改正通知书Row row) { this.Rows.Add(row); }
+            public 责令改正通知书Row Add责令改正通知书Row(int 案件ID, string 案号) {
+                责令改正通知书Row row = (责令改正通知书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 责令改正通知书Row FindBy案件ID(int 案件ID) { return (责令改正通知书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove责令改正通知书Row(责令改正通知书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 责令改正通知书Row(builder); }
+            protected override Type GetRowType() { return typeof(责令改正通知书Row); }
+            protected override DataTable CreateInstance() { return new 责令改正通知书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 责令改正通知书Row : DataRow {
+            internal 责令改正通知书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 行政处罚告知书DataTable : TypedTableBase<行政处罚告知书Row> {
+            public 行政处罚告知书DataTable() {
+                this.TableName = "行政处罚告知书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 行政处罚告知书Row this[int index] { get { return (行政处罚告知书Row)this.Rows[index]; } }
+            public 行政处罚告知书Row New行政处罚告知书Row() { return (行政处罚告知书Row)this.NewRow(); }
+            public void Add行政处罚告知书Row(行政处罚告知书Row row) { this.Rows.Add(row); }
+            public 行政处罚告知书Row Add行政处罚告知书Row(int 案件ID, string 案号) {
+                行政处罚告知书Row row = (行政处罚告知书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 行政处罚告知书Row FindBy案件ID(int 案件ID) { return (行政处罚告知书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove行政处罚告知书Row(行政处罚告知书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 行政处罚告知书Row(builder); }
+            protected override Type GetRowType() { return typeof(行政处罚告知书Row); }
+            protected override DataTable CreateInstance() { return new 行政处罚告知书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 行政处罚告知书Row : DataRow {
+            internal 行政处罚告知书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
         }
     }
 }

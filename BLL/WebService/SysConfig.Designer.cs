@@ -9,6 +9,7 @@ namespace BLL.WebService {
     [XmlSchemaProvider("GetTypedDataSetSchema")]
     [XmlRoot("SysConfig")]
     public partial class SysConfig : DataSet {
+        private 案由DataTable table案由;
         private 执法机构DataTable table执法机构;
         private 执法机构设置DataTable table执法机构设置;
         private 部门DataTable table部门;
@@ -24,7 +25,6 @@ namespace BLL.WebService {
         private 通知DataTable table通知;
         private 自定义参数DataTable table自定义参数;
         private 法规DataTable table法规;
-        private 案由DataTable table案由;
         private 范文DataTable table范文;
         private 违章事实DataTable table违章事实;
         private 关键证词DataTable table关键证词;
@@ -40,6 +40,7 @@ namespace BLL.WebService {
         public SysConfig() {
             this.DataSetName = "SysConfig";
             this.Namespace = "http://tempuri.org/SysConfig.xsd";
+            this.table案由 = new 案由DataTable(); this.Tables.Add(this.table案由);
             this.table执法机构 = new 执法机构DataTable(); this.Tables.Add(this.table执法机构);
             this.table执法机构设置 = new 执法机构设置DataTable(); this.Tables.Add(this.table执法机构设置);
             this.table部门 = new 部门DataTable(); this.Tables.Add(this.table部门);
@@ -55,7 +56,6 @@ namespace BLL.WebService {
             this.table通知 = new 通知DataTable(); this.Tables.Add(this.table通知);
             this.table自定义参数 = new 自定义参数DataTable(); this.Tables.Add(this.table自定义参数);
             this.table法规 = new 法规DataTable(); this.Tables.Add(this.table法规);
-            this.table案由 = new 案由DataTable(); this.Tables.Add(this.table案由);
             this.table范文 = new 范文DataTable(); this.Tables.Add(this.table范文);
             this.table违章事实 = new 违章事实DataTable(); this.Tables.Add(this.table违章事实);
             this.table关键证词 = new 关键证词DataTable(); this.Tables.Add(this.table关键证词);
@@ -69,6 +69,7 @@ namespace BLL.WebService {
             this.table文书模板 = new 文书模板DataTable(); this.Tables.Add(this.table文书模板);
             this.table查询条件 = new 查询条件DataTable(); this.Tables.Add(this.table查询条件);
         }
+        public 案由DataTable 案由 { get { return this.table案由; } }
         public 执法机构DataTable 执法机构 { get { return this.table执法机构; } }
         public 执法机构设置DataTable 执法机构设置 { get { return this.table执法机构设置; } }
         public 部门DataTable 部门 { get { return this.table部门; } }
@@ -84,7 +85,6 @@ namespace BLL.WebService {
         public 通知DataTable 通知 { get { return this.table通知; } }
         public 自定义参数DataTable 自定义参数 { get { return this.table自定义参数; } }
         public 法规DataTable 法规 { get { return this.table法规; } }
-        public 案由DataTable 案由 { get { return this.table案由; } }
         public 范文DataTable 范文 { get { return this.table范文; } }
         public 违章事实DataTable 违章事实 { get { return this.table违章事实; } }
         public 关键证词DataTable 关键证词 { get { return this.table关键证词; } }
@@ -98,6 +98,49 @@ namespace BLL.WebService {
         public 文书模板DataTable 文书模板 { get { return this.table文书模板; } }
         public 查询条件DataTable 查询条件 { get { return this.table查询条件; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 案由DataTable : TypedTableBase<案由Row> {
+            public 案由DataTable() {
+                this.TableName = "案由";
+                this.Columns.Add("案由ID", typeof(int));
+                this.Columns.Add("分期缴纳罚款金额", typeof(int));
+                this.Columns.Add("执法机构ID", typeof(int));
+                this.Columns.Add("案由名称", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案由ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 案由Row this[int index] { get { return (案由Row)this.Rows[index]; } }
+            public 案由Row New案由Row() { return (案由Row)this.NewRow(); }
+            public void Add案由Row(案由Row row) { this.Rows.Add(row); }
+            public 案由Row Add案由Row(int 案由ID, int 分期缴纳罚款金额, int 执法机构ID, string 案由名称) {
+                案由Row row = (案由Row)this.NewRow();
+                row.ItemArray = new object[] { 案由ID, 分期缴纳罚款金额, 执法机构ID, 案由名称 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 案由Row FindBy案由ID(int 案由ID) { return (案由Row)this.Rows.Find(new object[] { 案由ID }); }
+            public void Remove案由Row(案由Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 案由Row(builder); }
+            protected override Type GetRowType() { return typeof(案由Row); }
+            protected override DataTable CreateInstance() { return new 案由DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 案由Row : DataRow {
+            internal 案由Row(DataRowBuilder rb) : base(rb) { }
+            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
+            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
+            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
+            public int 分期缴纳罚款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "分期缴纳罚款金额"); } set { this["分期缴纳罚款金额"] = value; } }
+            public bool Is分期缴纳罚款金额Null() { return this.IsNull("分期缴纳罚款金额"); }
+            public void Set分期缴纳罚款金额Null() { this["分期缴纳罚款金额"] = Convert.DBNull; }
+            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
+            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
+            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
+            public string 案由名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案由名称"); } set { this["案由名称"] = value; } }
+            public bool Is案由名称Null() { return this.IsNull("案由名称"); }
+            public void Set案由名称Null() { this["案由名称"] = Convert.DBNull; }
+        }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class 执法机构DataTable : TypedTableBase<执法机构Row> {
@@ -830,45 +873,6 @@ namespace BLL.WebService {
             public string 法规名称 { get { return (string)global::BLL.TypedSchema.Value(this, "法规名称"); } set { this["法规名称"] = value; } }
             public bool Is法规名称Null() { return this.IsNull("法规名称"); }
             public void Set法规名称Null() { this["法规名称"] = Convert.DBNull; }
-        }
-        [Serializable]
-        [XmlSchemaProvider("GetTypedTableSchema")]
-        public partial class 案由DataTable : TypedTableBase<案由Row> {
-            public 案由DataTable() {
-                this.TableName = "案由";
-                this.Columns.Add("案由ID", typeof(int));
-                this.Columns.Add("执法机构ID", typeof(int));
-                this.Columns.Add("案由名称", typeof(string));
-                this.PrimaryKey = new DataColumn[] { this.Columns["案由ID"] };
-            }
-            public int Count { get { return this.Rows.Count; } }
-            public 案由Row this[int index] { get { return (案由Row)this.Rows[index]; } }
-            public 案由Row New案由Row() { return (案由Row)this.NewRow(); }
-            public void Add案由Row(案由Row row) { this.Rows.Add(row); }
-            public 案由Row Add案由Row(int 案由ID, int 执法机构ID, string 案由名称) {
-                案由Row row = (案由Row)this.NewRow();
-                row.ItemArray = new object[] { 案由ID, 执法机构ID, 案由名称 };
-                this.Rows.Add(row);
-                return row;
-            }
-            public 案由Row FindBy案由ID(int 案由ID) { return (案由Row)this.Rows.Find(new object[] { 案由ID }); }
-            public void Remove案由Row(案由Row row) { this.Rows.Remove(row); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 案由Row(builder); }
-            protected override Type GetRowType() { return typeof(案由Row); }
-            protected override DataTable CreateInstance() { return new 案由DataTable(); }
-            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
-        }
-        public partial class 案由Row : DataRow {
-            internal 案由Row(DataRowBuilder rb) : base(rb) { }
-            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
-            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
-            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
-            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
-            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
-            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
-            public string 案由名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案由名称"); } set { this["案由名称"] = value; } }
-            public bool Is案由名称Null() { return this.IsNull("案由名称"); }
-            public void Set案由名称Null() { this["案由名称"] = Convert.DBNull; }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]

@@ -1,0 +1,36 @@
+using BLL.EnfService;
+
+namespace LawService
+{
+    /// <summary>
+    /// EnfService.asmx：按案件读取和保存现场笔录、询问笔录、证据登记保存清单、陈述申辩书、不予行政处罚决定书、
+    /// 同意分期延期缴纳罚款通知书、文书送达回证、案件审核意见表，及文书送达回证所列各文书的读取。
+    /// </summary>
+    public partial class EnfServiceImpl
+    {
+        public Enforcement.现场笔录DataTable Load001ByID(int caseID) { return Store.Select(store.Enforcement.现场笔录, "案件ID = " + caseID); }
+        public string Save001(Enforcement.现场笔录DataTable dt) { return store.Apply(dt); }
+        public Enforcement.询问笔录DataTable Load005ByID(int caseID) { return Store.Select(store.Enforcement.询问笔录, "案件ID = " + caseID); }
+        public string Save005(Enforcement.询问笔录DataTable dt) { return store.Apply(dt); }
+        public Enforcement.勘验检查笔录DataTable Load006ByID(int caseID) { return Store.Select(store.Enforcement.勘验检查笔录, "案件ID = " + caseID); }
+        public Enforcement.证据登记保存清单DataTable Load010ByID(int caseID) { return Store.Select(store.Enforcement.证据登记保存清单, "案件ID = " + caseID); }
+        public string Save010(Enforcement.证据登记保存清单DataTable dt) { return store.Apply(dt); }
+        public Enforcement.解除行政强制措施通知书DataTable Load014ByID(int caseID) { return Store.Select(store.Enforcement.解除行政强制措施通知书, "案件ID = " + caseID); }
+        public Enforcement.责令改正通知书DataTable Load015ByID(int caseID) { return Store.Select(store.Enforcement.责令改正通知书, "案件ID = " + caseID); }
+        public Enforcement.违法行为通知书DataTable Load020ByID(int caseID) { return Store.Select(store.Enforcement.违法行为通知书, "案件ID = " + caseID); }
+        public Enforcement.陈述申辩书DataTable Load021ByID(int caseID) { return Store.Select(store.Enforcement.陈述申辩书, "案件ID = " + caseID); }
+        public string Save021(Enforcement.陈述申辩书DataTable dt) { return store.Apply(dt); }
+        public Enforcement.行政当场处罚决定书DataTable Load028ByID(int caseID) { return Store.Select(store.Enforcement.行政当场处罚决定书, "案件ID = " + caseID); }
+        public Enforcement.行政处罚决定书DataTable Load029ByID(int caseID) { return Store.Select(store.Enforcement.行政处罚决定书, "案件ID = " + caseID); }
+        public Enforcement.不予行政处罚决定书DataTable Load030ByID(int caseID) { return Store.Select(store.Enforcement.不予行政处罚决定书, "案件ID = " + caseID); }
+        public string Save030(Enforcement.不予行政处罚决定书DataTable dt) { return store.Apply(dt); }
+        public Enforcement.同意分期延期缴纳罚款通知书DataTable Load032ByID(int caseID) { return Store.Select(store.Enforcement.同意分期延期缴纳罚款通知书, "案件ID = " + caseID); }
+        public string Save032(Enforcement.同意分期延期缴纳罚款通知书DataTable dt) { return store.Apply(dt); }
+        public Enforcement.文书送达回证DataTable Load035ByID(int caseID) { return Store.Select(store.Enforcement.文书送达回证, "案件ID = " + caseID); }
+        public string Save035(Enforcement.文书送达回证DataTable dt) { return store.Apply(dt); }
+        public Enforcement.案件审核意见表DataTable Load041ByID(int caseID) { return Store.Select(store.Enforcement.案件审核意见表, "案件ID = " + caseID); }
+        public string Save041(Enforcement.案件审核意见表DataTable dt) { return store.Apply(dt); }
+        public Enforcement.道路运输行政强制措施决定书DataTable Load057ByID(int caseID) { return Store.Select(store.Enforcement.道路运输行政强制措施决定书, "案件ID = " + caseID); }
+        public Enforcement.行政处罚告知书DataTable Load068ByID(int caseID) { return Store.Select(store.Enforcement.行政处罚告知书, "案件ID = " + caseID); }
+    }
+}
