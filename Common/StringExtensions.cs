@@ -1,0 +1,25 @@
+namespace Common
+{
+    /// <summary>
+    /// 字符串扩展方法。
+    /// </summary>
+    public static class StringExtensions
+    {
+        /// <summary>
+        /// 半角转全角（SBC）：空格转为全角空格，其余可见的半角字符（! 到 ~）转为对应的全角字符；
+        /// 换行等控制字符和汉字不变。文书的长文本保存前转换，打印时字宽一致。
+        /// </summary>
+        public static string ToSBC(this string input)
+        {
+            char[] c = input.ToCharArray();
+            for (int i = 0; i < c.Length; i++)
+            {
+                if (c[i] == 32)
+                    c[i] = (char)12288;
+                else if (c[i] > 32 && c[i] < 127)
+                    c[i] = (char)(c[i] + 65248);
+            }
+            return new string(c);
+        }
+    }
+}
