@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using SysConfigApp;
@@ -18,6 +19,25 @@ namespace Enforce.Tests
                 if (inner != null) return inner;
             }
             return null;
+        }
+
+        [Fact]
+        public void FrmShowOptionsListsTheOrgansOptionsOfTheKindAndHandsBackTheChosenText()
+        {
+            using (TestServer server = new TestServer())
+            {
+                server.SignIn();
+                using (FrmShowOptions frm = new FrmShowOptions())
+                {
+                    frm.SelfDefinedOption = BLL.WebService.自定义参数.案件审核意见_承办单位意见选项;
+                    frm.Show();
+                    ListBox list = frm.Controls.OfType<ListBox>().Single();
+                    Assert.Equal(new object[] { "同意承办人意见。" }, list.Items.Cast<object>().ToArray());
+                    FindButton(frm, "确定").PerformClick();
+                    Assert.Equal(DialogResult.OK, frm.DialogResult);
+                    Assert.Equal("同意承办人意见。", frm.SelectedItemText);
+                }
+            }
         }
 
         [Fact]
