@@ -1,3 +1,5 @@
+using BLL;
+
 namespace Common
 {
     /// <summary>
@@ -6,20 +8,12 @@ namespace Common
     public static class StringExtensions
     {
         /// <summary>
-        /// 半角转全角（SBC）：空格转为全角空格，其余可见的半角字符（! 到 ~）转为对应的全角字符；
-        /// 换行等控制字符和汉字不变。文书的长文本保存前转换，打印时字宽一致。
+        /// 半角转全角（SBC），同 SysConfigInfo.ToSBC：空格转为全角空格，其余可见的半角字符（! 到 ~）
+        /// 转为对应的全角字符；换行等控制字符和汉字不变。文书的长文本保存前转换，打印时字宽一致。
         /// </summary>
         public static string ToSBC(this string input)
         {
-            char[] c = input.ToCharArray();
-            for (int i = 0; i < c.Length; i++)
-            {
-                if (c[i] == 32)
-                    c[i] = (char)12288;
-                else if (c[i] > 32 && c[i] < 127)
-                    c[i] = (char)(c[i] + 65248);
-            }
-            return new string(c);
+            return SysConfigInfo.ToSBC(input);
         }
     }
 }
