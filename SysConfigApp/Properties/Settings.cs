@@ -1,7 +1,7 @@
 namespace SysConfigApp.Properties
 {
     /// <summary>
-    /// 本机设置：打印所用的默认打印机（空为系统默认打印机）等。
+    /// 用户设置：默认打印机。为空时文书打印到系统默认打印机。
     /// </summary>
     public sealed partial class Settings : System.Configuration.ApplicationSettingsBase
     {
@@ -12,9 +12,6 @@ namespace SysConfigApp.Properties
             get { return defaultInstance; }
         }
 
-        /// <summary>
-        /// 默认打印机名，空为系统默认打印机。
-        /// </summary>
         [System.Configuration.UserScopedSetting()]
         [System.Configuration.DefaultSettingValue("")]
         public string DefaultPrinter
