@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BLL;
-using BLL.WebService.SysConfig;
-using BLL.EnfService.Enforcement;
+using static BLL.WebService.SysConfig;
+using static BLL.EnfService.Enforcement;
 
 namespace Enforce
 {
