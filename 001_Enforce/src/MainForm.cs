@@ -24,6 +24,7 @@ namespace Enforce
             StartPosition = FormStartPosition.CenterScreen;
             statusMain.Items.Add(lblOrgan);
             statusMain.Items.Add(lblUser);
+            InitCaseList();
             Controls.Add(statusMain);
             Controls.Add(menuMain);
             MainMenuStrip = menuMain;
@@ -42,6 +43,7 @@ namespace Enforce
                 if (menu != null)
                     menuMain.Items.Add(BuildMenu(menu));
             }
+            LoadCases();
         }
 
         /// <summary>

@@ -9,6 +9,8 @@ namespace BLL.WebService {
     [XmlSchemaProvider("GetTypedDataSetSchema")]
     [XmlRoot("SysConfig")]
     public partial class SysConfig : DataSet {
+        private 案由DataTable table案由;
+        private 自由裁量权DataTable table自由裁量权;
         private 执法机构DataTable table执法机构;
         private 执法机构设置DataTable table执法机构设置;
         private 部门DataTable table部门;
@@ -24,11 +26,9 @@ namespace BLL.WebService {
         private 通知DataTable table通知;
         private 自定义参数DataTable table自定义参数;
         private 法规DataTable table法规;
-        private 案由DataTable table案由;
         private 范文DataTable table范文;
         private 违章事实DataTable table违章事实;
         private 关键证词DataTable table关键证词;
-        private 自由裁量权DataTable table自由裁量权;
         private 轴型限重DataTable table轴型限重;
         private 文号规则DataTable table文号规则;
         private 系统菜单DataTable table系统菜单;
@@ -40,6 +40,8 @@ namespace BLL.WebService {
         public SysConfig() {
             this.DataSetName = "SysConfig";
             this.Namespace = "http://tempuri.org/SysConfig.xsd";
+            this.table案由 = new 案由DataTable(); this.Tables.Add(this.table案由);
+            this.table自由裁量权 = new 自由裁量权DataTable(); this.Tables.Add(this.table自由裁量权);
             this.table执法机构 = new 执法机构DataTable(); this.Tables.Add(this.table执法机构);
             this.table执法机构设置 = new 执法机构设置DataTable(); this.Tables.Add(this.table执法机构设置);
             this.table部门 = new 部门DataTable(); this.Tables.Add(this.table部门);
@@ -55,11 +57,9 @@ namespace BLL.WebService {
             this.table通知 = new 通知DataTable(); this.Tables.Add(this.table通知);
             this.table自定义参数 = new 自定义参数DataTable(); this.Tables.Add(this.table自定义参数);
             this.table法规 = new 法规DataTable(); this.Tables.Add(this.table法规);
-            this.table案由 = new 案由DataTable(); this.Tables.Add(this.table案由);
             this.table范文 = new 范文DataTable(); this.Tables.Add(this.table范文);
             this.table违章事实 = new 违章事实DataTable(); this.Tables.Add(this.table违章事实);
             this.table关键证词 = new 关键证词DataTable(); this.Tables.Add(this.table关键证词);
-            this.table自由裁量权 = new 自由裁量权DataTable(); this.Tables.Add(this.table自由裁量权);
             this.table轴型限重 = new 轴型限重DataTable(); this.Tables.Add(this.table轴型限重);
             this.table文号规则 = new 文号规则DataTable(); this.Tables.Add(this.table文号规则);
             this.table系统菜单 = new 系统菜单DataTable(); this.Tables.Add(this.table系统菜单);
@@ -69,6 +69,8 @@ namespace BLL.WebService {
             this.table文书模板 = new 文书模板DataTable(); this.Tables.Add(this.table文书模板);
             this.table查询条件 = new 查询条件DataTable(); this.Tables.Add(this.table查询条件);
         }
+        public 案由DataTable 案由 { get { return this.table案由; } }
+        public 自由裁量权DataTable 自由裁量权 { get { return this.table自由裁量权; } }
         public 执法机构DataTable 执法机构 { get { return this.table执法机构; } }
         public 执法机构设置DataTable 执法机构设置 { get { return this.table执法机构设置; } }
         public 部门DataTable 部门 { get { return this.table部门; } }
@@ -84,11 +86,9 @@ namespace BLL.WebService {
         public 通知DataTable 通知 { get { return this.table通知; } }
         public 自定义参数DataTable 自定义参数 { get { return this.table自定义参数; } }
         public 法规DataTable 法规 { get { return this.table法规; } }
-        public 案由DataTable 案由 { get { return this.table案由; } }
         public 范文DataTable 范文 { get { return this.table范文; } }
         public 违章事实DataTable 违章事实 { get { return this.table违章事实; } }
         public 关键证词DataTable 关键证词 { get { return this.table关键证词; } }
-        public 自由裁量权DataTable 自由裁量权 { get { return this.table自由裁量权; } }
         public 轴型限重DataTable 轴型限重 { get { return this.table轴型限重; } }
         public 文号规则DataTable 文号规则 { get { return this.table文号规则; } }
         public 系统菜单DataTable 系统菜单 { get { return this.table系统菜单; } }
@@ -98,6 +98,124 @@ namespace BLL.WebService {
         public 文书模板DataTable 文书模板 { get { return this.table文书模板; } }
         public 查询条件DataTable 查询条件 { get { return this.table查询条件; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 案由DataTable : TypedTableBase<案由Row> {
+            public 案由DataTable() {
+                this.TableName = "案由";
+                this.Columns.Add("案由", typeof(string));
+                this.Columns.Add("违反条款", typeof(string));
+                this.Columns.Add("处罚依据", typeof(string));
+                this.Columns.Add("处罚标准", typeof(string));
+                this.Columns.Add("罚款下限", typeof(string));
+                this.Columns.Add("罚款上限", typeof(string));
+                this.Columns.Add("案由ID", typeof(int));
+                this.Columns.Add("执法机构ID", typeof(int));
+                this.Columns.Add("案由名称", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案由ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 案由Row this[int index] { get { return (案由Row)this.Rows[index]; } }
+            public 案由Row New案由Row() { return (案由Row)this.NewRow(); }
+            public void Add案由Row(案由Row row) { this.Rows.Add(row); }
+            public 案由Row Add案由Row(string 案由, string 违反条款, string 处罚依据, string 处罚标准, string 罚款下限, string 罚款上限, int 案由ID, int 执法机构ID, string 案由名称) {
+                案由Row row = (案由Row)this.NewRow();
+                row.ItemArray = new object[] { 案由, 违反条款, 处罚依据, 处罚标准, 罚款下限, 罚款上限, 案由ID, 执法机构ID, 案由名称 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 案由Row FindBy案由ID(int 案由ID) { return (案由Row)this.Rows.Find(new object[] { 案由ID }); }
+            public void Remove案由Row(案由Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 案由Row(builder); }
+            protected override Type GetRowType() { return typeof(案由Row); }
+            protected override DataTable CreateInstance() { return new 案由DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 案由Row : DataRow {
+            internal 案由Row(DataRowBuilder rb) : base(rb) { }
+            public string 案由 { get { return (string)global::BLL.TypedSchema.Value(this, "案由"); } set { this["案由"] = value; } }
+            public bool Is案由Null() { return this.IsNull("案由"); }
+            public void Set案由Null() { this["案由"] = Convert.DBNull; }
+            public string 违反条款 { get { return (string)global::BLL.TypedSchema.Value(this, "违反条款"); } set { this["违反条款"] = value; } }
+            public bool Is违反条款Null() { return this.IsNull("违反条款"); }
+            public void Set违反条款Null() { this["违反条款"] = Convert.DBNull; }
+            public string 处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚依据"); } set { this["处罚依据"] = value; } }
+            public bool Is处罚依据Null() { return this.IsNull("处罚依据"); }
+            public void Set处罚依据Null() { this["处罚依据"] = Convert.DBNull; }
+            public string 处罚标准 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚标准"); } set { this["处罚标准"] = value; } }
+            public bool Is处罚标准Null() { return this.IsNull("处罚标准"); }
+            public void Set处罚标准Null() { this["处罚标准"] = Convert.DBNull; }
+            public string 罚款下限 { get { return (string)global::BLL.TypedSchema.Value(this, "罚款下限"); } set { this["罚款下限"] = value; } }
+            public bool Is罚款下限Null() { return this.IsNull("罚款下限"); }
+            public void Set罚款下限Null() { this["罚款下限"] = Convert.DBNull; }
+            public string 罚款上限 { get { return (string)global::BLL.TypedSchema.Value(this, "罚款上限"); } set { this["罚款上限"] = value; } }
+            public bool Is罚款上限Null() { return this.IsNull("罚款上限"); }
+            public void Set罚款上限Null() { this["罚款上限"] = Convert.DBNull; }
+            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
+            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
+            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
+            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
+            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
+            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
+            public string 案由名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案由名称"); } set { this["案由名称"] = value; } }
+            public bool Is案由名称Null() { return this.IsNull("案由名称"); }
+            public void Set案由名称Null() { this["案由名称"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 自由裁量权DataTable : TypedTableBase<自由裁量权Row> {
+            public 自由裁量权DataTable() {
+                this.TableName = "自由裁量权";
+                this.Columns.Add("案件性质", typeof(string));
+                this.Columns.Add("自由裁量权条款", typeof(string));
+                this.Columns.Add("自由裁量权执行标准", typeof(string));
+                this.Columns.Add("罚款金额", typeof(int));
+                this.Columns.Add("自由裁量权ID", typeof(int));
+                this.Columns.Add("执法机构ID", typeof(int));
+                this.Columns.Add("案由ID", typeof(int));
+                this.PrimaryKey = new DataColumn[] { this.Columns["自由裁量权ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 自由裁量权Row this[int index] { get { return (自由裁量权Row)this.Rows[index]; } }
+            public 自由裁量权Row New自由裁量权Row() { return (自由裁量权Row)this.NewRow(); }
+            public void Add自由裁量权Row(自由裁量权Row row) { this.Rows.Add(row); }
+            public 自由裁量权Row Add自由裁量权Row(string 案件性质, string 自由裁量权条款, string 自由裁量权执行标准, int 罚款金额, int 自由裁量权ID, int 执法机构ID, int 案由ID) {
+                自由裁量权Row row = (自由裁量权Row)this.NewRow();
+                row.ItemArray = new object[] { 案件性质, 自由裁量权条款, 自由裁量权执行标准, 罚款金额, 自由裁量权ID, 执法机构ID, 案由ID };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 自由裁量权Row FindBy自由裁量权ID(int 自由裁量权ID) { return (自由裁量权Row)this.Rows.Find(new object[] { 自由裁量权ID }); }
+            public void Remove自由裁量权Row(自由裁量权Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 自由裁量权Row(builder); }
+            protected override Type GetRowType() { return typeof(自由裁量权Row); }
+            protected override DataTable CreateInstance() { return new 自由裁量权DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 自由裁量权Row : DataRow {
+            internal 自由裁量权Row(DataRowBuilder rb) : base(rb) { }
+            public string 案件性质 { get { return (string)global::BLL.TypedSchema.Value(this, "案件性质"); } set { this["案件性质"] = value; } }
+            public bool Is案件性质Null() { return this.IsNull("案件性质"); }
+            public void Set案件性质Null() { this["案件性质"] = Convert.DBNull; }
+            public string 自由裁量权条款 { get { return (string)global::BLL.TypedSchema.Value(this, "自由裁量权条款"); } set { this["自由裁量权条款"] = value; } }
+            public bool Is自由裁量权条款Null() { return this.IsNull("自由裁量权条款"); }
+            public void Set自由裁量权条款Null() { this["自由裁量权条款"] = Convert.DBNull; }
+            public string 自由裁量权执行标准 { get { return (string)global::BLL.TypedSchema.Value(this, "自由裁量权执行标准"); } set { this["自由裁量权执行标准"] = value; } }
+            public bool Is自由裁量权执行标准Null() { return this.IsNull("自由裁量权执行标准"); }
+            public void Set自由裁量权执行标准Null() { this["自由裁量权执行标准"] = Convert.DBNull; }
+            public int 罚款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "罚款金额"); } set { this["罚款金额"] = value; } }
+            public bool Is罚款金额Null() { return this.IsNull("罚款金额"); }
+            public void Set罚款金额Null() { this["罚款金额"] = Convert.DBNull; }
+            public int 自由裁量权ID { get { return (int)global::BLL.TypedSchema.Value(this, "自由裁量权ID"); } set { this["自由裁量权ID"] = value; } }
+            public bool Is自由裁量权IDNull() { return this.IsNull("自由裁量权ID"); }
+            public void Set自由裁量权IDNull() { this["自由裁量权ID"] = Convert.DBNull; }
+            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
+            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
+            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
+            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
+            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
+            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
+        }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class 执法机构DataTable : TypedTableBase<执法机构Row> {
@@ -833,45 +951,6 @@ namespace BLL.WebService {
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
-        public partial class 案由DataTable : TypedTableBase<案由Row> {
-            public 案由DataTable() {
-                this.TableName = "案由";
-                this.Columns.Add("案由ID", typeof(int));
-                this.Columns.Add("执法机构ID", typeof(int));
-                this.Columns.Add("案由名称", typeof(string));
-                this.PrimaryKey = new DataColumn[] { this.Columns["案由ID"] };
-            }
-            public int Count { get { return this.Rows.Count; } }
-            public 案由Row this[int index] { get { return (案由Row)this.Rows[index]; } }
-            public 案由Row New案由Row() { return (案由Row)this.NewRow(); }
-            public void Add案由Row(案由Row row) { this.Rows.Add(row); }
-            public 案由Row Add案由Row(int 案由ID, int 执法机构ID, string 案由名称) {
-                案由Row row = (案由Row)this.NewRow();
-                row.ItemArray = new object[] { 案由ID, 执法机构ID, 案由名称 };
-                this.Rows.Add(row);
-                return row;
-            }
-            public 案由Row FindBy案由ID(int 案由ID) { return (案由Row)this.Rows.Find(new object[] { 案由ID }); }
-            public void Remove案由Row(案由Row row) { this.Rows.Remove(row); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 案由Row(builder); }
-            protected override Type GetRowType() { return typeof(案由Row); }
-            protected override DataTable CreateInstance() { return new 案由DataTable(); }
-            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
-        }
-        public partial class 案由Row : DataRow {
-            internal 案由Row(DataRowBuilder rb) : base(rb) { }
-            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
-            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
-            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
-            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
-            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
-            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
-            public string 案由名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案由名称"); } set { this["案由名称"] = value; } }
-            public bool Is案由名称Null() { return this.IsNull("案由名称"); }
-            public void Set案由名称Null() { this["案由名称"] = Convert.DBNull; }
-        }
-        [Serializable]
-        [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class 范文DataTable : TypedTableBase<范文Row> {
             public 范文DataTable() {
                 this.TableName = "范文";
@@ -998,45 +1077,6 @@ namespace BLL.WebService {
             public string 内容 { get { return (string)global::BLL.TypedSchema.Value(this, "内容"); } set { this["内容"] = value; } }
             public bool Is内容Null() { return this.IsNull("内容"); }
             public void Set内容Null() { this["内容"] = Convert.DBNull; }
-        }
-        [Serializable]
-        [XmlSchemaProvider("GetTypedTableSchema")]
-        public partial class 自由裁量权DataTable : TypedTableBase<自由裁量权Row> {
-            public 自由裁量权DataTable() {
-                this.TableName = "自由裁量权";
-                this.Columns.Add("自由裁量权ID", typeof(int));
-                this.Columns.Add("执法机构ID", typeof(int));
-                this.Columns.Add("案由ID", typeof(int));
-                this.PrimaryKey = new DataColumn[] { this.Columns["自由裁量权ID"] };
-            }
-            public int Count { get { return this.Rows.Count; } }
-            public 自由裁量权Row this[int index] { get { return (自由裁量权Row)this.Rows[index]; } }
-            public 自由裁量权Row New自由裁量权Row() { return (自由裁量权Row)this.NewRow(); }
-            public void Add自由裁量权Row(自由裁量权Row row) { this.Rows.Add(row); }
-            public 自由裁量权Row Add自由裁量权Row(int 自由裁量权ID, int 执法机构ID, int 案由ID) {
-                自由裁量权Row row = (自由裁量权Row)this.NewRow();
-                row.ItemArray = new object[] { 自由裁量权ID, 执法机构ID, 案由ID };
-                this.Rows.Add(row);
-                return row;
-            }
-            public 自由裁量权Row FindBy自由裁量权ID(int 自由裁量权ID) { return (自由裁量权Row)this.Rows.Find(new object[] { 自由裁量权ID }); }
-            public void Remove自由裁量权Row(自由裁量权Row row) { this.Rows.Remove(row); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 自由裁量权Row(builder); }
-            protected override Type GetRowType() { return typeof(自由裁量权Row); }
-            protected override DataTable CreateInstance() { return new 自由裁量权DataTable(); }
-            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
-        }
-        public partial class 自由裁量权Row : DataRow {
-            internal 自由裁量权Row(DataRowBuilder rb) : base(rb) { }
-            public int 自由裁量权ID { get { return (int)global::BLL.TypedSchema.Value(this, "自由裁量权ID"); } set { this["自由裁量权ID"] = value; } }
-            public bool Is自由裁量权IDNull() { return this.IsNull("自由裁量权ID"); }
-            public void Set自由裁量权IDNull() { this["自由裁量权ID"] = Convert.DBNull; }
-            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
-            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
-            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
-            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
-            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
-            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]

@@ -5,6 +5,7 @@ using System.IO;
 using BLL.EnfService;
 using BLL.LuZhengService;
 using BLL.WebService;
+using SysConfig = BLL.WebService.SysConfig;
 
 namespace LawService
 {

@@ -1,0 +1,98 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BLL;
+using BLL.EnfService;
+
+namespace Enforce
+{
+    /// <summary>
+    /// 主窗口的案件列表：本机构显示中的案件（新立案在前），新建案件与打开所选案件。
+    /// </summary>
+    public partial class MainForm
+    {
+        protected readonly ToolStrip toolCases = new ToolStrip();
+        protected readonly DataGridView dgvCases = new DataGridView();
+
+        void InitCaseList()
+        {
+            dgvCases.Name = "dgvCases";
+            dgvCases.Dock = DockStyle.Fill;
+            dgvCases.ReadOnly = true;
+            dgvCases.AllowUserToAddRows = false;
+            dgvCases.AllowUserToDeleteRows = false;
+            dgvCases.MultiSelect = false;
+            dgvCases.RowHeadersVisible = false;
+            dgvCases.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dgvCases.AutoGenerateColumns = false;
+            foreach (string[] col in new string[][] { new[] { "案号", "150" }, new[] { "立案日期", "130" }, new[] { "案由", "170" }, new[] { "当事人", "160" }, new[] { "违章车号", "90" }, new[] { "部门名称", "80" }, new[] { "执法人1姓名", "80" }, new[] { "案件状态", "80" } })
+                dgvCases.Columns.Add(new DataGridViewTextBoxColumn { Name = col[0], DataPropertyName = col[0], HeaderText = col[0] == "执法人1姓名" ? "执法人" : col[0], Width = int.Parse(col[1]) });
+            dgvCases.Columns["立案日期"].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm";
+            Controls.Add(dgvCases);
+            dgvCases.BringToFront();
+        }
+
+        /// <summary>
+        /// 从服务器重新读取本机构显示中的案件（是否显示不为0，含手机APP登记的临时案件）。
+        /// </summary>
+        public void LoadCases()
+        {
+            try
+            {
+                SysConfig.查询条件DataTable dt = new SysConfig.查询条件DataTable();
+                dt.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", SysConfigInfo.CurrentOrganID.ToString());
+                dt.Add查询条件Row("是否显示 <> @是否显示", "@是否显示", "0");
+                EnforceInfo._enforcement.案件.Clear();
+                EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt));
+                EnforceInfo._enforcement.案件.AcceptChanges();
+                dgvCases.DataSource = new DataView(EnforceInfo._enforcement.案件, "", "立案日期 DESC, 案件ID DESC", DataViewRowState.CurrentRows);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("读取案件列表失败！错误信息为：【" + ex.Message + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 列表中选中的案件，没有时为 null。
+        /// </summary>
+        public Enforcement.案件Row SelectedCase
+        {
+            get
+            {
+                if (dgvCases.CurrentRow == null || !(dgvCases.CurrentRow.DataBoundItem is DataRowView))
+                    return null;
+                return (Enforcement.案件Row)((DataRowView)dgvCases.CurrentRow.DataBoundItem).Row;
+            }
+        }
+
+        /// <summary>
+        /// 新案件：由服务器计数器取得案件ID，字符列为空串，立案日期、创建人与部门取当前值。
+        /// </summary>
+        public Enforcement.案件Row CreateCase()
+        {
+            Enforcement.案件Row dr = EnforceInfo._enforcement.案件.New案件Row();
+            foreach (DataColumn col in dr.Table.Columns)
+                if (col.DataType == typeof(string))
+                    dr[col] = "";
+            dr.案件ID = SysConfigInfo._BnsSysConfig.GetCounter(EnforceInfo._enforcement.案件.TableName);
+            dr.执法机构ID = SysConfigInfo.CurrentOrganID;
+            dr.执法机关 = SysConfigInfo.CurrentOrgan.机构名称;
+            dr.部门名称 = SysConfigInfo.CurrentDepartmentInfo == null ? "" : SysConfigInfo.CurrentDepartmentInfo.部门名称;
+            dr.案件状态 = "受理立案";
+            dr.立案日期 = DateTime.Now;
+            dr.创建人 = SysConfigInfo.CurrentUser.姓名;
+            dr.创建时间 = DateTime.Now;
+            dr.是否显示 = 1;
+            dr.案由ID = 0;
+            dr.当事人类别 = "公民";
+            dr.处罚代码 = 1;
+            dr.应罚金额 = 0;
+            dr.减免金额 = 0;
+            dr.执法人1姓名 = SysConfigInfo.CurrentUser.姓名;
+            dr.执法人1证件号 = SysConfigInfo.CurrentUser.执法证号;
+            EnforceInfo._enforcement.案件.Add案件Row(dr);
+            return dr;
+        }
+    }
+}
