@@ -37,6 +37,7 @@ namespace BLL.EnfService {
         private 证据登记保存审批表DataTable table证据登记保存审批表;
         private 申请重大执法决定法制审核清单DataTable table申请重大执法决定法制审核清单;
         private 违法行为通知书代拟稿DataTable table违法行为通知书代拟稿;
+        private S002现场检查方案DataTable tableS002现场检查方案;
         public Enforcement() {
             this.DataSetName = "Enforcement";
             this.Namespace = "http://tempuri.org/Enforcement.xsd";
@@ -68,6 +69,7 @@ namespace BLL.EnfService {
             this.table证据登记保存审批表 = new 证据登记保存审批表DataTable(); this.Tables.Add(this.table证据登记保存审批表);
             this.table申请重大执法决定法制审核清单 = new 申请重大执法决定法制审核清单DataTable(); this.Tables.Add(this.table申请重大执法决定法制审核清单);
             this.table违法行为通知书代拟稿 = new 违法行为通知书代拟稿DataTable(); this.Tables.Add(this.table违法行为通知书代拟稿);
+            this.tableS002现场检查方案 = new S002现场检查方案DataTable(); this.Tables.Add(this.tableS002现场检查方案);
             this.Relations.Add(new DataRelation("案件_现场笔录_0", this.table案件.Columns["案件ID"], this.table现场笔录.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_询问笔录_1", this.table案件.Columns["案件ID"], this.table询问笔录.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_勘验检查笔录_2", this.table案件.Columns["案件ID"], this.table勘验检查笔录.Columns["案件ID"], false));
@@ -116,6 +118,7 @@ namespace BLL.EnfService {
         public 证据登记保存审批表DataTable 证据登记保存审批表 { get { return this.table证据登记保存审批表; } }
         public 申请重大执法决定法制审核清单DataTable 申请重大执法决定法制审核清单 { get { return this.table申请重大执法决定法制审核清单; } }
         public 违法行为通知书代拟稿DataTable 违法行为通知书代拟稿 { get { return this.table违法行为通知书代拟稿; } }
+        public S002现场检查方案DataTable S002现场检查方案 { get { return this.tableS002现场检查方案; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -2954,6 +2957,45 @@ namespace BLL.EnfService {
             public bool Is日期Null() { return this.IsNull("日期"); }
             public void Set日期Null() { this["日期"] = Convert.DBNull; }
             public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_违法行为通知书代拟稿_18"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_违法行为通知书代拟稿_18"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class S002现场检查方案DataTable : TypedTableBase<S002现场检查方案Row> {
+            public S002现场检查方案DataTable() {
+                this.TableName = "S002现场检查方案";
+                this.Columns.Add("现场检查方案ID", typeof(int));
+                this.Columns.Add("执法人1ID", typeof(int));
+                this.Columns.Add("执法人2ID", typeof(int));
+                this.PrimaryKey = new DataColumn[] { this.Columns["现场检查方案ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public S002现场检查方案Row this[int index] { get { return (S002现场检查方案Row)this.Rows[index]; } }
+            public S002现场检查方案Row NewS002现场检查方案Row() { return (S002现场检查方案Row)this.NewRow(); }
+            public void AddS002现场检查方案Row(S002现场检查方案Row row) { this.Rows.Add(row); }
+            public S002现场检查方案Row AddS002现场检查方案Row(int 现场检查方案ID, int 执法人1ID, int 执法人2ID) {
+                S002现场检查方案Row row = (S002现场检查方案Row)this.NewRow();
+                row.ItemArray = new object[] { 现场检查方案ID, 执法人1ID, 执法人2ID };
+                this.Rows.Add(row);
+                return row;
+            }
+            public S002现场检查方案Row FindBy现场检查方案ID(int 现场检查方案ID) { return (S002现场检查方案Row)this.Rows.Find(new object[] { 现场检查方案ID }); }
+            public void RemoveS002现场检查方案Row(S002现场检查方案Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new S002现场检查方案Row(builder); }
+            protected override Type GetRowType() { return typeof(S002现场检查方案Row); }
+            protected override DataTable CreateInstance() { return new S002现场检查方案DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class S002现场检查方案Row : DataRow {
+            internal S002现场检查方案Row(DataRowBuilder rb) : base(rb) { }
+            public int 现场检查方案ID { get { return (int)global::BLL.TypedSchema.Value(this, "现场检查方案ID"); } set { this["现场检查方案ID"] = value; } }
+            public bool Is现场检查方案IDNull() { return this.IsNull("现场检查方案ID"); }
+            public void Set现场检查方案IDNull() { this["现场检查方案ID"] = Convert.DBNull; }
+            public int 执法人1ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人1ID"); } set { this["执法人1ID"] = value; } }
+            public bool Is执法人1IDNull() { return this.IsNull("执法人1ID"); }
+            public void Set执法人1IDNull() { this["执法人1ID"] = Convert.DBNull; }
+            public int 执法人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人2ID"); } set { this["执法人2ID"] = value; } }
+            public bool Is执法人2IDNull() { return this.IsNull("执法人2ID"); }
+            public void Set执法人2IDNull() { this["执法人2ID"] = Convert.DBNull; }
         }
     }
 }
