@@ -1,5 +1,6 @@
 using BLL.EnfService;
 using BLL.WebService;
+using SysConfig = BLL.WebService.SysConfig;
 
 namespace BLL
 {
