@@ -38,6 +38,7 @@ namespace BLL.EnfService {
         private 申请重大执法决定法制审核清单DataTable table申请重大执法决定法制审核清单;
         private 违法行为通知书代拟稿DataTable table违法行为通知书代拟稿;
         private S002现场检查方案DataTable tableS002现场检查方案;
+        private 案件情况说明DataTable table案件情况说明;
         public Enforcement() {
             this.DataSetName = "Enforcement";
             this.Namespace = "http://tempuri.org/Enforcement.xsd";
@@ -70,6 +71,7 @@ namespace BLL.EnfService {
             this.table申请重大执法决定法制审核清单 = new 申请重大执法决定法制审核清单DataTable(); this.Tables.Add(this.table申请重大执法决定法制审核清单);
             this.table违法行为通知书代拟稿 = new 违法行为通知书代拟稿DataTable(); this.Tables.Add(this.table违法行为通知书代拟稿);
             this.tableS002现场检查方案 = new S002现场检查方案DataTable(); this.Tables.Add(this.tableS002现场检查方案);
+            this.table案件情况说明 = new 案件情况说明DataTable(); this.Tables.Add(this.table案件情况说明);
             this.Relations.Add(new DataRelation("案件_现场笔录_0", this.table案件.Columns["案件ID"], this.table现场笔录.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_询问笔录_1", this.table案件.Columns["案件ID"], this.table询问笔录.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_勘验检查笔录_2", this.table案件.Columns["案件ID"], this.table勘验检查笔录.Columns["案件ID"], false));
@@ -89,6 +91,7 @@ namespace BLL.EnfService {
             this.Relations.Add(new DataRelation("案件_行政强制执行协议书_16", this.table案件.Columns["案件ID"], this.table行政强制执行协议书.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_证据登记保存审批表_17", this.table案件.Columns["案件ID"], this.table证据登记保存审批表.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_违法行为通知书代拟稿_18", this.table案件.Columns["案件ID"], this.table违法行为通知书代拟稿.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_案件情况说明_19", this.table案件.Columns["案件ID"], this.table案件情况说明.Columns["案件ID"], false));
         }
         public 案件DataTable 案件 { get { return this.table案件; } }
         public 现场笔录DataTable 现场笔录 { get { return this.table现场笔录; } }
@@ -119,6 +122,7 @@ namespace BLL.EnfService {
         public 申请重大执法决定法制审核清单DataTable 申请重大执法决定法制审核清单 { get { return this.table申请重大执法决定法制审核清单; } }
         public 违法行为通知书代拟稿DataTable 违法行为通知书代拟稿 { get { return this.table违法行为通知书代拟稿; } }
         public S002现场检查方案DataTable S002现场检查方案 { get { return this.tableS002现场检查方案; } }
+        public 案件情况说明DataTable 案件情况说明 { get { return this.table案件情况说明; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -489,6 +493,7 @@ namespace BLL.EnfService {
             public 行政强制执行协议书Row[] Get行政强制执行协议书Rows() { return (行政强制执行协议书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制执行协议书_16"]); }
             public 证据登记保存审批表Row[] Get证据登记保存审批表Rows() { return (证据登记保存审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存审批表_17"]); }
             public 违法行为通知书代拟稿Row[] Get违法行为通知书代拟稿Rows() { return (违法行为通知书代拟稿Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书代拟稿_18"]); }
+            public 案件情况说明Row[] Get案件情况说明Rows() { return (案件情况说明Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件情况说明_19"]); }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -2996,6 +3001,62 @@ namespace BLL.EnfService {
             public int 执法人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人2ID"); } set { this["执法人2ID"] = value; } }
             public bool Is执法人2IDNull() { return this.IsNull("执法人2ID"); }
             public void Set执法人2IDNull() { this["执法人2ID"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 案件情况说明DataTable : TypedTableBase<案件情况说明Row> {
+            public 案件情况说明DataTable() {
+                this.TableName = "案件情况说明";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案件名称", typeof(string));
+                this.Columns.Add("基本事实及提交材料", typeof(string));
+                this.Columns.Add("适用法律", typeof(string));
+                this.Columns.Add("执法人员资格情况", typeof(string));
+                this.Columns.Add("办理意见和建议", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 案件情况说明Row this[int index] { get { return (案件情况说明Row)this.Rows[index]; } }
+            public 案件情况说明Row New案件情况说明Row() { return (案件情况说明Row)this.NewRow(); }
+            public void Add案件情况说明Row(案件情况说明Row row) { this.Rows.Add(row); }
+            public 案件情况说明Row Add案件情况说明Row(int 案件ID, string 案件名称, string 基本事实及提交材料, string 适用法律, string 执法人员资格情况, string 办理意见和建议, global::System.DateTime 日期) {
+                案件情况说明Row row = (案件情况说明Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案件名称, 基本事实及提交材料, 适用法律, 执法人员资格情况, 办理意见和建议, 日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 案件情况说明Row FindBy案件ID(int 案件ID) { return (案件情况说明Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove案件情况说明Row(案件情况说明Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 案件情况说明Row(builder); }
+            protected override Type GetRowType() { return typeof(案件情况说明Row); }
+            protected override DataTable CreateInstance() { return new 案件情况说明DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 案件情况说明Row : DataRow {
+            internal 案件情况说明Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案件名称"); } set { this["案件名称"] = value; } }
+            public bool Is案件名称Null() { return this.IsNull("案件名称"); }
+            public void Set案件名称Null() { this["案件名称"] = Convert.DBNull; }
+            public string 基本事实及提交材料 { get { return (string)global::BLL.TypedSchema.Value(this, "基本事实及提交材料"); } set { this["基本事实及提交材料"] = value; } }
+            public bool Is基本事实及提交材料Null() { return this.IsNull("基本事实及提交材料"); }
+            public void Set基本事实及提交材料Null() { this["基本事实及提交材料"] = Convert.DBNull; }
+            public string 适用法律 { get { return (string)global::BLL.TypedSchema.Value(this, "适用法律"); } set { this["适用法律"] = value; } }
+            public bool Is适用法律Null() { return this.IsNull("适用法律"); }
+            public void Set适用法律Null() { this["适用法律"] = Convert.DBNull; }
+            public string 执法人员资格情况 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人员资格情况"); } set { this["执法人员资格情况"] = value; } }
+            public bool Is执法人员资格情况Null() { return this.IsNull("执法人员资格情况"); }
+            public void Set执法人员资格情况Null() { this["执法人员资格情况"] = Convert.DBNull; }
+            public string 办理意见和建议 { get { return (string)global::BLL.TypedSchema.Value(this, "办理意见和建议"); } set { this["办理意见和建议"] = value; } }
+            public bool Is办理意见和建议Null() { return this.IsNull("办理意见和建议"); }
+            public void Set办理意见和建议Null() { this["办理意见和建议"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_案件情况说明_19"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_案件情况说明_19"]); } }
         }
     }
 }
