@@ -39,6 +39,7 @@ namespace BLL.EnfService {
         private 违法行为通知书代拟稿DataTable table违法行为通知书代拟稿;
         private S002现场检查方案DataTable tableS002现场检查方案;
         private 案件情况说明DataTable table案件情况说明;
+        private 案件处理过程DataTable table案件处理过程;
         public Enforcement() {
             this.DataSetName = "Enforcement";
             this.Namespace = "http://tempuri.org/Enforcement.xsd";
@@ -72,6 +73,7 @@ namespace BLL.EnfService {
             this.table违法行为通知书代拟稿 = new 违法行为通知书代拟稿DataTable(); this.Tables.Add(this.table违法行为通知书代拟稿);
             this.tableS002现场检查方案 = new S002现场检查方案DataTable(); this.Tables.Add(this.tableS002现场检查方案);
             this.table案件情况说明 = new 案件情况说明DataTable(); this.Tables.Add(this.table案件情况说明);
+            this.table案件处理过程 = new 案件处理过程DataTable(); this.Tables.Add(this.table案件处理过程);
             this.Relations.Add(new DataRelation("案件_现场笔录_0", this.table案件.Columns["案件ID"], this.table现场笔录.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_询问笔录_1", this.table案件.Columns["案件ID"], this.table询问笔录.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_勘验检查笔录_2", this.table案件.Columns["案件ID"], this.table勘验检查笔录.Columns["案件ID"], false));
@@ -92,6 +94,7 @@ namespace BLL.EnfService {
             this.Relations.Add(new DataRelation("案件_证据登记保存审批表_17", this.table案件.Columns["案件ID"], this.table证据登记保存审批表.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_违法行为通知书代拟稿_18", this.table案件.Columns["案件ID"], this.table违法行为通知书代拟稿.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_案件情况说明_19", this.table案件.Columns["案件ID"], this.table案件情况说明.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_案件处理过程_20", this.table案件.Columns["案件ID"], this.table案件处理过程.Columns["案件ID"], false));
         }
         public 案件DataTable 案件 { get { return this.table案件; } }
         public 现场笔录DataTable 现场笔录 { get { return this.table现场笔录; } }
@@ -123,6 +126,7 @@ namespace BLL.EnfService {
         public 违法行为通知书代拟稿DataTable 违法行为通知书代拟稿 { get { return this.table违法行为通知书代拟稿; } }
         public S002现场检查方案DataTable S002现场检查方案 { get { return this.tableS002现场检查方案; } }
         public 案件情况说明DataTable 案件情况说明 { get { return this.table案件情况说明; } }
+        public 案件处理过程DataTable 案件处理过程 { get { return this.table案件处理过程; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -494,6 +498,7 @@ namespace BLL.EnfService {
             public 证据登记保存审批表Row[] Get证据登记保存审批表Rows() { return (证据登记保存审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存审批表_17"]); }
             public 违法行为通知书代拟稿Row[] Get违法行为通知书代拟稿Rows() { return (违法行为通知书代拟稿Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书代拟稿_18"]); }
             public 案件情况说明Row[] Get案件情况说明Rows() { return (案件情况说明Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件情况说明_19"]); }
+            public 案件处理过程Row[] Get案件处理过程Rows() { return (案件处理过程Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件处理过程_20"]); }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -3057,6 +3062,62 @@ namespace BLL.EnfService {
             public bool Is日期Null() { return this.IsNull("日期"); }
             public void Set日期Null() { this["日期"] = Convert.DBNull; }
             public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_案件情况说明_19"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_案件情况说明_19"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 案件处理过程DataTable : TypedTableBase<案件处理过程Row> {
+            public 案件处理过程DataTable() {
+                this.TableName = "案件处理过程";
+                this.Columns.Add("案件处理过程ID", typeof(int));
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案件状态", typeof(string));
+                this.Columns.Add("案件处理时间", typeof(global::System.DateTime));
+                this.Columns.Add("案件处理人员ID", typeof(int));
+                this.Columns.Add("案件处理人员", typeof(string));
+                this.Columns.Add("备注", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件处理过程ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 案件处理过程Row this[int index] { get { return (案件处理过程Row)this.Rows[index]; } }
+            public 案件处理过程Row New案件处理过程Row() { return (案件处理过程Row)this.NewRow(); }
+            public void Add案件处理过程Row(案件处理过程Row row) { this.Rows.Add(row); }
+            public 案件处理过程Row Add案件处理过程Row(int 案件处理过程ID, int 案件ID, string 案件状态, global::System.DateTime 案件处理时间, int 案件处理人员ID, string 案件处理人员, string 备注) {
+                案件处理过程Row row = (案件处理过程Row)this.NewRow();
+                row.ItemArray = new object[] { 案件处理过程ID, 案件ID, 案件状态, 案件处理时间, 案件处理人员ID, 案件处理人员, 备注 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 案件处理过程Row FindBy案件处理过程ID(int 案件处理过程ID) { return (案件处理过程Row)this.Rows.Find(new object[] { 案件处理过程ID }); }
+            public void Remove案件处理过程Row(案件处理过程Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 案件处理过程Row(builder); }
+            protected override Type GetRowType() { return typeof(案件处理过程Row); }
+            protected override DataTable CreateInstance() { return new 案件处理过程DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 案件处理过程Row : DataRow {
+            internal 案件处理过程Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件处理过程ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件处理过程ID"); } set { this["案件处理过程ID"] = value; } }
+            public bool Is案件处理过程IDNull() { return this.IsNull("案件处理过程ID"); }
+            public void Set案件处理过程IDNull() { this["案件处理过程ID"] = Convert.DBNull; }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案件状态 { get { return (string)global::BLL.TypedSchema.Value(this, "案件状态"); } set { this["案件状态"] = value; } }
+            public bool Is案件状态Null() { return this.IsNull("案件状态"); }
+            public void Set案件状态Null() { this["案件状态"] = Convert.DBNull; }
+            public global::System.DateTime 案件处理时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "案件处理时间"); } set { this["案件处理时间"] = value; } }
+            public bool Is案件处理时间Null() { return this.IsNull("案件处理时间"); }
+            public void Set案件处理时间Null() { this["案件处理时间"] = Convert.DBNull; }
+            public int 案件处理人员ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件处理人员ID"); } set { this["案件处理人员ID"] = value; } }
+            public bool Is案件处理人员IDNull() { return this.IsNull("案件处理人员ID"); }
+            public void Set案件处理人员IDNull() { this["案件处理人员ID"] = Convert.DBNull; }
+            public string 案件处理人员 { get { return (string)global::BLL.TypedSchema.Value(this, "案件处理人员"); } set { this["案件处理人员"] = value; } }
+            public bool Is案件处理人员Null() { return this.IsNull("案件处理人员"); }
+            public void Set案件处理人员Null() { this["案件处理人员"] = Convert.DBNull; }
+            public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
+            public bool Is备注Null() { return this.IsNull("备注"); }
+            public void Set备注Null() { this["备注"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_案件处理过程_20"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_案件处理过程_20"]); } }
         }
     }
 }
