@@ -9,6 +9,7 @@ namespace BLL.EnfService {
     [XmlSchemaProvider("GetTypedDataSetSchema")]
     [XmlRoot("Enforcement")]
     public partial class Enforcement : DataSet {
+        private 案件DataTable table案件;
         private E015询问通知书DataTable tableE015询问通知书;
         private E017勘验笔录DataTable tableE017勘验笔录;
         private E018抽样取证凭证DataTable tableE018抽样取证凭证;
@@ -28,7 +29,6 @@ namespace BLL.EnfService {
         private E046结案审批表DataTable tableE046结案审批表;
         private E047案卷首页DataTable tableE047案卷首页;
         private E048卷内目录DataTable tableE048卷内目录;
-        private 案件DataTable table案件;
         private 现场笔录DataTable table现场笔录;
         private 询问笔录DataTable table询问笔录;
         private 勘验检查笔录DataTable table勘验检查笔录;
@@ -62,6 +62,7 @@ namespace BLL.EnfService {
         public Enforcement() {
             this.DataSetName = "Enforcement";
             this.Namespace = "http://tempuri.org/Enforcement.xsd";
+            this.table案件 = new 案件DataTable(); this.Tables.Add(this.table案件);
             this.tableE015询问通知书 = new E015询问通知书DataTable(); this.Tables.Add(this.tableE015询问通知书);
             this.tableE017勘验笔录 = new E017勘验笔录DataTable(); this.Tables.Add(this.tableE017勘验笔录);
             this.tableE018抽样取证凭证 = new E018抽样取证凭证DataTable(); this.Tables.Add(this.tableE018抽样取证凭证);
@@ -81,7 +82,6 @@ namespace BLL.EnfService {
             this.tableE046结案审批表 = new E046结案审批表DataTable(); this.Tables.Add(this.tableE046结案审批表);
             this.tableE047案卷首页 = new E047案卷首页DataTable(); this.Tables.Add(this.tableE047案卷首页);
             this.tableE048卷内目录 = new E048卷内目录DataTable(); this.Tables.Add(this.tableE048卷内目录);
-            this.table案件 = new 案件DataTable(); this.Tables.Add(this.table案件);
             this.table现场笔录 = new 现场笔录DataTable(); this.Tables.Add(this.table现场笔录);
             this.table询问笔录 = new 询问笔录DataTable(); this.Tables.Add(this.table询问笔录);
             this.table勘验检查笔录 = new 勘验检查笔录DataTable(); this.Tables.Add(this.table勘验检查笔录);
@@ -134,6 +134,7 @@ namespace BLL.EnfService {
             this.Relations.Add(new DataRelation("案件_案件情况说明_19", this.table案件.Columns["案件ID"], this.table案件情况说明.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_案件处理过程_20", this.table案件.Columns["案件ID"], this.table案件处理过程.Columns["案件ID"], false));
         }
+        public 案件DataTable 案件 { get { return this.table案件; } }
         public E015询问通知书DataTable E015询问通知书 { get { return this.tableE015询问通知书; } }
         public E017勘验笔录DataTable E017勘验笔录 { get { return this.tableE017勘验笔录; } }
         public E018抽样取证凭证DataTable E018抽样取证凭证 { get { return this.tableE018抽样取证凭证; } }
@@ -153,7 +154,6 @@ namespace BLL.EnfService {
         public E046结案审批表DataTable E046结案审批表 { get { return this.tableE046结案审批表; } }
         public E047案卷首页DataTable E047案卷首页 { get { return this.tableE047案卷首页; } }
         public E048卷内目录DataTable E048卷内目录 { get { return this.tableE048卷内目录; } }
-        public 案件DataTable 案件 { get { return this.table案件; } }
         public 现场笔录DataTable 现场笔录 { get { return this.table现场笔录; } }
         public 询问笔录DataTable 询问笔录 { get { return this.table询问笔录; } }
         public 勘验检查笔录DataTable 勘验检查笔录 { get { return this.table勘验检查笔录; } }
@@ -185,6 +185,446 @@ namespace BLL.EnfService {
         public 案件情况说明DataTable 案件情况说明 { get { return this.table案件情况说明; } }
         public 案件处理过程DataTable 案件处理过程 { get { return this.table案件处理过程; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 案件DataTable : TypedTableBase<案件Row> {
+            public 案件DataTable() {
+                this.TableName = "案件";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("执法机构ID", typeof(int));
+                this.Columns.Add("部门名称", typeof(string));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("案件状态", typeof(string));
+                this.Columns.Add("立案日期", typeof(global::System.DateTime));
+                this.Columns.Add("结案日期", typeof(global::System.DateTime));
+                this.Columns.Add("创建人", typeof(string));
+                this.Columns.Add("创建时间", typeof(global::System.DateTime));
+                this.Columns.Add("是否显示", typeof(int));
+                this.Columns.Add("案由ID", typeof(int));
+                this.Columns.Add("案由", typeof(string));
+                this.Columns.Add("违反规定", typeof(string));
+                this.Columns.Add("处罚依据", typeof(string));
+                this.Columns.Add("处罚决定", typeof(string));
+                this.Columns.Add("行政处罚裁量标准", typeof(string));
+                this.Columns.Add("违法事实", typeof(string));
+                this.Columns.Add("强制措施", typeof(string));
+                this.Columns.Add("处罚代码", typeof(int));
+                this.Columns.Add("应罚金额", typeof(int));
+                this.Columns.Add("减免金额", typeof(int));
+                this.Columns.Add("减免人", typeof(string));
+                this.Columns.Add("减免时间", typeof(string));
+                this.Columns.Add("附加信息", typeof(string));
+                this.Columns.Add("当事人类别", typeof(string));
+                this.Columns.Add("当事人", typeof(string));
+                this.Columns.Add("当事人性别", typeof(string));
+                this.Columns.Add("当事人年龄", typeof(string));
+                this.Columns.Add("当事人证件名称", typeof(string));
+                this.Columns.Add("当事人证件号码", typeof(string));
+                this.Columns.Add("当事人联系电话", typeof(string));
+                this.Columns.Add("当事人地址", typeof(string));
+                this.Columns.Add("当事人职业", typeof(string));
+                this.Columns.Add("当事人法定代表人", typeof(string));
+                this.Columns.Add("当事人代理人", typeof(string));
+                this.Columns.Add("违章车型", typeof(string));
+                this.Columns.Add("违章车号", typeof(string));
+                this.Columns.Add("违章车辆所属企业", typeof(string));
+                this.Columns.Add("违章车辆所属企业统一社会信用代码", typeof(string));
+                this.Columns.Add("违章车辆道路运输证号", typeof(string));
+                this.Columns.Add("车籍所在地", typeof(string));
+                this.Columns.Add("违章地点", typeof(string));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("当事司机", typeof(string));
+                this.Columns.Add("当事司机身份证号", typeof(string));
+                this.Columns.Add("当事司机从业资格证号", typeof(string));
+                this.Columns.Add("当事司机工作单位", typeof(string));
+                this.Columns.Add("当事司机职务", typeof(string));
+                this.Columns.Add("当事司机联系地址", typeof(string));
+                this.Columns.Add("当事司机联系电话", typeof(string));
+                this.Columns.Add("污染损坏长度", typeof(decimal));
+                this.Columns.Add("污染损坏面积", typeof(decimal));
+                this.Columns.Add("车辆实际尺寸", typeof(string));
+                this.Columns.Add("车辆核定尺寸", typeof(string));
+                this.Columns.Add("车辆轴数", typeof(string));
+                this.Columns.Add("每轴每侧轮胎", typeof(string));
+                this.Columns.Add("吨位上限", typeof(decimal));
+                this.Columns.Add("车货总重", typeof(decimal));
+                this.Columns.Add("复检总重", typeof(decimal));
+                this.Columns.Add("货物名称", typeof(string));
+                this.Columns.Add("装货场所", typeof(string));
+                this.Columns.Add("运输起止地点", typeof(string));
+                this.Columns.Add("执法人1姓名", typeof(string));
+                this.Columns.Add("执法人1证件号", typeof(string));
+                this.Columns.Add("执法人2姓名", typeof(string));
+                this.Columns.Add("执法人2证件号", typeof(string));
+                this.Columns.Add("执法人3姓名", typeof(string));
+                this.Columns.Add("执法人3证件号", typeof(string));
+                this.Columns.Add("执法人4姓名", typeof(string));
+                this.Columns.Add("执法人4证件号", typeof(string));
+                this.Columns.Add("载客人数", typeof(int));
+                this.Columns.Add("车身颜色", typeof(string));
+                this.Columns.Add("是否加盖苫布", typeof(bool));
+                this.Columns.Add("脱落扬撒面积", typeof(decimal));
+                this.Columns.Add("年审有效期截止日期", typeof(global::System.DateTime));
+                this.Columns.Add("年审超期天数", typeof(int));
+                this.Columns.Add("地区简称", typeof(string));
+                this.Columns.Add("年份", typeof(int));
+                this.Columns.Add("序数", typeof(string));
+                this.Columns.Add("案件名称", typeof(string));
+                this.Columns.Add("执法机构", typeof(string));
+                this.Columns.Add("执法人1ID", typeof(int));
+                this.Columns.Add("执法人2ID", typeof(int));
+                this.Columns.Add("违法行为ID", typeof(int));
+                this.Columns.Add("当事人职务", typeof(string));
+                this.Columns.Add("当事人邮编", typeof(string));
+                this.Columns.Add("当事人所在单位", typeof(string));
+                this.Columns.Add("当事人所在单位地址", typeof(string));
+                this.Columns.Add("案件基本情况", typeof(string));
+                this.Columns.Add("证据名称及数量", typeof(string));
+                this.Columns.Add("加处罚款", typeof(int));
+                this.Columns.Add("当事人基本情况", typeof(string));
+                this.Columns.Add("分期未缴纳罚款金额", typeof(int));
+                this.Columns.Add("部门", typeof(string));
+                this.Columns.Add("承办人1ID", typeof(int));
+                this.Columns.Add("承办人1姓名", typeof(string));
+                this.Columns.Add("承办人2ID", typeof(int));
+                this.Columns.Add("承办人2姓名", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 案件Row this[int index] { get { return (案件Row)this.Rows[index]; } }
+            public 案件Row New案件Row() { return (案件Row)this.NewRow(); }
+            public void Add案件Row(案件Row row) { this.Rows.Add(row); }
+            public 案件Row Add案件Row(int 案件ID, int 执法机构ID, string 部门名称, string 案号, string 案件状态, global::System.DateTime 立案日期, global::System.DateTime 结案日期, string 创建人, global::System.DateTime 创建时间, int 是否显示, int 案由ID, string 案由, string 违反规定, string 处罚依据, string 处罚决定, string 行政处罚裁量标准, string 违法事实, string 强制措施, int 处罚代码, int 应罚金额, int 减免金额, string 减免人, string 减免时间, string 附加信息, string 当事人类别, string 当事人, string 当事人性别, string 当事人年龄, string 当事人证件名称, string 当事人证件号码, string 当事人联系电话, string 当事人地址, string 当事人职业, string 当事人法定代表人, string 当事人代理人, string 违章车型, string 违章车号, string 违章车辆所属企业, string 违章车辆所属企业统一社会信用代码, string 违章车辆道路运输证号, string 车籍所在地, string 违章地点, string 执法机关, string 当事司机, string 当事司机身份证号, string 当事司机从业资格证号, string 当事司机工作单位, string 当事司机职务, string 当事司机联系地址, string 当事司机联系电话, decimal 污染损坏长度, decimal 污染损坏面积, string 车辆实际尺寸, string 车辆核定尺寸, string 车辆轴数, string 每轴每侧轮胎, decimal 吨位上限, decimal 车货总重, decimal 复检总重, string 货物名称, string 装货场所, string 运输起止地点, string 执法人1姓名, string 执法人1证件号, string 执法人2姓名, string 执法人2证件号, string 执法人3姓名, string 执法人3证件号, string 执法人4姓名, string 执法人4证件号, int 载客人数, string 车身颜色, bool 是否加盖苫布, decimal 脱落扬撒面积, global::System.DateTime 年审有效期截止日期, int 年审超期天数, string 地区简称, int 年份, string 序数, string 案件名称, string 执法机构, int 执法人1ID, int 执法人2ID, int 违法行为ID, string 当事人职务, string 当事人邮编, string 当事人所在单位, string 当事人所在单位地址, string 案件基本情况, string 证据名称及数量, int 加处罚款, string 当事人基本情况, int 分期未缴纳罚款金额, string 部门, int 承办人1ID, string 承办人1姓名, int 承办人2ID, string 承办人2姓名) {
+                案件Row row = (案件Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 执法机构ID, 部门名称, 案号, 案件状态, 立案日期, 结案日期, 创建人, 创建时间, 是否显示, 案由ID, 案由, 违反规定, 处罚依据, 处罚决定, 行政处罚裁量标准, 违法事实, 强制措施, 处罚代码, 应罚金额, 减免金额, 减免人, 减免时间, 附加信息, 当事人类别, 当事人, 当事人性别, 当事人年龄, 当事人证件名称, 当事人证件号码, 当事人联系电话, 当事人地址, 当事人职业, 当事人法定代表人, 当事人代理人, 违章车型, 违章车号, 违章车辆所属企业, 违章车辆所属企业统一社会信用代码, 违章车辆道路运输证号, 车籍所在地, 违章地点, 执法机关, 当事司机, 当事司机身份证号, 当事司机从业资格证号, 当事司机工作单位, 当事司机职务, 当事司机联系地址, 当事司机联系电话, 污染损坏长度, 污染损坏面积, 车辆实际尺寸, 车辆核定尺寸, 车辆轴数, 每轴每侧轮胎, 吨位上限, 车货总重, 复检总重, 货物名称, 装货场所, 运输起止地点, 执法人1姓名, 执法人1证件号, 执法人2姓名, 执法人2证件号, 执法人3姓名, 执法人3证件号, 执法人4姓名, 执法人4证件号, 载客人数, 车身颜色, 是否加盖苫布, 脱落扬撒面积, 年审有效期截止日期, 年审超期天数, 地区简称, 年份, 序数, 案件名称, 执法机构, 执法人1ID, 执法人2ID, 违法行为ID, 当事人职务, 当事人邮编, 当事人所在单位, 当事人所在单位地址, 案件基本情况, 证据名称及数量, 加处罚款, 当事人基本情况, 分期未缴纳罚款金额, 部门, 承办人1ID, 承办人1姓名, 承办人2ID, 承办人2姓名 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 案件Row FindBy案件ID(int 案件ID) { return (案件Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove案件Row(案件Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 案件Row(builder); }
+            protected override Type GetRowType() { return typeof(案件Row); }
+            protected override DataTable CreateInstance() { return new 案件DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 案件Row : DataRow {
+            internal 案件Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
+            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
+            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
+            public string 部门名称 { get { return (string)global::BLL.TypedSchema.Value(this, "部门名称"); } set { this["部门名称"] = value; } }
+            public bool Is部门名称Null() { return this.IsNull("部门名称"); }
+            public void Set部门名称Null() { this["部门名称"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 案件状态 { get { return (string)global::BLL.TypedSchema.Value(this, "案件状态"); } set { this["案件状态"] = value; } }
+            public bool Is案件状态Null() { return this.IsNull("案件状态"); }
+            public void Set案件状态Null() { this["案件状态"] = Convert.DBNull; }
+            public global::System.DateTime 立案日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "立案日期"); } set { this["立案日期"] = value; } }
+            public bool Is立案日期Null() { return this.IsNull("立案日期"); }
+            public void Set立案日期Null() { this["立案日期"] = Convert.DBNull; }
+            public global::System.DateTime 结案日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "结案日期"); } set { this["结案日期"] = value; } }
+            public bool Is结案日期Null() { return this.IsNull("结案日期"); }
+            public void Set结案日期Null() { this["结案日期"] = Convert.DBNull; }
+            public string 创建人 { get { return (string)global::BLL.TypedSchema.Value(this, "创建人"); } set { this["创建人"] = value; } }
+            public bool Is创建人Null() { return this.IsNull("创建人"); }
+            public void Set创建人Null() { this["创建人"] = Convert.DBNull; }
+            public global::System.DateTime 创建时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "创建时间"); } set { this["创建时间"] = value; } }
+            public bool Is创建时间Null() { return this.IsNull("创建时间"); }
+            public void Set创建时间Null() { this["创建时间"] = Convert.DBNull; }
+            public int 是否显示 { get { return (int)global::BLL.TypedSchema.Value(this, "是否显示"); } set { this["是否显示"] = value; } }
+            public bool Is是否显示Null() { return this.IsNull("是否显示"); }
+            public void Set是否显示Null() { this["是否显示"] = Convert.DBNull; }
+            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
+            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
+            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
+            public string 案由 { get { return (string)global::BLL.TypedSchema.Value(this, "案由"); } set { this["案由"] = value; } }
+            public bool Is案由Null() { return this.IsNull("案由"); }
+            public void Set案由Null() { this["案由"] = Convert.DBNull; }
+            public string 违反规定 { get { return (string)global::BLL.TypedSchema.Value(this, "违反规定"); } set { this["违反规定"] = value; } }
+            public bool Is违反规定Null() { return this.IsNull("违反规定"); }
+            public void Set违反规定Null() { this["违反规定"] = Convert.DBNull; }
+            public string 处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚依据"); } set { this["处罚依据"] = value; } }
+            public bool Is处罚依据Null() { return this.IsNull("处罚依据"); }
+            public void Set处罚依据Null() { this["处罚依据"] = Convert.DBNull; }
+            public string 处罚决定 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚决定"); } set { this["处罚决定"] = value; } }
+            public bool Is处罚决定Null() { return this.IsNull("处罚决定"); }
+            public void Set处罚决定Null() { this["处罚决定"] = Convert.DBNull; }
+            public string 行政处罚裁量标准 { get { return (string)global::BLL.TypedSchema.Value(this, "行政处罚裁量标准"); } set { this["行政处罚裁量标准"] = value; } }
+            public bool Is行政处罚裁量标准Null() { return this.IsNull("行政处罚裁量标准"); }
+            public void Set行政处罚裁量标准Null() { this["行政处罚裁量标准"] = Convert.DBNull; }
+            public string 违法事实 { get { return (string)global::BLL.TypedSchema.Value(this, "违法事实"); } set { this["违法事实"] = value; } }
+            public bool Is违法事实Null() { return this.IsNull("违法事实"); }
+            public void Set违法事实Null() { this["违法事实"] = Convert.DBNull; }
+            public string 强制措施 { get { return (string)global::BLL.TypedSchema.Value(this, "强制措施"); } set { this["强制措施"] = value; } }
+            public bool Is强制措施Null() { return this.IsNull("强制措施"); }
+            public void Set强制措施Null() { this["强制措施"] = Convert.DBNull; }
+            public int 处罚代码 { get { return (int)global::BLL.TypedSchema.Value(this, "处罚代码"); } set { this["处罚代码"] = value; } }
+            public bool Is处罚代码Null() { return this.IsNull("处罚代码"); }
+            public void Set处罚代码Null() { this["处罚代码"] = Convert.DBNull; }
+            public int 应罚金额 { get { return (int)global::BLL.TypedSchema.Value(this, "应罚金额"); } set { this["应罚金额"] = value; } }
+            public bool Is应罚金额Null() { return this.IsNull("应罚金额"); }
+            public void Set应罚金额Null() { this["应罚金额"] = Convert.DBNull; }
+            public int 减免金额 { get { return (int)global::BLL.TypedSchema.Value(this, "减免金额"); } set { this["减免金额"] = value; } }
+            public bool Is减免金额Null() { return this.IsNull("减免金额"); }
+            public void Set减免金额Null() { this["减免金额"] = Convert.DBNull; }
+            public string 减免人 { get { return (string)global::BLL.TypedSchema.Value(this, "减免人"); } set { this["减免人"] = value; } }
+            public bool Is减免人Null() { return this.IsNull("减免人"); }
+            public void Set减免人Null() { this["减免人"] = Convert.DBNull; }
+            public string 减免时间 { get { return (string)global::BLL.TypedSchema.Value(this, "减免时间"); } set { this["减免时间"] = value; } }
+            public bool Is减免时间Null() { return this.IsNull("减免时间"); }
+            public void Set减免时间Null() { this["减免时间"] = Convert.DBNull; }
+            public string 附加信息 { get { return (string)global::BLL.TypedSchema.Value(this, "附加信息"); } set { this["附加信息"] = value; } }
+            public bool Is附加信息Null() { return this.IsNull("附加信息"); }
+            public void Set附加信息Null() { this["附加信息"] = Convert.DBNull; }
+            public string 当事人类别 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人类别"); } set { this["当事人类别"] = value; } }
+            public bool Is当事人类别Null() { return this.IsNull("当事人类别"); }
+            public void Set当事人类别Null() { this["当事人类别"] = Convert.DBNull; }
+            public string 当事人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人"); } set { this["当事人"] = value; } }
+            public bool Is当事人Null() { return this.IsNull("当事人"); }
+            public void Set当事人Null() { this["当事人"] = Convert.DBNull; }
+            public string 当事人性别 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人性别"); } set { this["当事人性别"] = value; } }
+            public bool Is当事人性别Null() { return this.IsNull("当事人性别"); }
+            public void Set当事人性别Null() { this["当事人性别"] = Convert.DBNull; }
+            public string 当事人年龄 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人年龄"); } set { this["当事人年龄"] = value; } }
+            public bool Is当事人年龄Null() { return this.IsNull("当事人年龄"); }
+            public void Set当事人年龄Null() { this["当事人年龄"] = Convert.DBNull; }
+            public string 当事人证件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人证件名称"); } set { this["当事人证件名称"] = value; } }
+            public bool Is当事人证件名称Null() { return this.IsNull("当事人证件名称"); }
+            public void Set当事人证件名称Null() { this["当事人证件名称"] = Convert.DBNull; }
+            public string 当事人证件号码 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人证件号码"); } set { this["当事人证件号码"] = value; } }
+            public bool Is当事人证件号码Null() { return this.IsNull("当事人证件号码"); }
+            public void Set当事人证件号码Null() { this["当事人证件号码"] = Convert.DBNull; }
+            public string 当事人联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人联系电话"); } set { this["当事人联系电话"] = value; } }
+            public bool Is当事人联系电话Null() { return this.IsNull("当事人联系电话"); }
+            public void Set当事人联系电话Null() { this["当事人联系电话"] = Convert.DBNull; }
+            public string 当事人地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人地址"); } set { this["当事人地址"] = value; } }
+            public bool Is当事人地址Null() { return this.IsNull("当事人地址"); }
+            public void Set当事人地址Null() { this["当事人地址"] = Convert.DBNull; }
+            public string 当事人职业 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人职业"); } set { this["当事人职业"] = value; } }
+            public bool Is当事人职业Null() { return this.IsNull("当事人职业"); }
+            public void Set当事人职业Null() { this["当事人职业"] = Convert.DBNull; }
+            public string 当事人法定代表人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人法定代表人"); } set { this["当事人法定代表人"] = value; } }
+            public bool Is当事人法定代表人Null() { return this.IsNull("当事人法定代表人"); }
+            public void Set当事人法定代表人Null() { this["当事人法定代表人"] = Convert.DBNull; }
+            public string 当事人代理人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人代理人"); } set { this["当事人代理人"] = value; } }
+            public bool Is当事人代理人Null() { return this.IsNull("当事人代理人"); }
+            public void Set当事人代理人Null() { this["当事人代理人"] = Convert.DBNull; }
+            public string 违章车型 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车型"); } set { this["违章车型"] = value; } }
+            public bool Is违章车型Null() { return this.IsNull("违章车型"); }
+            public void Set违章车型Null() { this["违章车型"] = Convert.DBNull; }
+            public string 违章车号 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车号"); } set { this["违章车号"] = value; } }
+            public bool Is违章车号Null() { return this.IsNull("违章车号"); }
+            public void Set违章车号Null() { this["违章车号"] = Convert.DBNull; }
+            public string 违章车辆所属企业 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车辆所属企业"); } set { this["违章车辆所属企业"] = value; } }
+            public bool Is违章车辆所属企业Null() { return this.IsNull("违章车辆所属企业"); }
+            public void Set违章车辆所属企业Null() { this["违章车辆所属企业"] = Convert.DBNull; }
+            public string 违章车辆所属企业统一社会信用代码 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车辆所属企业统一社会信用代码"); } set { this["违章车辆所属企业统一社会信用代码"] = value; } }
+            public bool Is违章车辆所属企业统一社会信用代码Null() { return this.IsNull("违章车辆所属企业统一社会信用代码"); }
+            public void Set违章车辆所属企业统一社会信用代码Null() { this["违章车辆所属企业统一社会信用代码"] = Convert.DBNull; }
+            public string 违章车辆道路运输证号 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车辆道路运输证号"); } set { this["违章车辆道路运输证号"] = value; } }
+            public bool Is违章车辆道路运输证号Null() { return this.IsNull("违章车辆道路运输证号"); }
+            public void Set违章车辆道路运输证号Null() { this["违章车辆道路运输证号"] = Convert.DBNull; }
+            public string 车籍所在地 { get { return (string)global::BLL.TypedSchema.Value(this, "车籍所在地"); } set { this["车籍所在地"] = value; } }
+            public bool Is车籍所在地Null() { return this.IsNull("车籍所在地"); }
+            public void Set车籍所在地Null() { this["车籍所在地"] = Convert.DBNull; }
+            public string 违章地点 { get { return (string)global::BLL.TypedSchema.Value(this, "违章地点"); } set { this["违章地点"] = value; } }
+            public bool Is违章地点Null() { return this.IsNull("违章地点"); }
+            public void Set违章地点Null() { this["违章地点"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public string 当事司机 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机"); } set { this["当事司机"] = value; } }
+            public bool Is当事司机Null() { return this.IsNull("当事司机"); }
+            public void Set当事司机Null() { this["当事司机"] = Convert.DBNull; }
+            public string 当事司机身份证号 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机身份证号"); } set { this["当事司机身份证号"] = value; } }
+            public bool Is当事司机身份证号Null() { return this.IsNull("当事司机身份证号"); }
+            public void Set当事司机身份证号Null() { this["当事司机身份证号"] = Convert.DBNull; }
+            public string 当事司机从业资格证号 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机从业资格证号"); } set { this["当事司机从业资格证号"] = value; } }
+            public bool Is当事司机从业资格证号Null() { return this.IsNull("当事司机从业资格证号"); }
+            public void Set当事司机从业资格证号Null() { this["当事司机从业资格证号"] = Convert.DBNull; }
+            public string 当事司机工作单位 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机工作单位"); } set { this["当事司机工作单位"] = value; } }
+            public bool Is当事司机工作单位Null() { return this.IsNull("当事司机工作单位"); }
+            public void Set当事司机工作单位Null() { this["当事司机工作单位"] = Convert.DBNull; }
+            public string 当事司机职务 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机职务"); } set { this["当事司机职务"] = value; } }
+            public bool Is当事司机职务Null() { return this.IsNull("当事司机职务"); }
+            public void Set当事司机职务Null() { this["当事司机职务"] = Convert.DBNull; }
+            public string 当事司机联系地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机联系地址"); } set { this["当事司机联系地址"] = value; } }
+            public bool Is当事司机联系地址Null() { return this.IsNull("当事司机联系地址"); }
+            public void Set当事司机联系地址Null() { this["当事司机联系地址"] = Convert.DBNull; }
+            public string 当事司机联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机联系电话"); } set { this["当事司机联系电话"] = value; } }
+            public bool Is当事司机联系电话Null() { return this.IsNull("当事司机联系电话"); }
+            public void Set当事司机联系电话Null() { this["当事司机联系电话"] = Convert.DBNull; }
+            public decimal 污染损坏长度 { get { return (decimal)global::BLL.TypedSchema.Value(this, "污染损坏长度"); } set { this["污染损坏长度"] = value; } }
+            public bool Is污染损坏长度Null() { return this.IsNull("污染损坏长度"); }
+            public void Set污染损坏长度Null() { this["污染损坏长度"] = Convert.DBNull; }
+            public decimal 污染损坏面积 { get { return (decimal)global::BLL.TypedSchema.Value(this, "污染损坏面积"); } set { this["污染损坏面积"] = value; } }
+            public bool Is污染损坏面积Null() { return this.IsNull("污染损坏面积"); }
+            public void Set污染损坏面积Null() { this["污染损坏面积"] = Convert.DBNull; }
+            public string 车辆实际尺寸 { get { return (string)global::BLL.TypedSchema.Value(this, "车辆实际尺寸"); } set { this["车辆实际尺寸"] = value; } }
+            public bool Is车辆实际尺寸Null() { return this.IsNull("车辆实际尺寸"); }
+            public void Set车辆实际尺寸Null() { this["车辆实际尺寸"] = Convert.DBNull; }
+            public string 车辆核定尺寸 { get { return (string)global::BLL.TypedSchema.Value(this, "车辆核定尺寸"); } set { this["车辆核定尺寸"] = value; } }
+            public bool Is车辆核定尺寸Null() { return this.IsNull("车辆核定尺寸"); }
+            public void Set车辆核定尺寸Null() { this["车辆核定尺寸"] = Convert.DBNull; }
+            public string 车辆轴数 { get { return (string)global::BLL.TypedSchema.Value(this, "车辆轴数"); } set { this["车辆轴数"] = value; } }
+            public bool Is车辆轴数Null() { return this.IsNull("车辆轴数"); }
+            public void Set车辆轴数Null() { this["车辆轴数"] = Convert.DBNull; }
+            public string 每轴每侧轮胎 { get { return (string)global::BLL.TypedSchema.Value(this, "每轴每侧轮胎"); } set { this["每轴每侧轮胎"] = value; } }
+            public bool Is每轴每侧轮胎Null() { return this.IsNull("每轴每侧轮胎"); }
+            public void Set每轴每侧轮胎Null() { this["每轴每侧轮胎"] = Convert.DBNull; }
+            public decimal 吨位上限 { get { return (decimal)global::BLL.TypedSchema.Value(this, "吨位上限"); } set { this["吨位上限"] = value; } }
+            public bool Is吨位上限Null() { return this.IsNull("吨位上限"); }
+            public void Set吨位上限Null() { this["吨位上限"] = Convert.DBNull; }
+            public decimal 车货总重 { get { return (decimal)global::BLL.TypedSchema.Value(this, "车货总重"); } set { this["车货总重"] = value; } }
+            public bool Is车货总重Null() { return this.IsNull("车货总重"); }
+            public void Set车货总重Null() { this["车货总重"] = Convert.DBNull; }
+            public decimal 复检总重 { get { return (decimal)global::BLL.TypedSchema.Value(this, "复检总重"); } set { this["复检总重"] = value; } }
+            public bool Is复检总重Null() { return this.IsNull("复检总重"); }
+            public void Set复检总重Null() { this["复检总重"] = Convert.DBNull; }
+            public string 货物名称 { get { return (string)global::BLL.TypedSchema.Value(this, "货物名称"); } set { this["货物名称"] = value; } }
+            public bool Is货物名称Null() { return this.IsNull("货物名称"); }
+            public void Set货物名称Null() { this["货物名称"] = Convert.DBNull; }
+            public string 装货场所 { get { return (string)global::BLL.TypedSchema.Value(this, "装货场所"); } set { this["装货场所"] = value; } }
+            public bool Is装货场所Null() { return this.IsNull("装货场所"); }
+            public void Set装货场所Null() { this["装货场所"] = Convert.DBNull; }
+            public string 运输起止地点 { get { return (string)global::BLL.TypedSchema.Value(this, "运输起止地点"); } set { this["运输起止地点"] = value; } }
+            public bool Is运输起止地点Null() { return this.IsNull("运输起止地点"); }
+            public void Set运输起止地点Null() { this["运输起止地点"] = Convert.DBNull; }
+            public string 执法人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1姓名"); } set { this["执法人1姓名"] = value; } }
+            public bool Is执法人1姓名Null() { return this.IsNull("执法人1姓名"); }
+            public void Set执法人1姓名Null() { this["执法人1姓名"] = Convert.DBNull; }
+            public string 执法人1证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1证件号"); } set { this["执法人1证件号"] = value; } }
+            public bool Is执法人1证件号Null() { return this.IsNull("执法人1证件号"); }
+            public void Set执法人1证件号Null() { this["执法人1证件号"] = Convert.DBNull; }
+            public string 执法人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2姓名"); } set { this["执法人2姓名"] = value; } }
+            public bool Is执法人2姓名Null() { return this.IsNull("执法人2姓名"); }
+            public void Set执法人2姓名Null() { this["执法人2姓名"] = Convert.DBNull; }
+            public string 执法人2证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2证件号"); } set { this["执法人2证件号"] = value; } }
+            public bool Is执法人2证件号Null() { return this.IsNull("执法人2证件号"); }
+            public void Set执法人2证件号Null() { this["执法人2证件号"] = Convert.DBNull; }
+            public string 执法人3姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人3姓名"); } set { this["执法人3姓名"] = value; } }
+            public bool Is执法人3姓名Null() { return this.IsNull("执法人3姓名"); }
+            public void Set执法人3姓名Null() { this["执法人3姓名"] = Convert.DBNull; }
+            public string 执法人3证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人3证件号"); } set { this["执法人3证件号"] = value; } }
+            public bool Is执法人3证件号Null() { return this.IsNull("执法人3证件号"); }
+            public void Set执法人3证件号Null() { this["执法人3证件号"] = Convert.DBNull; }
+            public string 执法人4姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人4姓名"); } set { this["执法人4姓名"] = value; } }
+            public bool Is执法人4姓名Null() { return this.IsNull("执法人4姓名"); }
+            public void Set执法人4姓名Null() { this["执法人4姓名"] = Convert.DBNull; }
+            public string 执法人4证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人4证件号"); } set { this["执法人4证件号"] = value; } }
+            public bool Is执法人4证件号Null() { return this.IsNull("执法人4证件号"); }
+            public void Set执法人4证件号Null() { this["执法人4证件号"] = Convert.DBNull; }
+            public int 载客人数 { get { return (int)global::BLL.TypedSchema.Value(this, "载客人数"); } set { this["载客人数"] = value; } }
+            public bool Is载客人数Null() { return this.IsNull("载客人数"); }
+            public void Set载客人数Null() { this["载客人数"] = Convert.DBNull; }
+            public string 车身颜色 { get { return (string)global::BLL.TypedSchema.Value(this, "车身颜色"); } set { this["车身颜色"] = value; } }
+            public bool Is车身颜色Null() { return this.IsNull("车身颜色"); }
+            public void Set车身颜色Null() { this["车身颜色"] = Convert.DBNull; }
+            public bool 是否加盖苫布 { get { return (bool)global::BLL.TypedSchema.Value(this, "是否加盖苫布"); } set { this["是否加盖苫布"] = value; } }
+            public bool Is是否加盖苫布Null() { return this.IsNull("是否加盖苫布"); }
+            public void Set是否加盖苫布Null() { this["是否加盖苫布"] = Convert.DBNull; }
+            public decimal 脱落扬撒面积 { get { return (decimal)global::BLL.TypedSchema.Value(this, "脱落扬撒面积"); } set { this["脱落扬撒面积"] = value; } }
+            public bool Is脱落扬撒面积Null() { return this.IsNull("脱落扬撒面积"); }
+            public void Set脱落扬撒面积Null() { this["脱落扬撒面积"] = Convert.DBNull; }
+            public global::System.DateTime 年审有效期截止日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "年审有效期截止日期"); } set { this["年审有效期截止日期"] = value; } }
+            public bool Is年审有效期截止日期Null() { return this.IsNull("年审有效期截止日期"); }
+            public void Set年审有效期截止日期Null() { this["年审有效期截止日期"] = Convert.DBNull; }
+            public int 年审超期天数 { get { return (int)global::BLL.TypedSchema.Value(this, "年审超期天数"); } set { this["年审超期天数"] = value; } }
+            public bool Is年审超期天数Null() { return this.IsNull("年审超期天数"); }
+            public void Set年审超期天数Null() { this["年审超期天数"] = Convert.DBNull; }
+            public string 地区简称 { get { return (string)global::BLL.TypedSchema.Value(this, "地区简称"); } set { this["地区简称"] = value; } }
+            public bool Is地区简称Null() { return this.IsNull("地区简称"); }
+            public void Set地区简称Null() { this["地区简称"] = Convert.DBNull; }
+            public int 年份 { get { return (int)global::BLL.TypedSchema.Value(this, "年份"); } set { this["年份"] = value; } }
+            public bool Is年份Null() { return this.IsNull("年份"); }
+            public void Set年份Null() { this["年份"] = Convert.DBNull; }
+            public string 序数 { get { return (string)global::BLL.TypedSchema.Value(this, "序数"); } set { this["序数"] = value; } }
+            public bool Is序数Null() { return this.IsNull("序数"); }
+            public void Set序数Null() { this["序数"] = Convert.DBNull; }
+            public string 案件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案件名称"); } set { this["案件名称"] = value; } }
+            public bool Is案件名称Null() { return this.IsNull("案件名称"); }
+            public void Set案件名称Null() { this["案件名称"] = Convert.DBNull; }
+            public string 执法机构 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机构"); } set { this["执法机构"] = value; } }
+            public bool Is执法机构Null() { return this.IsNull("执法机构"); }
+            public void Set执法机构Null() { this["执法机构"] = Convert.DBNull; }
+            public int 执法人1ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人1ID"); } set { this["执法人1ID"] = value; } }
+            public bool Is执法人1IDNull() { return this.IsNull("执法人1ID"); }
+            public void Set执法人1IDNull() { this["执法人1ID"] = Convert.DBNull; }
+            public int 执法人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人2ID"); } set { this["执法人2ID"] = value; } }
+            public bool Is执法人2IDNull() { return this.IsNull("执法人2ID"); }
+            public void Set执法人2IDNull() { this["执法人2ID"] = Convert.DBNull; }
+            public int 违法行为ID { get { return (int)global::BLL.TypedSchema.Value(this, "违法行为ID"); } set { this["违法行为ID"] = value; } }
+            public bool Is违法行为IDNull() { return this.IsNull("违法行为ID"); }
+            public void Set违法行为IDNull() { this["违法行为ID"] = Convert.DBNull; }
+            public string 当事人职务 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人职务"); } set { this["当事人职务"] = value; } }
+            public bool Is当事人职务Null() { return this.IsNull("当事人职务"); }
+            public void Set当事人职务Null() { this["当事人职务"] = Convert.DBNull; }
+            public string 当事人邮编 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人邮编"); } set { this["当事人邮编"] = value; } }
+            public bool Is当事人邮编Null() { return this.IsNull("当事人邮编"); }
+            public void Set当事人邮编Null() { this["当事人邮编"] = Convert.DBNull; }
+            public string 当事人所在单位 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人所在单位"); } set { this["当事人所在单位"] = value; } }
+            public bool Is当事人所在单位Null() { return this.IsNull("当事人所在单位"); }
+            public void Set当事人所在单位Null() { this["当事人所在单位"] = Convert.DBNull; }
+            public string 当事人所在单位地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人所在单位地址"); } set { this["当事人所在单位地址"] = value; } }
+            public bool Is当事人所在单位地址Null() { return this.IsNull("当事人所在单位地址"); }
+            public void Set当事人所在单位地址Null() { this["当事人所在单位地址"] = Convert.DBNull; }
+            public string 案件基本情况 { get { return (string)global::BLL.TypedSchema.Value(this, "案件基本情况"); } set { this["案件基本情况"] = value; } }
+            public bool Is案件基本情况Null() { return this.IsNull("案件基本情况"); }
+            public void Set案件基本情况Null() { this["案件基本情况"] = Convert.DBNull; }
+            public string 证据名称及数量 { get { return (string)global::BLL.TypedSchema.Value(this, "证据名称及数量"); } set { this["证据名称及数量"] = value; } }
+            public bool Is证据名称及数量Null() { return this.IsNull("证据名称及数量"); }
+            public void Set证据名称及数量Null() { this["证据名称及数量"] = Convert.DBNull; }
+            public int 加处罚款 { get { return (int)global::BLL.TypedSchema.Value(this, "加处罚款"); } set { this["加处罚款"] = value; } }
+            public bool Is加处罚款Null() { return this.IsNull("加处罚款"); }
+            public void Set加处罚款Null() { this["加处罚款"] = Convert.DBNull; }
+            public string 当事人基本情况 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人基本情况"); } set { this["当事人基本情况"] = value; } }
+            public bool Is当事人基本情况Null() { return this.IsNull("当事人基本情况"); }
+            public void Set当事人基本情况Null() { this["当事人基本情况"] = Convert.DBNull; }
+            public int 分期未缴纳罚款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "分期未缴纳罚款金额"); } set { this["分期未缴纳罚款金额"] = value; } }
+            public bool Is分期未缴纳罚款金额Null() { return this.IsNull("分期未缴纳罚款金额"); }
+            public void Set分期未缴纳罚款金额Null() { this["分期未缴纳罚款金额"] = Convert.DBNull; }
+            public string 部门 { get { return (string)global::BLL.TypedSchema.Value(this, "部门"); } set { this["部门"] = value; } }
+            public bool Is部门Null() { return this.IsNull("部门"); }
+            public void Set部门Null() { this["部门"] = Convert.DBNull; }
+            public int 承办人1ID { get { return (int)global::BLL.TypedSchema.Value(this, "承办人1ID"); } set { this["承办人1ID"] = value; } }
+            public bool Is承办人1IDNull() { return this.IsNull("承办人1ID"); }
+            public void Set承办人1IDNull() { this["承办人1ID"] = Convert.DBNull; }
+            public string 承办人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人1姓名"); } set { this["承办人1姓名"] = value; } }
+            public bool Is承办人1姓名Null() { return this.IsNull("承办人1姓名"); }
+            public void Set承办人1姓名Null() { this["承办人1姓名"] = Convert.DBNull; }
+            public int 承办人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "承办人2ID"); } set { this["承办人2ID"] = value; } }
+            public bool Is承办人2IDNull() { return this.IsNull("承办人2ID"); }
+            public void Set承办人2IDNull() { this["承办人2ID"] = Convert.DBNull; }
+            public string 承办人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人2姓名"); } set { this["承办人2姓名"] = value; } }
+            public bool Is承办人2姓名Null() { return this.IsNull("承办人2姓名"); }
+            public void Set承办人2姓名Null() { this["承办人2姓名"] = Convert.DBNull; }
+            public 现场笔录Row[] Get现场笔录Rows() { return (现场笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_现场笔录_0"]); }
+            public 询问笔录Row[] Get询问笔录Rows() { return (询问笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_询问笔录_1"]); }
+            public 勘验检查笔录Row[] Get勘验检查笔录Rows() { return (勘验检查笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_勘验检查笔录_2"]); }
+            public 证据登记保存清单Row[] Get证据登记保存清单Rows() { return (证据登记保存清单Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存清单_3"]); }
+            public 陈述申辩书Row[] Get陈述申辩书Rows() { return (陈述申辩书Row[])this.GetChildRows(this.Table.ChildRelations["案件_陈述申辩书_4"]); }
+            public 不予行政处罚决定书Row[] Get不予行政处罚决定书Rows() { return (不予行政处罚决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_不予行政处罚决定书_5"]); }
+            public 同意分期延期缴纳罚款通知书Row[] Get同意分期延期缴纳罚款通知书Rows() { return (同意分期延期缴纳罚款通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_同意分期延期缴纳罚款通知书_6"]); }
+            public 文书送达回证Row[] Get文书送达回证Rows() { return (文书送达回证Row[])this.GetChildRows(this.Table.ChildRelations["案件_文书送达回证_7"]); }
+            public 案件审核意见表Row[] Get案件审核意见表Rows() { return (案件审核意见表Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件审核意见表_8"]); }
+            public 行政处罚决定书Row[] Get行政处罚决定书Rows() { return (行政处罚决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政处罚决定书_9"]); }
+            public 道路运输行政强制措施决定书Row[] Get道路运输行政强制措施决定书Rows() { return (道路运输行政强制措施决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_道路运输行政强制措施决定书_10"]); }
+            public 立案审批表Row[] Get立案审批表Rows() { return (立案审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_立案审批表_11"]); }
+            public 行政强制措施现场笔录Row[] Get行政强制措施现场笔录Rows() { return (行政强制措施现场笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制措施现场笔录_12"]); }
+            public 行政强制措施通知书Row[] Get行政强制措施通知书Rows() { return (行政强制措施通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制措施通知书_13"]); }
+            public 放车通知单Row[] Get放车通知单Rows() { return (放车通知单Row[])this.GetChildRows(this.Table.ChildRelations["案件_放车通知单_14"]); }
+            public 案件审批表Row[] Get案件审批表Rows() { return (案件审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件审批表_15"]); }
+            public 行政强制执行协议书Row[] Get行政强制执行协议书Rows() { return (行政强制执行协议书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制执行协议书_16"]); }
+            public 证据登记保存审批表Row[] Get证据登记保存审批表Rows() { return (证据登记保存审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存审批表_17"]); }
+            public 违法行为通知书代拟稿Row[] Get违法行为通知书代拟稿Rows() { return (违法行为通知书代拟稿Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书代拟稿_18"]); }
+            public 案件情况说明Row[] Get案件情况说明Rows() { return (案件情况说明Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件情况说明_19"]); }
+            public 案件处理过程Row[] Get案件处理过程Rows() { return (案件处理过程Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件处理过程_20"]); }
+        }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class E015询问通知书DataTable : TypedTableBase<E015询问通知书Row> {
@@ -1653,302 +2093,6 @@ namespace BLL.EnfService {
             public int 对象ID { get { return (int)global::BLL.TypedSchema.Value(this, "对象ID"); } set { this["对象ID"] = value; } }
             public bool Is对象IDNull() { return this.IsNull("对象ID"); }
             public void Set对象IDNull() { this["对象ID"] = Convert.DBNull; }
-        }
-        [Serializable]
-        [XmlSchemaProvider("GetTypedTableSchema")]
-        public partial class 案件DataTable : TypedTableBase<案件Row> {
-            public 案件DataTable() {
-                this.TableName = "案件";
-                this.Columns.Add("案件ID", typeof(int));
-                this.Columns.Add("当事人类别", typeof(string));
-                this.Columns.Add("地区简称", typeof(string));
-                this.Columns.Add("年份", typeof(int));
-                this.Columns.Add("序数", typeof(string));
-                this.Columns.Add("当事人", typeof(string));
-                this.Columns.Add("案件名称", typeof(string));
-                this.Columns.Add("执法机构", typeof(string));
-                this.Columns.Add("执法人1ID", typeof(int));
-                this.Columns.Add("执法人1姓名", typeof(string));
-                this.Columns.Add("执法人1证件号", typeof(string));
-                this.Columns.Add("执法人2ID", typeof(int));
-                this.Columns.Add("执法人2姓名", typeof(string));
-                this.Columns.Add("执法人2证件号", typeof(string));
-                this.Columns.Add("违法行为ID", typeof(int));
-                this.Columns.Add("当事人地址", typeof(string));
-                this.Columns.Add("当事人职务", typeof(string));
-                this.Columns.Add("应罚金额", typeof(int));
-                this.Columns.Add("当事人法定代表人", typeof(string));
-                this.Columns.Add("当事人性别", typeof(string));
-                this.Columns.Add("立案日期", typeof(global::System.DateTime));
-                this.Columns.Add("当事人邮编", typeof(string));
-                this.Columns.Add("当事人年龄", typeof(string));
-                this.Columns.Add("当事人所在单位", typeof(string));
-                this.Columns.Add("当事人所在单位地址", typeof(string));
-                this.Columns.Add("当事人联系电话", typeof(string));
-                this.Columns.Add("结案日期", typeof(global::System.DateTime));
-                this.Columns.Add("案由", typeof(string));
-                this.Columns.Add("案件基本情况", typeof(string));
-                this.Columns.Add("证据名称及数量", typeof(string));
-                this.Columns.Add("加处罚款", typeof(int));
-                this.Columns.Add("违法事实", typeof(string));
-                this.Columns.Add("当事人基本情况", typeof(string));
-                this.Columns.Add("处罚依据", typeof(string));
-                this.Columns.Add("处罚决定", typeof(string));
-                this.Columns.Add("分期未缴纳罚款金额", typeof(int));
-                this.Columns.Add("执法机构ID", typeof(int));
-                this.Columns.Add("部门", typeof(string));
-                this.Columns.Add("部门名称", typeof(string));
-                this.Columns.Add("案件状态", typeof(string));
-                this.Columns.Add("案由ID", typeof(int));
-                this.Columns.Add("违章地点", typeof(string));
-                this.Columns.Add("违章车号", typeof(string));
-                this.Columns.Add("违章车型", typeof(string));
-                this.Columns.Add("违章车辆所属企业统一社会信用代码", typeof(string));
-                this.Columns.Add("当事人职业", typeof(string));
-                this.Columns.Add("当事司机", typeof(string));
-                this.Columns.Add("当事司机身份证号", typeof(string));
-                this.Columns.Add("当事司机工作单位", typeof(string));
-                this.Columns.Add("当事司机职务", typeof(string));
-                this.Columns.Add("当事司机联系电话", typeof(string));
-                this.Columns.Add("当事司机联系地址", typeof(string));
-                this.Columns.Add("执法机关", typeof(string));
-                this.Columns.Add("执法人3姓名", typeof(string));
-                this.Columns.Add("执法人3证件号", typeof(string));
-                this.Columns.Add("执法人4姓名", typeof(string));
-                this.Columns.Add("执法人4证件号", typeof(string));
-                this.Columns.Add("承办人1ID", typeof(int));
-                this.Columns.Add("承办人1姓名", typeof(string));
-                this.Columns.Add("承办人2ID", typeof(int));
-                this.Columns.Add("承办人2姓名", typeof(string));
-                this.Columns.Add("减免金额", typeof(int));
-                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
-            }
-            public int Count { get { return this.Rows.Count; } }
-            public 案件Row this[int index] { get { return (案件Row)this.Rows[index]; } }
-            public 案件Row New案件Row() { return (案件Row)this.NewRow(); }
-            public void Add案件Row(案件Row row) { this.Rows.Add(row); }
-            public 案件Row Add案件Row(int 案件ID, string 当事人类别, string 地区简称, int 年份, string 序数, string 当事人, string 案件名称, string 执法机构, int 执法人1ID, string 执法人1姓名, string 执法人1证件号, int 执法人2ID, string 执法人2姓名, string 执法人2证件号, int 违法行为ID, string 当事人地址, string 当事人职务, int 应罚金额, string 当事人法定代表人, string 当事人性别, global::System.DateTime 立案日期, string 当事人邮编, string 当事人年龄, string 当事人所在单位, string 当事人所在单位地址, string 当事人联系电话, global::System.DateTime 结案日期, string 案由, string 案件基本情况, string 证据名称及数量, int 加处罚款, string 违法事实, string 当事人基本情况, string 处罚依据, string 处罚决定, int 分期未缴纳罚款金额, int 执法机构ID, string 部门, string 部门名称, string 案件状态, int 案由ID, string 违章地点, string 违章车号, string 违章车型, string 违章车辆所属企业统一社会信用代码, string 当事人职业, string 当事司机, string 当事司机身份证号, string 当事司机工作单位, string 当事司机职务, string 当事司机联系电话, string 当事司机联系地址, string 执法机关, string 执法人3姓名, string 执法人3证件号, string 执法人4姓名, string 执法人4证件号, int 承办人1ID, string 承办人1姓名, int 承办人2ID, string 承办人2姓名, int 减免金额) {
-                案件Row row = (案件Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 当事人类别, 地区简称, 年份, 序数, 当事人, 案件名称, 执法机构, 执法人1ID, 执法人1姓名, 执法人1证件号, 执法人2ID, 执法人2姓名, 执法人2证件号, 违法行为ID, 当事人地址, 当事人职务, 应罚金额, 当事人法定代表人, 当事人性别, 立案日期, 当事人邮编, 当事人年龄, 当事人所在单位, 当事人所在单位地址, 当事人联系电话, 结案日期, 案由, 案件基本情况, 证据名称及数量, 加处罚款, 违法事实, 当事人基本情况, 处罚依据, 处罚决定, 分期未缴纳罚款金额, 执法机构ID, 部门, 部门名称, 案件状态, 案由ID, 违章地点, 违章车号, 违章车型, 违章车辆所属企业统一社会信用代码, 当事人职业, 当事司机, 当事司机身份证号, 当事司机工作单位, 当事司机职务, 当事司机联系电话, 当事司机联系地址, 执法机关, 执法人3姓名, 执法人3证件号, 执法人4姓名, 执法人4证件号, 承办人1ID, 承办人1姓名, 承办人2ID, 承办人2姓名, 减免金额 };
-                this.Rows.Add(row);
-                return row;
-            }
-            public 案件Row FindBy案件ID(int 案件ID) { return (案件Row)this.Rows.Find(new object[] { 案件ID }); }
-            public void Remove案件Row(案件Row row) { this.Rows.Remove(row); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 案件Row(builder); }
-            protected override Type GetRowType() { return typeof(案件Row); }
-            protected override DataTable CreateInstance() { return new 案件DataTable(); }
-            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
-        }
-        public partial class 案件Row : DataRow {
-            internal 案件Row(DataRowBuilder rb) : base(rb) { }
-            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
-            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
-            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
-            public string 当事人类别 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人类别"); } set { this["当事人类别"] = value; } }
-            public bool Is当事人类别Null() { return this.IsNull("当事人类别"); }
-            public void Set当事人类别Null() { this["当事人类别"] = Convert.DBNull; }
-            public string 地区简称 { get { return (string)global::BLL.TypedSchema.Value(this, "地区简称"); } set { this["地区简称"] = value; } }
-            public bool Is地区简称Null() { return this.IsNull("地区简称"); }
-            public void Set地区简称Null() { this["地区简称"] = Convert.DBNull; }
-            public int 年份 { get { return (int)global::BLL.TypedSchema.Value(this, "年份"); } set { this["年份"] = value; } }
-            public bool Is年份Null() { return this.IsNull("年份"); }
-            public void Set年份Null() { this["年份"] = Convert.DBNull; }
-            public string 序数 { get { return (string)global::BLL.TypedSchema.Value(this, "序数"); } set { this["序数"] = value; } }
-            public bool Is序数Null() { return this.IsNull("序数"); }
-            public void Set序数Null() { this["序数"] = Convert.DBNull; }
-            public string 当事人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人"); } set { this["当事人"] = value; } }
-            public bool Is当事人Null() { return this.IsNull("当事人"); }
-            public void Set当事人Null() { this["当事人"] = Convert.DBNull; }
-            public string 案件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案件名称"); } set { this["案件名称"] = value; } }
-            public bool Is案件名称Null() { return this.IsNull("案件名称"); }
-            public void Set案件名称Null() { this["案件名称"] = Convert.DBNull; }
-            public string 执法机构 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机构"); } set { this["执法机构"] = value; } }
-            public bool Is执法机构Null() { return this.IsNull("执法机构"); }
-            public void Set执法机构Null() { this["执法机构"] = Convert.DBNull; }
-            public int 执法人1ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人1ID"); } set { this["执法人1ID"] = value; } }
-            public bool Is执法人1IDNull() { return this.IsNull("执法人1ID"); }
-            public void Set执法人1IDNull() { this["执法人1ID"] = Convert.DBNull; }
-            public string 执法人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1姓名"); } set { this["执法人1姓名"] = value; } }
-            public bool Is执法人1姓名Null() { return this.IsNull("执法人1姓名"); }
-            public void Set执法人1姓名Null() { this["执法人1姓名"] = Convert.DBNull; }
-            public string 执法人1证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1证件号"); } set { this["执法人1证件号"] = value; } }
-            public bool Is执法人1证件号Null() { return this.IsNull("执法人1证件号"); }
-            public void Set执法人1证件号Null() { this["执法人1证件号"] = Convert.DBNull; }
-            public int 执法人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人2ID"); } set { this["执法人2ID"] = value; } }
-            public bool Is执法人2IDNull() { return this.IsNull("执法人2ID"); }
-            public void Set执法人2IDNull() { this["执法人2ID"] = Convert.DBNull; }
-            public string 执法人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2姓名"); } set { this["执法人2姓名"] = value; } }
-            public bool Is执法人2姓名Null() { return this.IsNull("执法人2姓名"); }
-            public void Set执法人2姓名Null() { this["执法人2姓名"] = Convert.DBNull; }
-            public string 执法人2证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2证件号"); } set { this["执法人2证件号"] = value; } }
-            public bool Is执法人2证件号Null() { return this.IsNull("执法人2证件号"); }
-            public void Set执法人2证件号Null() { this["执法人2证件号"] = Convert.DBNull; }
-            public int 违法行为ID { get { return (int)global::BLL.TypedSchema.Value(this, "违法行为ID"); } set { this["违法行为ID"] = value; } }
-            public bool Is违法行为IDNull() { return this.IsNull("违法行为ID"); }
-            public void Set违法行为IDNull() { this["违法行为ID"] = Convert.DBNull; }
-            public string 当事人地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人地址"); } set { this["当事人地址"] = value; } }
-            public bool Is当事人地址Null() { return this.IsNull("当事人地址"); }
-            public void Set当事人地址Null() { this["当事人地址"] = Convert.DBNull; }
-            public string 当事人职务 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人职务"); } set { this["当事人职务"] = value; } }
-            public bool Is当事人职务Null() { return this.IsNull("当事人职务"); }
-            public void Set当事人职务Null() { this["当事人职务"] = Convert.DBNull; }
-            public int 应罚金额 { get { return (int)global::BLL.TypedSchema.Value(this, "应罚金额"); } set { this["应罚金额"] = value; } }
-            public bool Is应罚金额Null() { return this.IsNull("应罚金额"); }
-            public void Set应罚金额Null() { this["应罚金额"] = Convert.DBNull; }
-            public string 当事人法定代表人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人法定代表人"); } set { this["当事人法定代表人"] = value; } }
-            public bool Is当事人法定代表人Null() { return this.IsNull("当事人法定代表人"); }
-            public void Set当事人法定代表人Null() { this["当事人法定代表人"] = Convert.DBNull; }
-            public string 当事人性别 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人性别"); } set { this["当事人性别"] = value; } }
-            public bool Is当事人性别Null() { return this.IsNull("当事人性别"); }
-            public void Set当事人性别Null() { this["当事人性别"] = Convert.DBNull; }
-            public global::System.DateTime 立案日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "立案日期"); } set { this["立案日期"] = value; } }
-            public bool Is立案日期Null() { return this.IsNull("立案日期"); }
-            public void Set立案日期Null() { this["立案日期"] = Convert.DBNull; }
-            public string 当事人邮编 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人邮编"); } set { this["当事人邮编"] = value; } }
-            public bool Is当事人邮编Null() { return this.IsNull("当事人邮编"); }
-            public void Set当事人邮编Null() { this["当事人邮编"] = Convert.DBNull; }
-            public string 当事人年龄 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人年龄"); } set { this["当事人年龄"] = value; } }
-            public bool Is当事人年龄Null() { return this.IsNull("当事人年龄"); }
-            public void Set当事人年龄Null() { this["当事人年龄"] = Convert.DBNull; }
-            public string 当事人所在单位 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人所在单位"); } set { this["当事人所在单位"] = value; } }
-            public bool Is当事人所在单位Null() { return this.IsNull("当事人所在单位"); }
-            public void Set当事人所在单位Null() { this["当事人所在单位"] = Convert.DBNull; }
-            public string 当事人所在单位地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人所在单位地址"); } set { this["当事人所在单位地址"] = value; } }
-            public bool Is当事人所在单位地址Null() { return this.IsNull("当事人所在单位地址"); }
-            public void Set当事人所在单位地址Null() { this["当事人所在单位地址"] = Convert.DBNull; }
-            public string 当事人联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人联系电话"); } set { this["当事人联系电话"] = value; } }
-            public bool Is当事人联系电话Null() { return this.IsNull("当事人联系电话"); }
-            public void Set当事人联系电话Null() { this["当事人联系电话"] = Convert.DBNull; }
-            public global::System.DateTime 结案日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "结案日期"); } set { this["结案日期"] = value; } }
-            public bool Is结案日期Null() { return this.IsNull("结案日期"); }
-            public void Set结案日期Null() { this["结案日期"] = Convert.DBNull; }
-            public string 案由 { get { return (string)global::BLL.TypedSchema.Value(this, "案由"); } set { this["案由"] = value; } }
-            public bool Is案由Null() { return this.IsNull("案由"); }
-            public void Set案由Null() { this["案由"] = Convert.DBNull; }
-            public string 案件基本情况 { get { return (string)global::BLL.TypedSchema.Value(this, "案件基本情况"); } set { this["案件基本情况"] = value; } }
-            public bool Is案件基本情况Null() { return this.IsNull("案件基本情况"); }
-            public void Set案件基本情况Null() { this["案件基本情况"] = Convert.DBNull; }
-            public string 证据名称及数量 { get { return (string)global::BLL.TypedSchema.Value(this, "证据名称及数量"); } set { this["证据名称及数量"] = value; } }
-            public bool Is证据名称及数量Null() { return this.IsNull("证据名称及数量"); }
-            public void Set证据名称及数量Null() { this["证据名称及数量"] = Convert.DBNull; }
-            public int 加处罚款 { get { return (int)global::BLL.TypedSchema.Value(this, "加处罚款"); } set { this["加处罚款"] = value; } }
-            public bool Is加处罚款Null() { return this.IsNull("加处罚款"); }
-            public void Set加处罚款Null() { this["加处罚款"] = Convert.DBNull; }
-            public string 违法事实 { get { return (string)global::BLL.TypedSchema.Value(this, "违法事实"); } set { this["违法事实"] = value; } }
-            public bool Is违法事实Null() { return this.IsNull("违法事实"); }
-            public void Set违法事实Null() { this["违法事实"] = Convert.DBNull; }
-            public string 当事人基本情况 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人基本情况"); } set { this["当事人基本情况"] = value; } }
-            public bool Is当事人基本情况Null() { return this.IsNull("当事人基本情况"); }
-            public void Set当事人基本情况Null() { this["当事人基本情况"] = Convert.DBNull; }
-            public string 处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚依据"); } set { this["处罚依据"] = value; } }
-            public bool Is处罚依据Null() { return this.IsNull("处罚依据"); }
-            public void Set处罚依据Null() { this["处罚依据"] = Convert.DBNull; }
-            public string 处罚决定 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚决定"); } set { this["处罚决定"] = value; } }
-            public bool Is处罚决定Null() { return this.IsNull("处罚决定"); }
-            public void Set处罚决定Null() { this["处罚决定"] = Convert.DBNull; }
-            public int 分期未缴纳罚款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "分期未缴纳罚款金额"); } set { this["分期未缴纳罚款金额"] = value; } }
-            public bool Is分期未缴纳罚款金额Null() { return this.IsNull("分期未缴纳罚款金额"); }
-            public void Set分期未缴纳罚款金额Null() { this["分期未缴纳罚款金额"] = Convert.DBNull; }
-            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
-            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
-            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
-            public string 部门 { get { return (string)global::BLL.TypedSchema.Value(this, "部门"); } set { this["部门"] = value; } }
-            public bool Is部门Null() { return this.IsNull("部门"); }
-            public void Set部门Null() { this["部门"] = Convert.DBNull; }
-            public string 部门名称 { get { return (string)global::BLL.TypedSchema.Value(this, "部门名称"); } set { this["部门名称"] = value; } }
-            public bool Is部门名称Null() { return this.IsNull("部门名称"); }
-            public void Set部门名称Null() { this["部门名称"] = Convert.DBNull; }
-            public string 案件状态 { get { return (string)global::BLL.TypedSchema.Value(this, "案件状态"); } set { this["案件状态"] = value; } }
-            public bool Is案件状态Null() { return this.IsNull("案件状态"); }
-            public void Set案件状态Null() { this["案件状态"] = Convert.DBNull; }
-            public int 案由ID { get { return (int)global::BLL.TypedSchema.Value(this, "案由ID"); } set { this["案由ID"] = value; } }
-            public bool Is案由IDNull() { return this.IsNull("案由ID"); }
-            public void Set案由IDNull() { this["案由ID"] = Convert.DBNull; }
-            public string 违章地点 { get { return (string)global::BLL.TypedSchema.Value(this, "违章地点"); } set { this["违章地点"] = value; } }
-            public bool Is违章地点Null() { return this.IsNull("违章地点"); }
-            public void Set违章地点Null() { this["违章地点"] = Convert.DBNull; }
-            public string 违章车号 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车号"); } set { this["违章车号"] = value; } }
-            public bool Is违章车号Null() { return this.IsNull("违章车号"); }
-            public void Set违章车号Null() { this["违章车号"] = Convert.DBNull; }
-            public string 违章车型 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车型"); } set { this["违章车型"] = value; } }
-            public bool Is违章车型Null() { return this.IsNull("违章车型"); }
-            public void Set违章车型Null() { this["违章车型"] = Convert.DBNull; }
-            public string 违章车辆所属企业统一社会信用代码 { get { return (string)global::BLL.TypedSchema.Value(this, "违章车辆所属企业统一社会信用代码"); } set { this["违章车辆所属企业统一社会信用代码"] = value; } }
-            public bool Is违章车辆所属企业统一社会信用代码Null() { return this.IsNull("违章车辆所属企业统一社会信用代码"); }
-            public void Set违章车辆所属企业统一社会信用代码Null() { this["违章车辆所属企业统一社会信用代码"] = Convert.DBNull; }
-            public string 当事人职业 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人职业"); } set { this["当事人职业"] = value; } }
-            public bool Is当事人职业Null() { return this.IsNull("当事人职业"); }
-            public void Set当事人职业Null() { this["当事人职业"] = Convert.DBNull; }
-            public string 当事司机 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机"); } set { this["当事司机"] = value; } }
-            public bool Is当事司机Null() { return this.IsNull("当事司机"); }
-            public void Set当事司机Null() { this["当事司机"] = Convert.DBNull; }
-            public string 当事司机身份证号 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机身份证号"); } set { this["当事司机身份证号"] = value; } }
-            public bool Is当事司机身份证号Null() { return this.IsNull("当事司机身份证号"); }
-            public void Set当事司机身份证号Null() { this["当事司机身份证号"] = Convert.DBNull; }
-            public string 当事司机工作单位 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机工作单位"); } set { this["当事司机工作单位"] = value; } }
-            public bool Is当事司机工作单位Null() { return this.IsNull("当事司机工作单位"); }
-            public void Set当事司机工作单位Null() { this["当事司机工作单位"] = Convert.DBNull; }
-            public string 当事司机职务 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机职务"); } set { this["当事司机职务"] = value; } }
-            public bool Is当事司机职务Null() { return this.IsNull("当事司机职务"); }
-            public void Set当事司机职务Null() { this["当事司机职务"] = Convert.DBNull; }
-            public string 当事司机联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机联系电话"); } set { this["当事司机联系电话"] = value; } }
-            public bool Is当事司机联系电话Null() { return this.IsNull("当事司机联系电话"); }
-            public void Set当事司机联系电话Null() { this["当事司机联系电话"] = Convert.DBNull; }
-            public string 当事司机联系地址 { get { return (string)global::BLL.TypedSchema.Value(this, "当事司机联系地址"); } set { this["当事司机联系地址"] = value; } }
-            public bool Is当事司机联系地址Null() { return this.IsNull("当事司机联系地址"); }
-            public void Set当事司机联系地址Null() { this["当事司机联系地址"] = Convert.DBNull; }
-            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
-            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
-            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
-            public string 执法人3姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人3姓名"); } set { this["执法人3姓名"] = value; } }
-            public bool Is执法人3姓名Null() { return this.IsNull("执法人3姓名"); }
-            public void Set执法人3姓名Null() { this["执法人3姓名"] = Convert.DBNull; }
-            public string 执法人3证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人3证件号"); } set { this["执法人3证件号"] = value; } }
-            public bool Is执法人3证件号Null() { return this.IsNull("执法人3证件号"); }
-            public void Set执法人3证件号Null() { this["执法人3证件号"] = Convert.DBNull; }
-            public string 执法人4姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人4姓名"); } set { this["执法人4姓名"] = value; } }
-            public bool Is执法人4姓名Null() { return this.IsNull("执法人4姓名"); }
-            public void Set执法人4姓名Null() { this["执法人4姓名"] = Convert.DBNull; }
-            public string 执法人4证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人4证件号"); } set { this["执法人4证件号"] = value; } }
-            public bool Is执法人4证件号Null() { return this.IsNull("执法人4证件号"); }
-            public void Set执法人4证件号Null() { this["执法人4证件号"] = Convert.DBNull; }
-            public int 承办人1ID { get { return (int)global::BLL.TypedSchema.Value(this, "承办人1ID"); } set { this["承办人1ID"] = value; } }
-            public bool Is承办人1IDNull() { return this.IsNull("承办人1ID"); }
-            public void Set承办人1IDNull() { this["承办人1ID"] = Convert.DBNull; }
-            public string 承办人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人1姓名"); } set { this["承办人1姓名"] = value; } }
-            public bool Is承办人1姓名Null() { return this.IsNull("承办人1姓名"); }
-            public void Set承办人1姓名Null() { this["承办人1姓名"] = Convert.DBNull; }
-            public int 承办人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "承办人2ID"); } set { this["承办人2ID"] = value; } }
-            public bool Is承办人2IDNull() { return this.IsNull("承办人2ID"); }
-            public void Set承办人2IDNull() { this["承办人2ID"] = Convert.DBNull; }
-            public string 承办人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "承办人2姓名"); } set { this["承办人2姓名"] = value; } }
-            public bool Is承办人2姓名Null() { return this.IsNull("承办人2姓名"); }
-            public void Set承办人2姓名Null() { this["承办人2姓名"] = Convert.DBNull; }
-            public int 减免金额 { get { return (int)global::BLL.TypedSchema.Value(this, "减免金额"); } set { this["减免金额"] = value; } }
-            public bool Is减免金额Null() { return this.IsNull("减免金额"); }
-            public void Set减免金额Null() { this["减免金额"] = Convert.DBNull; }
-            public 现场笔录Row[] Get现场笔录Rows() { return (现场笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_现场笔录_0"]); }
-            public 询问笔录Row[] Get询问笔录Rows() { return (询问笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_询问笔录_1"]); }
-            public 勘验检查笔录Row[] Get勘验检查笔录Rows() { return (勘验检查笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_勘验检查笔录_2"]); }
-            public 证据登记保存清单Row[] Get证据登记保存清单Rows() { return (证据登记保存清单Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存清单_3"]); }
-            public 陈述申辩书Row[] Get陈述申辩书Rows() { return (陈述申辩书Row[])this.GetChildRows(this.Table.ChildRelations["案件_陈述申辩书_4"]); }
-            public 不予行政处罚决定书Row[] Get不予行政处罚决定书Rows() { return (不予行政处罚决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_不予行政处罚决定书_5"]); }
-            public 同意分期延期缴纳罚款通知书Row[] Get同意分期延期缴纳罚款通知书Rows() { return (同意分期延期缴纳罚款通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_同意分期延期缴纳罚款通知书_6"]); }
-            public 文书送达回证Row[] Get文书送达回证Rows() { return (文书送达回证Row[])this.GetChildRows(this.Table.ChildRelations["案件_文书送达回证_7"]); }
-            public 案件审核意见表Row[] Get案件审核意见表Rows() { return (案件审核意见表Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件审核意见表_8"]); }
-            public 行政处罚决定书Row[] Get行政处罚决定书Rows() { return (行政处罚决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政处罚决定书_9"]); }
-            public 道路运输行政强制措施决定书Row[] Get道路运输行政强制措施决定书Rows() { return (道路运输行政强制措施决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_道路运输行政强制措施决定书_10"]); }
-            public 立案审批表Row[] Get立案审批表Rows() { return (立案审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_立案审批表_11"]); }
-            public 行政强制措施现场笔录Row[] Get行政强制措施现场笔录Rows() { return (行政强制措施现场笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制措施现场笔录_12"]); }
-            public 行政强制措施通知书Row[] Get行政强制措施通知书Rows() { return (行政强制措施通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制措施通知书_13"]); }
-            public 放车通知单Row[] Get放车通知单Rows() { return (放车通知单Row[])this.GetChildRows(this.Table.ChildRelations["案件_放车通知单_14"]); }
-            public 案件审批表Row[] Get案件审批表Rows() { return (案件审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件审批表_15"]); }
-            public 行政强制执行协议书Row[] Get行政强制执行协议书Rows() { return (行政强制执行协议书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制执行协议书_16"]); }
-            public 证据登记保存审批表Row[] Get证据登记保存审批表Rows() { return (证据登记保存审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存审批表_17"]); }
-            public 违法行为通知书代拟稿Row[] Get违法行为通知书代拟稿Rows() { return (违法行为通知书代拟稿Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书代拟稿_18"]); }
-            public 案件情况说明Row[] Get案件情况说明Rows() { return (案件情况说明Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件情况说明_19"]); }
-            public 案件处理过程Row[] Get案件处理过程Rows() { return (案件处理过程Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件处理过程_20"]); }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
