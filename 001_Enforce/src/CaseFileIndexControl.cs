@@ -231,7 +231,9 @@ namespace Enforce
             string strTemplate = Application.StartupPath + "\\模板\\048_卷内目录.xlsx";
             string strFile = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\048_卷内目录.xlsx";
 
-            Microsoft.Office.Interop.Excel.Application excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            // The Excel class object by its CLSID 00024500-0000-0000-C000-000000000046, as the interop
+            // assembly's constructor creates it; Mono has no COM to create it from the bare CLSID.
+            Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
             try
             {
                 excel.Visible = false;

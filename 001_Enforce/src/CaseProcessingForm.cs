@@ -1,6 +1,7 @@
 namespace Enforce
 {
     using BLL;
+    using WebService = BLL.WebService;
     using static BLL.EnfService.Enforcement;
     using Common;
     using System;

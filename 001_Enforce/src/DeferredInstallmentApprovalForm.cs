@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 
 using BLL;
+using WebService = BLL.WebService;
 using static BLL.EnfService.Enforcement;
 
 namespace Enforce

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using BLL;
+using WebService = BLL.WebService;
 using Common;
 using System.Windows.Forms;
 using static BLL.EnfService.Enforcement;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using BLL;
+using WebService = BLL.WebService;
 using static BLL.EnfService.Enforcement;
 using Common;
 

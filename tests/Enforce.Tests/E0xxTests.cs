@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Enforce.Tests
 {
-    public class DocumentTests : IDisposable
+    public class E0xxTests : IDisposable
     {
         readonly TestServer server = new TestServer();
 
