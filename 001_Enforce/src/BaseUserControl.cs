@@ -175,11 +175,12 @@ namespace Enforce
         #region 打印与导出
 
         /// <summary>
-        /// 程序目录下 模板 文件夹中的模板文件。
+        /// 程序目录（Enforce.exe 所在目录）下 模板 文件夹中的模板文件。
         /// </summary>
         public static string TemplateFile(string strTemplate)
         {
-            return Path.Combine(Path.Combine(Application.StartupPath, "模板"), strTemplate);
+            string dir = Path.GetDirectoryName(typeof(BaseUserControl).Assembly.Location);
+            return Path.Combine(Path.Combine(dir, "模板"), strTemplate);
         }
 
         /// <summary>
