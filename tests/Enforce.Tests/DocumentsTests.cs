@@ -20,8 +20,6 @@ namespace Enforce.Tests
         {
             Environment.SetEnvironmentVariable("ENFORCE_PRINTER_DIR", printers);
             server.SignIn();
-            // The seeded case 1100, as the main window's case list holds it.
-            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(1100));
         }
 
         public void Dispose()
