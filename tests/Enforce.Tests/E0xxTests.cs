@@ -1,21 +1,138 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BLL;
 using BLL.EnfService;
 using Xunit;
 
 namespace Enforce.Tests
 {
+    /// <summary>
+    /// The E0xx documents of the seeded case 1500, each opened in FrmDocuments from its template row,
+    /// saved, opened again and printed; and the generic LoadDocumentByCaseID/SaveDocument pair.
+    /// </summary>
     public class E0xxTests : IDisposable
     {
         readonly TestServer server = new TestServer();
+        readonly string printers = Path.Combine(Path.GetTempPath(), "printers-" + Guid.NewGuid().ToString("N"));
 
-        public void Dispose() { server.Dispose(); }
+        public E0xxTests()
+        {
+            Environment.SetEnvironmentVariable("ENFORCE_PRINTER_DIR", printers);
+            server.SignIn();
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("ENFORCE_PRINTER_DIR", null);
+            server.Dispose();
+            if (Directory.Exists(printers)) Directory.Delete(printers, true);
+        }
+
+        static T F<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>
+        /// The document of case 1500 whose function has the given 文书ID, as its menu opens it.
+        /// </summary>
+        static FrmDocuments Open(int fileID)
+        {
+            BLL.WebService.SysConfig.功能Row func = SysConfigInfo._sysdb.功能.Single(f => f.文书ID == fileID && f.功能ID >= 1500 && f.功能ID < 1600);
+            FrmDocuments frm = new FrmDocuments();
+            frm.EnforcementID = 1500;
+            frm.dr文书模板 = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(func.功能ID, "WORD");
+            frm.Show();
+            return frm;
+        }
+
+        static List<string> Click(FrmDocuments frm, string button)
+        {
+            return Dialogs.Answer(() => F<ToolStripButton>(frm, button).PerformClick(), DialogResult.Yes);
+        }
+
+        /// <summary>
+        /// Saves, closes, opens again and hands the editor of the reopened form to check.
+        /// </summary>
+        static void SaveAndReopen(FrmDocuments frm, int fileID, Action<BaseUserControl> check)
+        {
+            Assert.Contains(Click(frm, "btn保存"), t => t.Contains("保存成功"));
+            frm.Close();
+            using (FrmDocuments again = Open(fileID))
+            {
+                check(again.Editor);
+                again.Close();
+            }
+        }
+
+        /// <summary>
+        /// Prints the saved document and reads back the text of what reached the printer.
+        /// </summary>
+        string Print(int fileID)
+        {
+            using (FrmDocuments frm = Open(fileID))
+            {
+                Assert.Empty(Click(frm, "btn打印"));
+                frm.Close();
+            }
+            string printed = Directory.GetFiles(Path.Combine(printers, "默认打印机")).Single();
+            return new Microsoft.Office.Interop.Word.Application().Documents.Open(printed).Text;
+        }
+
+        DataRow Stored(string table)
+        {
+            return server.Store.Enforcement.Tables[table].Select("案件ID = 1500").Single();
+        }
+
+        [Fact]
+        public void TheSeededCaseOpensEachDocumentFromItsMenuUnderTheDocumentsMenu()
+        {
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                MenuStrip menu = F<MenuStrip>(main, "menuMain");
+                ToolStripMenuItem docs = menu.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "执法文书");
+                List<string> names = docs.DropDownItems.OfType<ToolStripMenuItem>().Where(m => m.Text.EndsWith("文书") && m.Text != "执法文书")
+                    .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Select(m => m.Text).ToList();
+                Assert.Subset(new HashSet<string>(names), new HashSet<string> { "询问通知书", "卷内目录", "案卷（首页）", "听证笔录", "加处罚款决定书" });
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void TheAppraisalEntrustmentStartsFromTheModelTextsIsSavedAndPrinted()
+        {
+            FrmDocuments frm = Open(23);
+            Assert.Equal("示例市机动车安全技术检验中心", F<TextBox>(frm.Editor, "tbx委托鉴定单位").Text);
+            Assert.Equal("王明", F<TextBox>(frm.Editor, "tbx联系人").Text);
+            F<TextBox>(frm.Editor, "tbx物品名称2").Text = "灭火器";
+            SaveAndReopen(frm, 23, ed => Assert.Equal("灭火器", F<TextBox>(ed, "tbx物品名称2").Text));
+            Assert.Equal("(示)安监鉴〔2026〕15号", Stored("E023鉴定委托书")["文书文号"]);
+            string text = Print(23);
+            Assert.Contains("委托鉴定单位：示例市机动车安全技术检验中心", text);
+            Assert.Contains("物品名称2：灭火器", text);
+        }
+
+        [Fact]
+        public void TheAppraisalEntrustmentIsRefusedWithoutTheFirstItem()
+        {
+            using (FrmDocuments frm = Open(23))
+            {
+                F<TextBox>(frm.Editor, "tbx物品名称1").Text = "";
+                Assert.Contains(Click(frm, "btn保存"), t => t.Contains("必须填写第一项物品的名称"));
+                frm.Close();
+            }
+            Assert.Empty(server.Store.Enforcement.E023鉴定委托书);
+        }
 
         [Fact]
         public void ADocumentTableIsStoredByItsNameAndReadBackForItsCaseOnly()
         {
-            server.SignIn();
             Enforcement.E039延期分期缴纳罚款批准书DataTable dt = new Enforcement.E039延期分期缴纳罚款批准书DataTable();
             for (int i = 1; i <= 3; i++)
             {
@@ -46,7 +163,6 @@ namespace Enforce.Tests
         [Fact]
         public void ATableTheServerDoesNotKeepIsRefused()
         {
-            server.SignIn();
             DataTable dt = new DataTable("E999无此文书");
             dt.Columns.Add("案件ID", typeof(int));
             dt.Rows.Add(1);
