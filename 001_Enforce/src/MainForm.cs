@@ -83,7 +83,7 @@ namespace Enforce
                 using (Form frm = (Form)Activator.CreateInstance(type))
                 {
                     frm.Text = func.显示文本;
-                    frm.ShowDialog(this);
+                    ShowFunctionForm(frm, doc);
                 }
             }
             catch (Exception ex)

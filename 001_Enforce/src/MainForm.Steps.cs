@@ -1,0 +1,31 @@
+using System;
+using System.Windows.Forms;
+using BLL.WebService;
+
+namespace Enforce
+{
+    public partial class MainForm
+    {
+        /// <summary>
+        /// 显示菜单功能打开的窗体。流程处理（FrmEditStep，文书类名为“提交”或“回退”）与已做文书
+        /// （FrmDoneDocuments）作用于案件列表中选中的案件；流程处理完毕后重新读取案件列表。
+        /// </summary>
+        protected void ShowFunctionForm(Form frm, SysConfig.文书模板Row doc)
+        {
+            if (frm is FrmEditStep || frm is FrmDoneDocuments)
+            {
+                if (SelectedCase == null)
+                    throw new Exception("请先在案件列表中选择案件！");
+                if (frm is FrmEditStep)
+                {
+                    ((FrmEditStep)frm).EnforcementID = SelectedCase.案件ID;
+                    ((FrmEditStep)frm).Action = doc.文书类名 != "回退";
+                }
+                else
+                    ((FrmDoneDocuments)frm).ID = SelectedCase.案件ID;
+            }
+            if (frm.ShowDialog(this) == DialogResult.OK && frm is FrmEditStep)
+                LoadCases();
+        }
+    }
+}
