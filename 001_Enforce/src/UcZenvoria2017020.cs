@@ -6,8 +6,8 @@ using System.Reflection;    //System.Type
 
 using Common;
 using BLL;
-using BLL.EnfService.Enforcement;
-using BLL.WebService.SysConfig;
+using static BLL.EnfService.Enforcement;
+using static BLL.WebService.SysConfig;
 
 namespace Enforce
 {

@@ -38,6 +38,12 @@ namespace BLL.EnfService {
         private 申请重大执法决定法制审核清单DataTable table申请重大执法决定法制审核清单;
         private 违法行为通知书代拟稿DataTable table违法行为通知书代拟稿;
         private S002现场检查方案DataTable tableS002现场检查方案;
+        private 证据登记保存处理决定书DataTable table证据登记保存处理决定书;
+        private 行政强制执行申请书DataTable table行政强制执行申请书;
+        private 处罚结案报告DataTable table处罚结案报告;
+        private 道路运输行政强制措施审批表DataTable table道路运输行政强制措施审批表;
+        private 履行行政决定催告书DataTable table履行行政决定催告书;
+        private 非税收入专用收据DataTable table非税收入专用收据;
         public Enforcement() {
             this.DataSetName = "Enforcement";
             this.Namespace = "http://tempuri.org/Enforcement.xsd";
@@ -70,6 +76,12 @@ namespace BLL.EnfService {
             this.table申请重大执法决定法制审核清单 = new 申请重大执法决定法制审核清单DataTable(); this.Tables.Add(this.table申请重大执法决定法制审核清单);
             this.table违法行为通知书代拟稿 = new 违法行为通知书代拟稿DataTable(); this.Tables.Add(this.table违法行为通知书代拟稿);
             this.tableS002现场检查方案 = new S002现场检查方案DataTable(); this.Tables.Add(this.tableS002现场检查方案);
+            this.table证据登记保存处理决定书 = new 证据登记保存处理决定书DataTable(); this.Tables.Add(this.table证据登记保存处理决定书);
+            this.table行政强制执行申请书 = new 行政强制执行申请书DataTable(); this.Tables.Add(this.table行政强制执行申请书);
+            this.table处罚结案报告 = new 处罚结案报告DataTable(); this.Tables.Add(this.table处罚结案报告);
+            this.table道路运输行政强制措施审批表 = new 道路运输行政强制措施审批表DataTable(); this.Tables.Add(this.table道路运输行政强制措施审批表);
+            this.table履行行政决定催告书 = new 履行行政决定催告书DataTable(); this.Tables.Add(this.table履行行政决定催告书);
+            this.table非税收入专用收据 = new 非税收入专用收据DataTable(); this.Tables.Add(this.table非税收入专用收据);
             this.Relations.Add(new DataRelation("案件_现场笔录_0", this.table案件.Columns["案件ID"], this.table现场笔录.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_询问笔录_1", this.table案件.Columns["案件ID"], this.table询问笔录.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_勘验检查笔录_2", this.table案件.Columns["案件ID"], this.table勘验检查笔录.Columns["案件ID"], false));
@@ -89,6 +101,11 @@ namespace BLL.EnfService {
             this.Relations.Add(new DataRelation("案件_行政强制执行协议书_16", this.table案件.Columns["案件ID"], this.table行政强制执行协议书.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_证据登记保存审批表_17", this.table案件.Columns["案件ID"], this.table证据登记保存审批表.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_违法行为通知书代拟稿_18", this.table案件.Columns["案件ID"], this.table违法行为通知书代拟稿.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_证据登记保存处理决定书_19", this.table案件.Columns["案件ID"], this.table证据登记保存处理决定书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_行政强制执行申请书_20", this.table案件.Columns["案件ID"], this.table行政强制执行申请书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_处罚结案报告_21", this.table案件.Columns["案件ID"], this.table处罚结案报告.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_道路运输行政强制措施审批表_22", this.table案件.Columns["案件ID"], this.table道路运输行政强制措施审批表.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_履行行政决定催告书_23", this.table案件.Columns["案件ID"], this.table履行行政决定催告书.Columns["案件ID"], false));
         }
         public 案件DataTable 案件 { get { return this.table案件; } }
         public 现场笔录DataTable 现场笔录 { get { return this.table现场笔录; } }
@@ -119,6 +136,12 @@ namespace BLL.EnfService {
         public 申请重大执法决定法制审核清单DataTable 申请重大执法决定法制审核清单 { get { return this.table申请重大执法决定法制审核清单; } }
         public 违法行为通知书代拟稿DataTable 违法行为通知书代拟稿 { get { return this.table违法行为通知书代拟稿; } }
         public S002现场检查方案DataTable S002现场检查方案 { get { return this.tableS002现场检查方案; } }
+        public 证据登记保存处理决定书DataTable 证据登记保存处理决定书 { get { return this.table证据登记保存处理决定书; } }
+        public 行政强制执行申请书DataTable 行政强制执行申请书 { get { return this.table行政强制执行申请书; } }
+        public 处罚结案报告DataTable 处罚结案报告 { get { return this.table处罚结案报告; } }
+        public 道路运输行政强制措施审批表DataTable 道路运输行政强制措施审批表 { get { return this.table道路运输行政强制措施审批表; } }
+        public 履行行政决定催告书DataTable 履行行政决定催告书 { get { return this.table履行行政决定催告书; } }
+        public 非税收入专用收据DataTable 非税收入专用收据 { get { return this.table非税收入专用收据; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -329,6 +352,11 @@ namespace BLL.EnfService {
             public 行政强制执行协议书Row[] Get行政强制执行协议书Rows() { return (行政强制执行协议书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制执行协议书_16"]); }
             public 证据登记保存审批表Row[] Get证据登记保存审批表Rows() { return (证据登记保存审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存审批表_17"]); }
             public 违法行为通知书代拟稿Row[] Get违法行为通知书代拟稿Rows() { return (违法行为通知书代拟稿Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书代拟稿_18"]); }
+            public 证据登记保存处理决定书Row[] Get证据登记保存处理决定书Rows() { return (证据登记保存处理决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存处理决定书_19"]); }
+            public 行政强制执行申请书Row[] Get行政强制执行申请书Rows() { return (行政强制执行申请书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制执行申请书_20"]); }
+            public 处罚结案报告Row[] Get处罚结案报告Rows() { return (处罚结案报告Row[])this.GetChildRows(this.Table.ChildRelations["案件_处罚结案报告_21"]); }
+            public 道路运输行政强制措施审批表Row[] Get道路运输行政强制措施审批表Rows() { return (道路运输行政强制措施审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_道路运输行政强制措施审批表_22"]); }
+            public 履行行政决定催告书Row[] Get履行行政决定催告书Rows() { return (履行行政决定催告书Row[])this.GetChildRows(this.Table.ChildRelations["案件_履行行政决定催告书_23"]); }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -2836,6 +2864,197 @@ namespace BLL.EnfService {
             public int 执法人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人2ID"); } set { this["执法人2ID"] = value; } }
             public bool Is执法人2IDNull() { return this.IsNull("执法人2ID"); }
             public void Set执法人2IDNull() { this["执法人2ID"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 证据登记保存处理决定书DataTable : TypedTableBase<证据登记保存处理决定书Row> {
+            public 证据登记保存处理决定书DataTable() {
+                this.TableName = "证据登记保存处理决定书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 证据登记保存处理决定书Row this[int index] { get { return (证据登记保存处理决定书Row)this.Rows[index]; } }
+            public 证据登记保存处理决定书Row New证据登记保存处理决定书Row() { return (证据登记保存处理决定书Row)this.NewRow(); }
+            public void Add证据登记保存处理决定书Row(证据登记保存处理决定书Row row) { this.Rows.Add(row); }
+            public 证据登记保存处理决定书Row Add证据登记保存处理决定书Row(int 案件ID) {
+                证据登记保存处理决定书Row row = (证据登记保存处理决定书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 证据登记保存处理决定书Row FindBy案件ID(int 案件ID) { return (证据登记保存处理决定书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove证据登记保存处理决定书Row(证据登记保存处理决定书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 证据登记保存处理决定书Row(builder); }
+            protected override Type GetRowType() { return typeof(证据登记保存处理决定书Row); }
+            protected override DataTable CreateInstance() { return new 证据登记保存处理决定书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 证据登记保存处理决定书Row : DataRow {
+            internal 证据登记保存处理决定书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_证据登记保存处理决定书_19"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_证据登记保存处理决定书_19"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 行政强制执行申请书DataTable : TypedTableBase<行政强制执行申请书Row> {
+            public 行政强制执行申请书DataTable() {
+                this.TableName = "行政强制执行申请书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 行政强制执行申请书Row this[int index] { get { return (行政强制执行申请书Row)this.Rows[index]; } }
+            public 行政强制执行申请书Row New行政强制执行申请书Row() { return (行政强制执行申请书Row)this.NewRow(); }
+            public void Add行政强制执行申请书Row(行政强制执行申请书Row row) { this.Rows.Add(row); }
+            public 行政强制执行申请书Row Add行政强制执行申请书Row(int 案件ID) {
+                行政强制执行申请书Row row = (行政强制执行申请书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 行政强制执行申请书Row FindBy案件ID(int 案件ID) { return (行政强制执行申请书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove行政强制执行申请书Row(行政强制执行申请书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 行政强制执行申请书Row(builder); }
+            protected override Type GetRowType() { return typeof(行政强制执行申请书Row); }
+            protected override DataTable CreateInstance() { return new 行政强制执行申请书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 行政强制执行申请书Row : DataRow {
+            internal 行政强制执行申请书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_行政强制执行申请书_20"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_行政强制执行申请书_20"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 处罚结案报告DataTable : TypedTableBase<处罚结案报告Row> {
+            public 处罚结案报告DataTable() {
+                this.TableName = "处罚结案报告";
+                this.Columns.Add("案件ID", typeof(int));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 处罚结案报告Row this[int index] { get { return (处罚结案报告Row)this.Rows[index]; } }
+            public 处罚结案报告Row New处罚结案报告Row() { return (处罚结案报告Row)this.NewRow(); }
+            public void Add处罚结案报告Row(处罚结案报告Row row) { this.Rows.Add(row); }
+            public 处罚结案报告Row Add处罚结案报告Row(int 案件ID) {
+                处罚结案报告Row row = (处罚结案报告Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 处罚结案报告Row FindBy案件ID(int 案件ID) { return (处罚结案报告Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove处罚结案报告Row(处罚结案报告Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 处罚结案报告Row(builder); }
+            protected override Type GetRowType() { return typeof(处罚结案报告Row); }
+            protected override DataTable CreateInstance() { return new 处罚结案报告DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 处罚结案报告Row : DataRow {
+            internal 处罚结案报告Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_处罚结案报告_21"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_处罚结案报告_21"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 道路运输行政强制措施审批表DataTable : TypedTableBase<道路运输行政强制措施审批表Row> {
+            public 道路运输行政强制措施审批表DataTable() {
+                this.TableName = "道路运输行政强制措施审批表";
+                this.Columns.Add("案件ID", typeof(int));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 道路运输行政强制措施审批表Row this[int index] { get { return (道路运输行政强制措施审批表Row)this.Rows[index]; } }
+            public 道路运输行政强制措施审批表Row New道路运输行政强制措施审批表Row() { return (道路运输行政强制措施审批表Row)this.NewRow(); }
+            public void Add道路运输行政强制措施审批表Row(道路运输行政强制措施审批表Row row) { this.Rows.Add(row); }
+            public 道路运输行政强制措施审批表Row Add道路运输行政强制措施审批表Row(int 案件ID) {
+                道路运输行政强制措施审批表Row row = (道路运输行政强制措施审批表Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 道路运输行政强制措施审批表Row FindBy案件ID(int 案件ID) { return (道路运输行政强制措施审批表Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove道路运输行政强制措施审批表Row(道路运输行政强制措施审批表Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 道路运输行政强制措施审批表Row(builder); }
+            protected override Type GetRowType() { return typeof(道路运输行政强制措施审批表Row); }
+            protected override DataTable CreateInstance() { return new 道路运输行政强制措施审批表DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 道路运输行政强制措施审批表Row : DataRow {
+            internal 道路运输行政强制措施审批表Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_道路运输行政强制措施审批表_22"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_道路运输行政强制措施审批表_22"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 履行行政决定催告书DataTable : TypedTableBase<履行行政决定催告书Row> {
+            public 履行行政决定催告书DataTable() {
+                this.TableName = "履行行政决定催告书";
+                this.Columns.Add("案件ID", typeof(int));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 履行行政决定催告书Row this[int index] { get { return (履行行政决定催告书Row)this.Rows[index]; } }
+            public 履行行政决定催告书Row New履行行政决定催告书Row() { return (履行行政决定催告书Row)this.NewRow(); }
+            public void Add履行行政决定催告书Row(履行行政决定催告书Row row) { this.Rows.Add(row); }
+            public 履行行政决定催告书Row Add履行行政决定催告书Row(int 案件ID) {
+                履行行政决定催告书Row row = (履行行政决定催告书Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 履行行政决定催告书Row FindBy案件ID(int 案件ID) { return (履行行政决定催告书Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove履行行政决定催告书Row(履行行政决定催告书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 履行行政决定催告书Row(builder); }
+            protected override Type GetRowType() { return typeof(履行行政决定催告书Row); }
+            protected override DataTable CreateInstance() { return new 履行行政决定催告书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 履行行政决定催告书Row : DataRow {
+            internal 履行行政决定催告书Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_履行行政决定催告书_23"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_履行行政决定催告书_23"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 非税收入专用收据DataTable : TypedTableBase<非税收入专用收据Row> {
+            public 非税收入专用收据DataTable() {
+                this.TableName = "非税收入专用收据";
+                this.Columns.Add("案件ID", typeof(int));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 非税收入专用收据Row this[int index] { get { return (非税收入专用收据Row)this.Rows[index]; } }
+            public 非税收入专用收据Row New非税收入专用收据Row() { return (非税收入专用收据Row)this.NewRow(); }
+            public void Add非税收入专用收据Row(非税收入专用收据Row row) { this.Rows.Add(row); }
+            public 非税收入专用收据Row Add非税收入专用收据Row(int 案件ID) {
+                非税收入专用收据Row row = (非税收入专用收据Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 非税收入专用收据Row FindBy案件ID(int 案件ID) { return (非税收入专用收据Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove非税收入专用收据Row(非税收入专用收据Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 非税收入专用收据Row(builder); }
+            protected override Type GetRowType() { return typeof(非税收入专用收据Row); }
+            protected override DataTable CreateInstance() { return new 非税收入专用收据DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 非税收入专用收据Row : DataRow {
+            internal 非税收入专用收据Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
         }
     }
 }
