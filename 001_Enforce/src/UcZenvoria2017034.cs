@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Common;
 using BLL;
 using BLL.EnfService;
+using EnfService = BLL.EnfService;
 
 namespace Enforce
 {

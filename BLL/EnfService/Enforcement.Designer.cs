@@ -107,11 +107,15 @@ namespace BLL.EnfService {
             this.Relations.Add(new DataRelation("案件_违法行为通知书代拟稿_18", this.table案件.Columns["案件ID"], this.table违法行为通知书代拟稿.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_案件情况说明_19", this.table案件.Columns["案件ID"], this.table案件情况说明.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_证据登记保存处理决定书_20", this.table案件.Columns["案件ID"], this.table证据登记保存处理决定书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_行政强制执行申请书_21", this.table案件.Columns["案件ID"], this.table行政强制执行申请书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_处罚结案报告_22", this.table案件.Columns["案件ID"], this.table处罚结案报告.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_道路运输行政强制措施审批表_23", this.table案件.Columns["案件ID"], this.table道路运输行政强制措施审批表.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_履行行政决定催告书_24", this.table案件.Columns["案件ID"], this.table履行行政决定催告书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_案件处理过程_25", this.table案件.Columns["案件ID"], this.table案件处理过程.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_解除行政强制措施通知书_21", this.table案件.Columns["案件ID"], this.table解除行政强制措施通知书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_责令改正通知书_22", this.table案件.Columns["案件ID"], this.table责令改正通知书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_违法行为通知书_23", this.table案件.Columns["案件ID"], this.table违法行为通知书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_行政当场处罚决定书_24", this.table案件.Columns["案件ID"], this.table行政当场处罚决定书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_行政强制执行申请书_25", this.table案件.Columns["案件ID"], this.table行政强制执行申请书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_处罚结案报告_26", this.table案件.Columns["案件ID"], this.table处罚结案报告.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_道路运输行政强制措施审批表_27", this.table案件.Columns["案件ID"], this.table道路运输行政强制措施审批表.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_履行行政决定催告书_28", this.table案件.Columns["案件ID"], this.table履行行政决定催告书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_案件处理过程_29", this.table案件.Columns["案件ID"], this.table案件处理过程.Columns["案件ID"], false));
         }
         public 案件DataTable 案件 { get { return this.table案件; } }
         public 现场笔录DataTable 现场笔录 { get { return this.table现场笔录; } }
@@ -197,16 +201,29 @@ namespace BLL.EnfService {
                 this.Columns.Add("承办人2姓名", typeof(string));
                 this.Columns.Add("应罚金额", typeof(int));
                 this.Columns.Add("减免金额", typeof(int));
+                this.Columns.Add("当事人证件名称", typeof(string));
+                this.Columns.Add("当事人证件号码", typeof(string));
+                this.Columns.Add("车籍所在地", typeof(string));
+                this.Columns.Add("违反规定", typeof(string));
+                this.Columns.Add("处罚依据", typeof(string));
+                this.Columns.Add("处罚决定", typeof(string));
+                this.Columns.Add("强制措施", typeof(string));
+                this.Columns.Add("处罚代码", typeof(int));
+                this.Columns.Add("减免人", typeof(string));
+                this.Columns.Add("减免时间", typeof(string));
+                this.Columns.Add("附加信息", typeof(string));
                 this.Columns.Add("结案日期", typeof(global::System.DateTime));
+                this.Columns.Add("处理人ID", typeof(int));
+                this.Columns.Add("处理人", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 案件Row this[int index] { get { return (案件Row)this.Rows[index]; } }
             public 案件Row New案件Row() { return (案件Row)this.NewRow(); }
             public void Add案件Row(案件Row row) { this.Rows.Add(row); }
-            public 案件Row Add案件Row(int 案件ID, int 执法机构ID, string 部门, string 部门名称, string 案件状态, int 案由ID, string 案由, global::System.DateTime 立案日期, string 违章地点, string 违章车号, string 违章车型, string 违章车辆所属企业统一社会信用代码, string 当事人, string 当事人类别, string 当事人性别, string 当事人年龄, string 当事人职业, string 当事人地址, string 当事人法定代表人, string 当事人联系电话, string 当事司机, string 当事司机身份证号, string 当事司机工作单位, string 当事司机职务, string 当事司机联系电话, string 当事司机联系地址, string 执法机关, string 执法人1姓名, string 执法人1证件号, string 执法人2姓名, string 执法人2证件号, string 执法人3姓名, string 执法人3证件号, string 执法人4姓名, string 执法人4证件号, int 承办人1ID, string 承办人1姓名, int 承办人2ID, string 承办人2姓名, int 应罚金额, int 减免金额, global::System.DateTime 结案日期) {
+            public 案件Row Add案件Row(int 案件ID, int 执法机构ID, string 部门, string 部门名称, string 案件状态, int 案由ID, string 案由, global::System.DateTime 立案日期, string 违章地点, string 违章车号, string 违章车型, string 违章车辆所属企业统一社会信用代码, string 当事人, string 当事人类别, string 当事人性别, string 当事人年龄, string 当事人职业, string 当事人地址, string 当事人法定代表人, string 当事人联系电话, string 当事司机, string 当事司机身份证号, string 当事司机工作单位, string 当事司机职务, string 当事司机联系电话, string 当事司机联系地址, string 执法机关, string 执法人1姓名, string 执法人1证件号, string 执法人2姓名, string 执法人2证件号, string 执法人3姓名, string 执法人3证件号, string 执法人4姓名, string 执法人4证件号, int 承办人1ID, string 承办人1姓名, int 承办人2ID, string 承办人2姓名, int 应罚金额, int 减免金额, string 当事人证件名称, string 当事人证件号码, string 车籍所在地, string 违反规定, string 处罚依据, string 处罚决定, string 强制措施, int 处罚代码, string 减免人, string 减免时间, string 附加信息, global::System.DateTime 结案日期, int 处理人ID, string 处理人) {
                 案件Row row = (案件Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 执法机构ID, 部门, 部门名称, 案件状态, 案由ID, 案由, 立案日期, 违章地点, 违章车号, 违章车型, 违章车辆所属企业统一社会信用代码, 当事人, 当事人类别, 当事人性别, 当事人年龄, 当事人职业, 当事人地址, 当事人法定代表人, 当事人联系电话, 当事司机, 当事司机身份证号, 当事司机工作单位, 当事司机职务, 当事司机联系电话, 当事司机联系地址, 执法机关, 执法人1姓名, 执法人1证件号, 执法人2姓名, 执法人2证件号, 执法人3姓名, 执法人3证件号, 执法人4姓名, 执法人4证件号, 承办人1ID, 承办人1姓名, 承办人2ID, 承办人2姓名, 应罚金额, 减免金额, 结案日期 };
+                row.ItemArray = new object[] { 案件ID, 执法机构ID, 部门, 部门名称, 案件状态, 案由ID, 案由, 立案日期, 违章地点, 违章车号, 违章车型, 违章车辆所属企业统一社会信用代码, 当事人, 当事人类别, 当事人性别, 当事人年龄, 当事人职业, 当事人地址, 当事人法定代表人, 当事人联系电话, 当事司机, 当事司机身份证号, 当事司机工作单位, 当事司机职务, 当事司机联系电话, 当事司机联系地址, 执法机关, 执法人1姓名, 执法人1证件号, 执法人2姓名, 执法人2证件号, 执法人3姓名, 执法人3证件号, 执法人4姓名, 执法人4证件号, 承办人1ID, 承办人1姓名, 承办人2ID, 承办人2姓名, 应罚金额, 减免金额, 当事人证件名称, 当事人证件号码, 车籍所在地, 违反规定, 处罚依据, 处罚决定, 强制措施, 处罚代码, 减免人, 减免时间, 附加信息, 结案日期, 处理人ID, 处理人 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -342,9 +359,48 @@ namespace BLL.EnfService {
             public int 减免金额 { get { return (int)global::BLL.TypedSchema.Value(this, "减免金额"); } set { this["减免金额"] = value; } }
             public bool Is减免金额Null() { return this.IsNull("减免金额"); }
             public void Set减免金额Null() { this["减免金额"] = Convert.DBNull; }
+            public string 当事人证件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人证件名称"); } set { this["当事人证件名称"] = value; } }
+            public bool Is当事人证件名称Null() { return this.IsNull("当事人证件名称"); }
+            public void Set当事人证件名称Null() { this["当事人证件名称"] = Convert.DBNull; }
+            public string 当事人证件号码 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人证件号码"); } set { this["当事人证件号码"] = value; } }
+            public bool Is当事人证件号码Null() { return this.IsNull("当事人证件号码"); }
+            public void Set当事人证件号码Null() { this["当事人证件号码"] = Convert.DBNull; }
+            public string 车籍所在地 { get { return (string)global::BLL.TypedSchema.Value(this, "车籍所在地"); } set { this["车籍所在地"] = value; } }
+            public bool Is车籍所在地Null() { return this.IsNull("车籍所在地"); }
+            public void Set车籍所在地Null() { this["车籍所在地"] = Convert.DBNull; }
+            public string 违反规定 { get { return (string)global::BLL.TypedSchema.Value(this, "违反规定"); } set { this["违反规定"] = value; } }
+            public bool Is违反规定Null() { return this.IsNull("违反规定"); }
+            public void Set违反规定Null() { this["违反规定"] = Convert.DBNull; }
+            public string 处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚依据"); } set { this["处罚依据"] = value; } }
+            public bool Is处罚依据Null() { return this.IsNull("处罚依据"); }
+            public void Set处罚依据Null() { this["处罚依据"] = Convert.DBNull; }
+            public string 处罚决定 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚决定"); } set { this["处罚决定"] = value; } }
+            public bool Is处罚决定Null() { return this.IsNull("处罚决定"); }
+            public void Set处罚决定Null() { this["处罚决定"] = Convert.DBNull; }
+            public string 强制措施 { get { return (string)global::BLL.TypedSchema.Value(this, "强制措施"); } set { this["强制措施"] = value; } }
+            public bool Is强制措施Null() { return this.IsNull("强制措施"); }
+            public void Set强制措施Null() { this["强制措施"] = Convert.DBNull; }
+            public int 处罚代码 { get { return (int)global::BLL.TypedSchema.Value(this, "处罚代码"); } set { this["处罚代码"] = value; } }
+            public bool Is处罚代码Null() { return this.IsNull("处罚代码"); }
+            public void Set处罚代码Null() { this["处罚代码"] = Convert.DBNull; }
+            public string 减免人 { get { return (string)global::BLL.TypedSchema.Value(this, "减免人"); } set { this["减免人"] = value; } }
+            public bool Is减免人Null() { return this.IsNull("减免人"); }
+            public void Set减免人Null() { this["减免人"] = Convert.DBNull; }
+            public string 减免时间 { get { return (string)global::BLL.TypedSchema.Value(this, "减免时间"); } set { this["减免时间"] = value; } }
+            public bool Is减免时间Null() { return this.IsNull("减免时间"); }
+            public void Set减免时间Null() { this["减免时间"] = Convert.DBNull; }
+            public string 附加信息 { get { return (string)global::BLL.TypedSchema.Value(this, "附加信息"); } set { this["附加信息"] = value; } }
+            public bool Is附加信息Null() { return this.IsNull("附加信息"); }
+            public void Set附加信息Null() { this["附加信息"] = Convert.DBNull; }
             public global::System.DateTime 结案日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "结案日期"); } set { this["结案日期"] = value; } }
             public bool Is结案日期Null() { return this.IsNull("结案日期"); }
             public void Set结案日期Null() { this["结案日期"] = Convert.DBNull; }
+            public int 处理人ID { get { return (int)global::BLL.TypedSchema.Value(this, "处理人ID"); } set { this["处理人ID"] = value; } }
+            public bool Is处理人IDNull() { return this.IsNull("处理人ID"); }
+            public void Set处理人IDNull() { this["处理人ID"] = Convert.DBNull; }
+            public string 处理人 { get { return (string)global::BLL.TypedSchema.Value(this, "处理人"); } set { this["处理人"] = value; } }
+            public bool Is处理人Null() { return this.IsNull("处理人"); }
+            public void Set处理人Null() { this["处理人"] = Convert.DBNull; }
             public 现场笔录Row[] Get现场笔录Rows() { return (现场笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_现场笔录_0"]); }
             public 询问笔录Row[] Get询问笔录Rows() { return (询问笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_询问笔录_1"]); }
             public 勘验检查笔录Row[] Get勘验检查笔录Rows() { return (勘验检查笔录Row[])this.GetChildRows(this.Table.ChildRelations["案件_勘验检查笔录_2"]); }
@@ -366,11 +422,15 @@ namespace BLL.EnfService {
             public 违法行为通知书代拟稿Row[] Get违法行为通知书代拟稿Rows() { return (违法行为通知书代拟稿Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书代拟稿_18"]); }
             public 案件情况说明Row[] Get案件情况说明Rows() { return (案件情况说明Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件情况说明_19"]); }
             public 证据登记保存处理决定书Row[] Get证据登记保存处理决定书Rows() { return (证据登记保存处理决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存处理决定书_20"]); }
-            public 行政强制执行申请书Row[] Get行政强制执行申请书Rows() { return (行政强制执行申请书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制执行申请书_21"]); }
-            public 处罚结案报告Row[] Get处罚结案报告Rows() { return (处罚结案报告Row[])this.GetChildRows(this.Table.ChildRelations["案件_处罚结案报告_22"]); }
-            public 道路运输行政强制措施审批表Row[] Get道路运输行政强制措施审批表Rows() { return (道路运输行政强制措施审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_道路运输行政强制措施审批表_23"]); }
-            public 履行行政决定催告书Row[] Get履行行政决定催告书Rows() { return (履行行政决定催告书Row[])this.GetChildRows(this.Table.ChildRelations["案件_履行行政决定催告书_24"]); }
-            public 案件处理过程Row[] Get案件处理过程Rows() { return (案件处理过程Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件处理过程_25"]); }
+            public 解除行政强制措施通知书Row[] Get解除行政强制措施通知书Rows() { return (解除行政强制措施通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_解除行政强制措施通知书_21"]); }
+            public 责令改正通知书Row[] Get责令改正通知书Rows() { return (责令改正通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_责令改正通知书_22"]); }
+            public 违法行为通知书Row[] Get违法行为通知书Rows() { return (违法行为通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书_23"]); }
+            public 行政当场处罚决定书Row[] Get行政当场处罚决定书Rows() { return (行政当场处罚决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政当场处罚决定书_24"]); }
+            public 行政强制执行申请书Row[] Get行政强制执行申请书Rows() { return (行政强制执行申请书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制执行申请书_25"]); }
+            public 处罚结案报告Row[] Get处罚结案报告Rows() { return (处罚结案报告Row[])this.GetChildRows(this.Table.ChildRelations["案件_处罚结案报告_26"]); }
+            public 道路运输行政强制措施审批表Row[] Get道路运输行政强制措施审批表Rows() { return (道路运输行政强制措施审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_道路运输行政强制措施审批表_27"]); }
+            public 履行行政决定催告书Row[] Get履行行政决定催告书Rows() { return (履行行政决定催告书Row[])this.GetChildRows(this.Table.ChildRelations["案件_履行行政决定催告书_28"]); }
+            public 案件处理过程Row[] Get案件处理过程Rows() { return (案件处理过程Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件处理过程_29"]); }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -647,15 +707,39 @@ namespace BLL.EnfService {
                 this.TableName = "勘验检查笔录";
                 this.Columns.Add("案件ID", typeof(int));
                 this.Columns.Add("截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("案由", typeof(string));
+                this.Columns.Add("起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("勘验场所", typeof(string));
+                this.Columns.Add("天气情况", typeof(string));
+                this.Columns.Add("勘验人1", typeof(string));
+                this.Columns.Add("执法证号1", typeof(string));
+                this.Columns.Add("勘验人2", typeof(string));
+                this.Columns.Add("执法证号2", typeof(string));
+                this.Columns.Add("当事人", typeof(string));
+                this.Columns.Add("性别", typeof(string));
+                this.Columns.Add("年龄", typeof(string));
+                this.Columns.Add("身份证号", typeof(string));
+                this.Columns.Add("住址", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.Columns.Add("被邀请人", typeof(string));
+                this.Columns.Add("单位及职务1", typeof(string));
+                this.Columns.Add("单位及职务2", typeof(string));
+                this.Columns.Add("单位及职务3", typeof(string));
+                this.Columns.Add("单位及职务4", typeof(string));
+                this.Columns.Add("单位及职务5", typeof(string));
+                this.Columns.Add("记录人", typeof(string));
+                this.Columns.Add("勘验情况及结果", typeof(string));
+                this.Columns.Add("备注", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 勘验检查笔录Row this[int index] { get { return (勘验检查笔录Row)this.Rows[index]; } }
             public 勘验检查笔录Row New勘验检查笔录Row() { return (勘验检查笔录Row)this.NewRow(); }
             public void Add勘验检查笔录Row(勘验检查笔录Row row) { this.Rows.Add(row); }
-            public 勘验检查笔录Row Add勘验检查笔录Row(int 案件ID, global::System.DateTime 截止时间) {
+            public 勘验检查笔录Row Add勘验检查笔录Row(int 案件ID, global::System.DateTime 截止时间, string 案号, string 案由, global::System.DateTime 起始时间, string 勘验场所, string 天气情况, string 勘验人1, string 执法证号1, string 勘验人2, string 执法证号2, string 当事人, string 性别, string 年龄, string 身份证号, string 住址, string 联系电话, string 被邀请人, string 单位及职务1, string 单位及职务2, string 单位及职务3, string 单位及职务4, string 单位及职务5, string 记录人, string 勘验情况及结果, string 备注) {
                 勘验检查笔录Row row = (勘验检查笔录Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 截止时间 };
+                row.ItemArray = new object[] { 案件ID, 截止时间, 案号, 案由, 起始时间, 勘验场所, 天气情况, 勘验人1, 执法证号1, 勘验人2, 执法证号2, 当事人, 性别, 年龄, 身份证号, 住址, 联系电话, 被邀请人, 单位及职务1, 单位及职务2, 单位及职务3, 单位及职务4, 单位及职务5, 记录人, 勘验情况及结果, 备注 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -674,6 +758,78 @@ namespace BLL.EnfService {
             public global::System.DateTime 截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "截止时间"); } set { this["截止时间"] = value; } }
             public bool Is截止时间Null() { return this.IsNull("截止时间"); }
             public void Set截止时间Null() { this["截止时间"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 案由 { get { return (string)global::BLL.TypedSchema.Value(this, "案由"); } set { this["案由"] = value; } }
+            public bool Is案由Null() { return this.IsNull("案由"); }
+            public void Set案由Null() { this["案由"] = Convert.DBNull; }
+            public global::System.DateTime 起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "起始时间"); } set { this["起始时间"] = value; } }
+            public bool Is起始时间Null() { return this.IsNull("起始时间"); }
+            public void Set起始时间Null() { this["起始时间"] = Convert.DBNull; }
+            public string 勘验场所 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验场所"); } set { this["勘验场所"] = value; } }
+            public bool Is勘验场所Null() { return this.IsNull("勘验场所"); }
+            public void Set勘验场所Null() { this["勘验场所"] = Convert.DBNull; }
+            public string 天气情况 { get { return (string)global::BLL.TypedSchema.Value(this, "天气情况"); } set { this["天气情况"] = value; } }
+            public bool Is天气情况Null() { return this.IsNull("天气情况"); }
+            public void Set天气情况Null() { this["天气情况"] = Convert.DBNull; }
+            public string 勘验人1 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验人1"); } set { this["勘验人1"] = value; } }
+            public bool Is勘验人1Null() { return this.IsNull("勘验人1"); }
+            public void Set勘验人1Null() { this["勘验人1"] = Convert.DBNull; }
+            public string 执法证号1 { get { return (string)global::BLL.TypedSchema.Value(this, "执法证号1"); } set { this["执法证号1"] = value; } }
+            public bool Is执法证号1Null() { return this.IsNull("执法证号1"); }
+            public void Set执法证号1Null() { this["执法证号1"] = Convert.DBNull; }
+            public string 勘验人2 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验人2"); } set { this["勘验人2"] = value; } }
+            public bool Is勘验人2Null() { return this.IsNull("勘验人2"); }
+            public void Set勘验人2Null() { this["勘验人2"] = Convert.DBNull; }
+            public string 执法证号2 { get { return (string)global::BLL.TypedSchema.Value(this, "执法证号2"); } set { this["执法证号2"] = value; } }
+            public bool Is执法证号2Null() { return this.IsNull("执法证号2"); }
+            public void Set执法证号2Null() { this["执法证号2"] = Convert.DBNull; }
+            public string 当事人 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人"); } set { this["当事人"] = value; } }
+            public bool Is当事人Null() { return this.IsNull("当事人"); }
+            public void Set当事人Null() { this["当事人"] = Convert.DBNull; }
+            public string 性别 { get { return (string)global::BLL.TypedSchema.Value(this, "性别"); } set { this["性别"] = value; } }
+            public bool Is性别Null() { return this.IsNull("性别"); }
+            public void Set性别Null() { this["性别"] = Convert.DBNull; }
+            public string 年龄 { get { return (string)global::BLL.TypedSchema.Value(this, "年龄"); } set { this["年龄"] = value; } }
+            public bool Is年龄Null() { return this.IsNull("年龄"); }
+            public void Set年龄Null() { this["年龄"] = Convert.DBNull; }
+            public string 身份证号 { get { return (string)global::BLL.TypedSchema.Value(this, "身份证号"); } set { this["身份证号"] = value; } }
+            public bool Is身份证号Null() { return this.IsNull("身份证号"); }
+            public void Set身份证号Null() { this["身份证号"] = Convert.DBNull; }
+            public string 住址 { get { return (string)global::BLL.TypedSchema.Value(this, "住址"); } set { this["住址"] = value; } }
+            public bool Is住址Null() { return this.IsNull("住址"); }
+            public void Set住址Null() { this["住址"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
+            public string 被邀请人 { get { return (string)global::BLL.TypedSchema.Value(this, "被邀请人"); } set { this["被邀请人"] = value; } }
+            public bool Is被邀请人Null() { return this.IsNull("被邀请人"); }
+            public void Set被邀请人Null() { this["被邀请人"] = Convert.DBNull; }
+            public string 单位及职务1 { get { return (string)global::BLL.TypedSchema.Value(this, "单位及职务1"); } set { this["单位及职务1"] = value; } }
+            public bool Is单位及职务1Null() { return this.IsNull("单位及职务1"); }
+            public void Set单位及职务1Null() { this["单位及职务1"] = Convert.DBNull; }
+            public string 单位及职务2 { get { return (string)global::BLL.TypedSchema.Value(this, "单位及职务2"); } set { this["单位及职务2"] = value; } }
+            public bool Is单位及职务2Null() { return this.IsNull("单位及职务2"); }
+            public void Set单位及职务2Null() { this["单位及职务2"] = Convert.DBNull; }
+            public string 单位及职务3 { get { return (string)global::BLL.TypedSchema.Value(this, "单位及职务3"); } set { this["单位及职务3"] = value; } }
+            public bool Is单位及职务3Null() { return this.IsNull("单位及职务3"); }
+            public void Set单位及职务3Null() { this["单位及职务3"] = Convert.DBNull; }
+            public string 单位及职务4 { get { return (string)global::BLL.TypedSchema.Value(this, "单位及职务4"); } set { this["单位及职务4"] = value; } }
+            public bool Is单位及职务4Null() { return this.IsNull("单位及职务4"); }
+            public void Set单位及职务4Null() { this["单位及职务4"] = Convert.DBNull; }
+            public string 单位及职务5 { get { return (string)global::BLL.TypedSchema.Value(this, "单位及职务5"); } set { this["单位及职务5"] = value; } }
+            public bool Is单位及职务5Null() { return this.IsNull("单位及职务5"); }
+            public void Set单位及职务5Null() { this["单位及职务5"] = Convert.DBNull; }
+            public string 记录人 { get { return (string)global::BLL.TypedSchema.Value(this, "记录人"); } set { this["记录人"] = value; } }
+            public bool Is记录人Null() { return this.IsNull("记录人"); }
+            public void Set记录人Null() { this["记录人"] = Convert.DBNull; }
+            public string 勘验情况及结果 { get { return (string)global::BLL.TypedSchema.Value(this, "勘验情况及结果"); } set { this["勘验情况及结果"] = value; } }
+            public bool Is勘验情况及结果Null() { return this.IsNull("勘验情况及结果"); }
+            public void Set勘验情况及结果Null() { this["勘验情况及结果"] = Convert.DBNull; }
+            public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
+            public bool Is备注Null() { return this.IsNull("备注"); }
+            public void Set备注Null() { this["备注"] = Convert.DBNull; }
             public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_勘验检查笔录_2"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_勘验检查笔录_2"]); } }
         }
         [Serializable]
@@ -1559,15 +1715,29 @@ namespace BLL.EnfService {
                 this.TableName = "行政当场处罚决定书";
                 this.Columns.Add("案件ID", typeof(int));
                 this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("违法事实及证据", typeof(string));
+                this.Columns.Add("缴款方式", typeof(string));
+                this.Columns.Add("缴款银行", typeof(string));
+                this.Columns.Add("银行账号", typeof(string));
+                this.Columns.Add("政府", typeof(string));
+                this.Columns.Add("上级机关", typeof(string));
+                this.Columns.Add("当事人签名", typeof(string));
+                this.Columns.Add("当事人签名时间", typeof(global::System.DateTime));
+                this.Columns.Add("执法人1姓名", typeof(string));
+                this.Columns.Add("执法人1证件号", typeof(string));
+                this.Columns.Add("执法人2姓名", typeof(string));
+                this.Columns.Add("执法人2证件号", typeof(string));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("处罚决定日期", typeof(global::System.DateTime));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 行政当场处罚决定书Row this[int index] { get { return (行政当场处罚决定书Row)this.Rows[index]; } }
             public 行政当场处罚决定书Row New行政当场处罚决定书Row() { return (行政当场处罚决定书Row)this.NewRow(); }
             public void Add行政当场处罚决定书Row(行政当场处罚决定书Row row) { this.Rows.Add(row); }
-            public 行政当场处罚决定书Row Add行政当场处罚决定书Row(int 案件ID, string 案号) {
+            public 行政当场处罚决定书Row Add行政当场处罚决定书Row(int 案件ID, string 案号, string 违法事实及证据, string 缴款方式, string 缴款银行, string 银行账号, string 政府, string 上级机关, string 当事人签名, global::System.DateTime 当事人签名时间, string 执法人1姓名, string 执法人1证件号, string 执法人2姓名, string 执法人2证件号, string 执法机关, global::System.DateTime 处罚决定日期) {
                 行政当场处罚决定书Row row = (行政当场处罚决定书Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 案号 };
+                row.ItemArray = new object[] { 案件ID, 案号, 违法事实及证据, 缴款方式, 缴款银行, 银行账号, 政府, 上级机关, 当事人签名, 当事人签名时间, 执法人1姓名, 执法人1证件号, 执法人2姓名, 执法人2证件号, 执法机关, 处罚决定日期 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -1586,6 +1756,49 @@ namespace BLL.EnfService {
             public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
             public bool Is案号Null() { return this.IsNull("案号"); }
             public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 违法事实及证据 { get { return (string)global::BLL.TypedSchema.Value(this, "违法事实及证据"); } set { this["违法事实及证据"] = value; } }
+            public bool Is违法事实及证据Null() { return this.IsNull("违法事实及证据"); }
+            public void Set违法事实及证据Null() { this["违法事实及证据"] = Convert.DBNull; }
+            public string 缴款方式 { get { return (string)global::BLL.TypedSchema.Value(this, "缴款方式"); } set { this["缴款方式"] = value; } }
+            public bool Is缴款方式Null() { return this.IsNull("缴款方式"); }
+            public void Set缴款方式Null() { this["缴款方式"] = Convert.DBNull; }
+            public string 缴款银行 { get { return (string)global::BLL.TypedSchema.Value(this, "缴款银行"); } set { this["缴款银行"] = value; } }
+            public bool Is缴款银行Null() { return this.IsNull("缴款银行"); }
+            public void Set缴款银行Null() { this["缴款银行"] = Convert.DBNull; }
+            public string 银行账号 { get { return (string)global::BLL.TypedSchema.Value(this, "银行账号"); } set { this["银行账号"] = value; } }
+            public bool Is银行账号Null() { return this.IsNull("银行账号"); }
+            public void Set银行账号Null() { this["银行账号"] = Convert.DBNull; }
+            public string 政府 { get { return (string)global::BLL.TypedSchema.Value(this, "政府"); } set { this["政府"] = value; } }
+            public bool Is政府Null() { return this.IsNull("政府"); }
+            public void Set政府Null() { this["政府"] = Convert.DBNull; }
+            public string 上级机关 { get { return (string)global::BLL.TypedSchema.Value(this, "上级机关"); } set { this["上级机关"] = value; } }
+            public bool Is上级机关Null() { return this.IsNull("上级机关"); }
+            public void Set上级机关Null() { this["上级机关"] = Convert.DBNull; }
+            public string 当事人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "当事人签名"); } set { this["当事人签名"] = value; } }
+            public bool Is当事人签名Null() { return this.IsNull("当事人签名"); }
+            public void Set当事人签名Null() { this["当事人签名"] = Convert.DBNull; }
+            public global::System.DateTime 当事人签名时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "当事人签名时间"); } set { this["当事人签名时间"] = value; } }
+            public bool Is当事人签名时间Null() { return this.IsNull("当事人签名时间"); }
+            public void Set当事人签名时间Null() { this["当事人签名时间"] = Convert.DBNull; }
+            public string 执法人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1姓名"); } set { this["执法人1姓名"] = value; } }
+            public bool Is执法人1姓名Null() { return this.IsNull("执法人1姓名"); }
+            public void Set执法人1姓名Null() { this["执法人1姓名"] = Convert.DBNull; }
+            public string 执法人1证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1证件号"); } set { this["执法人1证件号"] = value; } }
+            public bool Is执法人1证件号Null() { return this.IsNull("执法人1证件号"); }
+            public void Set执法人1证件号Null() { this["执法人1证件号"] = Convert.DBNull; }
+            public string 执法人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2姓名"); } set { this["执法人2姓名"] = value; } }
+            public bool Is执法人2姓名Null() { return this.IsNull("执法人2姓名"); }
+            public void Set执法人2姓名Null() { this["执法人2姓名"] = Convert.DBNull; }
+            public string 执法人2证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2证件号"); } set { this["执法人2证件号"] = value; } }
+            public bool Is执法人2证件号Null() { return this.IsNull("执法人2证件号"); }
+            public void Set执法人2证件号Null() { this["执法人2证件号"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public global::System.DateTime 处罚决定日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "处罚决定日期"); } set { this["处罚决定日期"] = value; } }
+            public bool Is处罚决定日期Null() { return this.IsNull("处罚决定日期"); }
+            public void Set处罚决定日期Null() { this["处罚决定日期"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_行政当场处罚决定书_24"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_行政当场处罚决定书_24"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -1594,15 +1807,26 @@ namespace BLL.EnfService {
                 this.TableName = "违法行为通知书";
                 this.Columns.Add("案件ID", typeof(int));
                 this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("违反规定", typeof(string));
+                this.Columns.Add("处罚依据", typeof(string));
+                this.Columns.Add("处罚决定", typeof(string));
+                this.Columns.Add("是否有陈述申辩权", typeof(bool));
+                this.Columns.Add("是否有听证权", typeof(bool));
+                this.Columns.Add("联系人", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.Columns.Add("执法机构联系地址", typeof(string));
+                this.Columns.Add("邮编", typeof(string));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 违法行为通知书Row this[int index] { get { return (违法行为通知书Row)this.Rows[index]; } }
             public 违法行为通知书Row New违法行为通知书Row() { return (违法行为通知书Row)this.NewRow(); }
             public void Add违法行为通知书Row(违法行为通知书Row row) { this.Rows.Add(row); }
-            public 违法行为通知书Row Add违法行为通知书Row(int 案件ID, string 案号) {
+            public 违法行为通知书Row Add违法行为通知书Row(int 案件ID, string 案号, string 违反规定, string 处罚依据, string 处罚决定, bool 是否有陈述申辩权, bool 是否有听证权, string 联系人, string 联系电话, string 执法机构联系地址, string 邮编, string 执法机关, global::System.DateTime 日期) {
                 违法行为通知书Row row = (违法行为通知书Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 案号 };
+                row.ItemArray = new object[] { 案件ID, 案号, 违反规定, 处罚依据, 处罚决定, 是否有陈述申辩权, 是否有听证权, 联系人, 联系电话, 执法机构联系地址, 邮编, 执法机关, 日期 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -1621,6 +1845,40 @@ namespace BLL.EnfService {
             public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
             public bool Is案号Null() { return this.IsNull("案号"); }
             public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 违反规定 { get { return (string)global::BLL.TypedSchema.Value(this, "违反规定"); } set { this["违反规定"] = value; } }
+            public bool Is违反规定Null() { return this.IsNull("违反规定"); }
+            public void Set违反规定Null() { this["违反规定"] = Convert.DBNull; }
+            public string 处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚依据"); } set { this["处罚依据"] = value; } }
+            public bool Is处罚依据Null() { return this.IsNull("处罚依据"); }
+            public void Set处罚依据Null() { this["处罚依据"] = Convert.DBNull; }
+            public string 处罚决定 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚决定"); } set { this["处罚决定"] = value; } }
+            public bool Is处罚决定Null() { return this.IsNull("处罚决定"); }
+            public void Set处罚决定Null() { this["处罚决定"] = Convert.DBNull; }
+            public bool 是否有陈述申辩权 { get { return (bool)global::BLL.TypedSchema.Value(this, "是否有陈述申辩权"); } set { this["是否有陈述申辩权"] = value; } }
+            public bool Is是否有陈述申辩权Null() { return this.IsNull("是否有陈述申辩权"); }
+            public void Set是否有陈述申辩权Null() { this["是否有陈述申辩权"] = Convert.DBNull; }
+            public bool 是否有听证权 { get { return (bool)global::BLL.TypedSchema.Value(this, "是否有听证权"); } set { this["是否有听证权"] = value; } }
+            public bool Is是否有听证权Null() { return this.IsNull("是否有听证权"); }
+            public void Set是否有听证权Null() { this["是否有听证权"] = Convert.DBNull; }
+            public string 联系人 { get { return (string)global::BLL.TypedSchema.Value(this, "联系人"); } set { this["联系人"] = value; } }
+            public bool Is联系人Null() { return this.IsNull("联系人"); }
+            public void Set联系人Null() { this["联系人"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
+            public string 执法机构联系地址 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机构联系地址"); } set { this["执法机构联系地址"] = value; } }
+            public bool Is执法机构联系地址Null() { return this.IsNull("执法机构联系地址"); }
+            public void Set执法机构联系地址Null() { this["执法机构联系地址"] = Convert.DBNull; }
+            public string 邮编 { get { return (string)global::BLL.TypedSchema.Value(this, "邮编"); } set { this["邮编"] = value; } }
+            public bool Is邮编Null() { return this.IsNull("邮编"); }
+            public void Set邮编Null() { this["邮编"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_违法行为通知书_23"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_违法行为通知书_23"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -1629,15 +1887,19 @@ namespace BLL.EnfService {
                 this.TableName = "道路运输行政强制措施决定书";
                 this.Columns.Add("案件ID", typeof(int));
                 this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("采取强制措施的主要理由", typeof(string));
+                this.Columns.Add("种类", typeof(string));
+                this.Columns.Add("财物清单及基本情况", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 道路运输行政强制措施决定书Row this[int index] { get { return (道路运输行政强制措施决定书Row)this.Rows[index]; } }
             public 道路运输行政强制措施决定书Row New道路运输行政强制措施决定书Row() { return (道路运输行政强制措施决定书Row)this.NewRow(); }
             public void Add道路运输行政强制措施决定书Row(道路运输行政强制措施决定书Row row) { this.Rows.Add(row); }
-            public 道路运输行政强制措施决定书Row Add道路运输行政强制措施决定书Row(int 案件ID, string 案号) {
+            public 道路运输行政强制措施决定书Row Add道路运输行政强制措施决定书Row(int 案件ID, string 案号, string 采取强制措施的主要理由, string 种类, string 财物清单及基本情况, global::System.DateTime 日期) {
                 道路运输行政强制措施决定书Row row = (道路运输行政强制措施决定书Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 案号 };
+                row.ItemArray = new object[] { 案件ID, 案号, 采取强制措施的主要理由, 种类, 财物清单及基本情况, 日期 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -1656,6 +1918,18 @@ namespace BLL.EnfService {
             public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
             public bool Is案号Null() { return this.IsNull("案号"); }
             public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 采取强制措施的主要理由 { get { return (string)global::BLL.TypedSchema.Value(this, "采取强制措施的主要理由"); } set { this["采取强制措施的主要理由"] = value; } }
+            public bool Is采取强制措施的主要理由Null() { return this.IsNull("采取强制措施的主要理由"); }
+            public void Set采取强制措施的主要理由Null() { this["采取强制措施的主要理由"] = Convert.DBNull; }
+            public string 种类 { get { return (string)global::BLL.TypedSchema.Value(this, "种类"); } set { this["种类"] = value; } }
+            public bool Is种类Null() { return this.IsNull("种类"); }
+            public void Set种类Null() { this["种类"] = Convert.DBNull; }
+            public string 财物清单及基本情况 { get { return (string)global::BLL.TypedSchema.Value(this, "财物清单及基本情况"); } set { this["财物清单及基本情况"] = value; } }
+            public bool Is财物清单及基本情况Null() { return this.IsNull("财物清单及基本情况"); }
+            public void Set财物清单及基本情况Null() { this["财物清单及基本情况"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
             public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_道路运输行政强制措施决定书_10"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_道路运输行政强制措施决定书_10"]); } }
         }
         [Serializable]
@@ -1665,15 +1939,26 @@ namespace BLL.EnfService {
                 this.TableName = "解除行政强制措施通知书";
                 this.Columns.Add("案件ID", typeof(int));
                 this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("文号", typeof(string));
+                this.Columns.Add("强制日期", typeof(global::System.DateTime));
+                this.Columns.Add("强制措施", typeof(string));
+                this.Columns.Add("处罚依据", typeof(string));
+                this.Columns.Add("解除原因", typeof(string));
+                this.Columns.Add("解除日期", typeof(global::System.DateTime));
+                this.Columns.Add("财物", typeof(string));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("扩展1", typeof(string));
+                this.Columns.Add("扩展2", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 解除行政强制措施通知书Row this[int index] { get { return (解除行政强制措施通知书Row)this.Rows[index]; } }
             public 解除行政强制措施通知书Row New解除行政强制措施通知书Row() { return (解除行政强制措施通知书Row)this.NewRow(); }
             public void Add解除行政强制措施通知书Row(解除行政强制措施通知书Row row) { this.Rows.Add(row); }
-            public 解除行政强制措施通知书Row Add解除行政强制措施通知书Row(int 案件ID, string 案号) {
+            public 解除行政强制措施通知书Row Add解除行政强制措施通知书Row(int 案件ID, string 案号, string 文号, global::System.DateTime 强制日期, string 强制措施, string 处罚依据, string 解除原因, global::System.DateTime 解除日期, string 财物, string 执法机关, global::System.DateTime 日期, string 扩展1, string 扩展2) {
                 解除行政强制措施通知书Row row = (解除行政强制措施通知书Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 案号 };
+                row.ItemArray = new object[] { 案件ID, 案号, 文号, 强制日期, 强制措施, 处罚依据, 解除原因, 解除日期, 财物, 执法机关, 日期, 扩展1, 扩展2 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -1692,6 +1977,40 @@ namespace BLL.EnfService {
             public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
             public bool Is案号Null() { return this.IsNull("案号"); }
             public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文号"); } set { this["文号"] = value; } }
+            public bool Is文号Null() { return this.IsNull("文号"); }
+            public void Set文号Null() { this["文号"] = Convert.DBNull; }
+            public global::System.DateTime 强制日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "强制日期"); } set { this["强制日期"] = value; } }
+            public bool Is强制日期Null() { return this.IsNull("强制日期"); }
+            public void Set强制日期Null() { this["强制日期"] = Convert.DBNull; }
+            public string 强制措施 { get { return (string)global::BLL.TypedSchema.Value(this, "强制措施"); } set { this["强制措施"] = value; } }
+            public bool Is强制措施Null() { return this.IsNull("强制措施"); }
+            public void Set强制措施Null() { this["强制措施"] = Convert.DBNull; }
+            public string 处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚依据"); } set { this["处罚依据"] = value; } }
+            public bool Is处罚依据Null() { return this.IsNull("处罚依据"); }
+            public void Set处罚依据Null() { this["处罚依据"] = Convert.DBNull; }
+            public string 解除原因 { get { return (string)global::BLL.TypedSchema.Value(this, "解除原因"); } set { this["解除原因"] = value; } }
+            public bool Is解除原因Null() { return this.IsNull("解除原因"); }
+            public void Set解除原因Null() { this["解除原因"] = Convert.DBNull; }
+            public global::System.DateTime 解除日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "解除日期"); } set { this["解除日期"] = value; } }
+            public bool Is解除日期Null() { return this.IsNull("解除日期"); }
+            public void Set解除日期Null() { this["解除日期"] = Convert.DBNull; }
+            public string 财物 { get { return (string)global::BLL.TypedSchema.Value(this, "财物"); } set { this["财物"] = value; } }
+            public bool Is财物Null() { return this.IsNull("财物"); }
+            public void Set财物Null() { this["财物"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 扩展1 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展1"); } set { this["扩展1"] = value; } }
+            public bool Is扩展1Null() { return this.IsNull("扩展1"); }
+            public void Set扩展1Null() { this["扩展1"] = Convert.DBNull; }
+            public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
+            public bool Is扩展2Null() { return this.IsNull("扩展2"); }
+            public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_解除行政强制措施通知书_21"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_解除行政强制措施通知书_21"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -1700,15 +2019,35 @@ namespace BLL.EnfService {
                 this.TableName = "责令改正通知书";
                 this.Columns.Add("案件ID", typeof(int));
                 this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("违法事实", typeof(string));
+                this.Columns.Add("处罚依据", typeof(string));
+                this.Columns.Add("改正内容和要求", typeof(string));
+                this.Columns.Add("改正期限", typeof(string));
+                this.Columns.Add("立即改正项", typeof(string));
+                this.Columns.Add("限期改正项", typeof(string));
+                this.Columns.Add("被责令改正人签名", typeof(string));
+                this.Columns.Add("被责令改正人签名时间", typeof(global::System.DateTime));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("备注", typeof(string));
+                this.Columns.Add("扩展1", typeof(string));
+                this.Columns.Add("扩展2", typeof(string));
+                this.Columns.Add("扩展3", typeof(string));
+                this.Columns.Add("扩展4", typeof(string));
+                this.Columns.Add("扩展5", typeof(string));
+                this.Columns.Add("扩展6", typeof(string));
+                this.Columns.Add("扩展7", typeof(string));
+                this.Columns.Add("扩展8", typeof(string));
+                this.Columns.Add("扩展9", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 责令改正通知书Row this[int index] { get { return (责令改正通知书Row)this.Rows[index]; } }
             public 责令改正通知书Row New责令改正通知书Row() { return (责令改正通知书Row)this.NewRow(); }
             public void Add责令改正通知书Row(责令改正通知书Row row) { this.Rows.Add(row); }
-            public 责令改正通知书Row Add责令改正通知书Row(int 案件ID, string 案号) {
+            public 责令改正通知书Row Add责令改正通知书Row(int 案件ID, string 案号, string 违法事实, string 处罚依据, string 改正内容和要求, string 改正期限, string 立即改正项, string 限期改正项, string 被责令改正人签名, global::System.DateTime 被责令改正人签名时间, string 执法机关, global::System.DateTime 日期, string 备注, string 扩展1, string 扩展2, string 扩展3, string 扩展4, string 扩展5, string 扩展6, string 扩展7, string 扩展8, string 扩展9) {
                 责令改正通知书Row row = (责令改正通知书Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 案号 };
+                row.ItemArray = new object[] { 案件ID, 案号, 违法事实, 处罚依据, 改正内容和要求, 改正期限, 立即改正项, 限期改正项, 被责令改正人签名, 被责令改正人签名时间, 执法机关, 日期, 备注, 扩展1, 扩展2, 扩展3, 扩展4, 扩展5, 扩展6, 扩展7, 扩展8, 扩展9 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -1727,6 +2066,67 @@ namespace BLL.EnfService {
             public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
             public bool Is案号Null() { return this.IsNull("案号"); }
             public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 违法事实 { get { return (string)global::BLL.TypedSchema.Value(this, "违法事实"); } set { this["违法事实"] = value; } }
+            public bool Is违法事实Null() { return this.IsNull("违法事实"); }
+            public void Set违法事实Null() { this["违法事实"] = Convert.DBNull; }
+            public string 处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚依据"); } set { this["处罚依据"] = value; } }
+            public bool Is处罚依据Null() { return this.IsNull("处罚依据"); }
+            public void Set处罚依据Null() { this["处罚依据"] = Convert.DBNull; }
+            public string 改正内容和要求 { get { return (string)global::BLL.TypedSchema.Value(this, "改正内容和要求"); } set { this["改正内容和要求"] = value; } }
+            public bool Is改正内容和要求Null() { return this.IsNull("改正内容和要求"); }
+            public void Set改正内容和要求Null() { this["改正内容和要求"] = Convert.DBNull; }
+            public string 改正期限 { get { return (string)global::BLL.TypedSchema.Value(this, "改正期限"); } set { this["改正期限"] = value; } }
+            public bool Is改正期限Null() { return this.IsNull("改正期限"); }
+            public void Set改正期限Null() { this["改正期限"] = Convert.DBNull; }
+            public string 立即改正项 { get { return (string)global::BLL.TypedSchema.Value(this, "立即改正项"); } set { this["立即改正项"] = value; } }
+            public bool Is立即改正项Null() { return this.IsNull("立即改正项"); }
+            public void Set立即改正项Null() { this["立即改正项"] = Convert.DBNull; }
+            public string 限期改正项 { get { return (string)global::BLL.TypedSchema.Value(this, "限期改正项"); } set { this["限期改正项"] = value; } }
+            public bool Is限期改正项Null() { return this.IsNull("限期改正项"); }
+            public void Set限期改正项Null() { this["限期改正项"] = Convert.DBNull; }
+            public string 被责令改正人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "被责令改正人签名"); } set { this["被责令改正人签名"] = value; } }
+            public bool Is被责令改正人签名Null() { return this.IsNull("被责令改正人签名"); }
+            public void Set被责令改正人签名Null() { this["被责令改正人签名"] = Convert.DBNull; }
+            public global::System.DateTime 被责令改正人签名时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "被责令改正人签名时间"); } set { this["被责令改正人签名时间"] = value; } }
+            public bool Is被责令改正人签名时间Null() { return this.IsNull("被责令改正人签名时间"); }
+            public void Set被责令改正人签名时间Null() { this["被责令改正人签名时间"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
+            public bool Is备注Null() { return this.IsNull("备注"); }
+            public void Set备注Null() { this["备注"] = Convert.DBNull; }
+            public string 扩展1 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展1"); } set { this["扩展1"] = value; } }
+            public bool Is扩展1Null() { return this.IsNull("扩展1"); }
+            public void Set扩展1Null() { this["扩展1"] = Convert.DBNull; }
+            public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
+            public bool Is扩展2Null() { return this.IsNull("扩展2"); }
+            public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
+            public string 扩展3 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展3"); } set { this["扩展3"] = value; } }
+            public bool Is扩展3Null() { return this.IsNull("扩展3"); }
+            public void Set扩展3Null() { this["扩展3"] = Convert.DBNull; }
+            public string 扩展4 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展4"); } set { this["扩展4"] = value; } }
+            public bool Is扩展4Null() { return this.IsNull("扩展4"); }
+            public void Set扩展4Null() { this["扩展4"] = Convert.DBNull; }
+            public string 扩展5 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展5"); } set { this["扩展5"] = value; } }
+            public bool Is扩展5Null() { return this.IsNull("扩展5"); }
+            public void Set扩展5Null() { this["扩展5"] = Convert.DBNull; }
+            public string 扩展6 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展6"); } set { this["扩展6"] = value; } }
+            public bool Is扩展6Null() { return this.IsNull("扩展6"); }
+            public void Set扩展6Null() { this["扩展6"] = Convert.DBNull; }
+            public string 扩展7 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展7"); } set { this["扩展7"] = value; } }
+            public bool Is扩展7Null() { return this.IsNull("扩展7"); }
+            public void Set扩展7Null() { this["扩展7"] = Convert.DBNull; }
+            public string 扩展8 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展8"); } set { this["扩展8"] = value; } }
+            public bool Is扩展8Null() { return this.IsNull("扩展8"); }
+            public void Set扩展8Null() { this["扩展8"] = Convert.DBNull; }
+            public string 扩展9 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展9"); } set { this["扩展9"] = value; } }
+            public bool Is扩展9Null() { return this.IsNull("扩展9"); }
+            public void Set扩展9Null() { this["扩展9"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_责令改正通知书_22"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_责令改正通知书_22"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -2426,15 +2826,16 @@ namespace BLL.EnfService {
                 this.TableName = "卷宗封面";
                 this.Columns.Add("案件ID", typeof(int));
                 this.Columns.Add("立卷时间", typeof(global::System.DateTime));
+                this.Columns.Add("案卷号", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 卷宗封面Row this[int index] { get { return (卷宗封面Row)this.Rows[index]; } }
             public 卷宗封面Row New卷宗封面Row() { return (卷宗封面Row)this.NewRow(); }
             public void Add卷宗封面Row(卷宗封面Row row) { this.Rows.Add(row); }
-            public 卷宗封面Row Add卷宗封面Row(int 案件ID, global::System.DateTime 立卷时间) {
+            public 卷宗封面Row Add卷宗封面Row(int 案件ID, global::System.DateTime 立卷时间, string 案卷号) {
                 卷宗封面Row row = (卷宗封面Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 立卷时间 };
+                row.ItemArray = new object[] { 案件ID, 立卷时间, 案卷号 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -2453,6 +2854,9 @@ namespace BLL.EnfService {
             public global::System.DateTime 立卷时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "立卷时间"); } set { this["立卷时间"] = value; } }
             public bool Is立卷时间Null() { return this.IsNull("立卷时间"); }
             public void Set立卷时间Null() { this["立卷时间"] = Convert.DBNull; }
+            public string 案卷号 { get { return (string)global::BLL.TypedSchema.Value(this, "案卷号"); } set { this["案卷号"] = value; } }
+            public bool Is案卷号Null() { return this.IsNull("案卷号"); }
+            public void Set案卷号Null() { this["案卷号"] = Convert.DBNull; }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -2941,15 +3345,26 @@ namespace BLL.EnfService {
             public 证据登记保存处理决定书DataTable() {
                 this.TableName = "证据登记保存处理决定书";
                 this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("证据登记保存日期", typeof(string));
+                this.Columns.Add("证据登记保存物品", typeof(string));
+                this.Columns.Add("处理决定", typeof(string));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("扩展1", typeof(string));
+                this.Columns.Add("扩展2", typeof(string));
+                this.Columns.Add("扩展3", typeof(string));
+                this.Columns.Add("扩展4", typeof(string));
+                this.Columns.Add("扩展5", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 证据登记保存处理决定书Row this[int index] { get { return (证据登记保存处理决定书Row)this.Rows[index]; } }
             public 证据登记保存处理决定书Row New证据登记保存处理决定书Row() { return (证据登记保存处理决定书Row)this.NewRow(); }
             public void Add证据登记保存处理决定书Row(证据登记保存处理决定书Row row) { this.Rows.Add(row); }
-            public 证据登记保存处理决定书Row Add证据登记保存处理决定书Row(int 案件ID) {
+            public 证据登记保存处理决定书Row Add证据登记保存处理决定书Row(int 案件ID, string 案号, string 证据登记保存日期, string 证据登记保存物品, string 处理决定, string 执法机关, global::System.DateTime 日期, string 扩展1, string 扩展2, string 扩展3, string 扩展4, string 扩展5) {
                 证据登记保存处理决定书Row row = (证据登记保存处理决定书Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID };
+                row.ItemArray = new object[] { 案件ID, 案号, 证据登记保存日期, 证据登记保存物品, 处理决定, 执法机关, 日期, 扩展1, 扩展2, 扩展3, 扩展4, 扩展5 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -2965,6 +3380,39 @@ namespace BLL.EnfService {
             public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
             public bool Is案件IDNull() { return this.IsNull("案件ID"); }
             public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 证据登记保存日期 { get { return (string)global::BLL.TypedSchema.Value(this, "证据登记保存日期"); } set { this["证据登记保存日期"] = value; } }
+            public bool Is证据登记保存日期Null() { return this.IsNull("证据登记保存日期"); }
+            public void Set证据登记保存日期Null() { this["证据登记保存日期"] = Convert.DBNull; }
+            public string 证据登记保存物品 { get { return (string)global::BLL.TypedSchema.Value(this, "证据登记保存物品"); } set { this["证据登记保存物品"] = value; } }
+            public bool Is证据登记保存物品Null() { return this.IsNull("证据登记保存物品"); }
+            public void Set证据登记保存物品Null() { this["证据登记保存物品"] = Convert.DBNull; }
+            public string 处理决定 { get { return (string)global::BLL.TypedSchema.Value(this, "处理决定"); } set { this["处理决定"] = value; } }
+            public bool Is处理决定Null() { return this.IsNull("处理决定"); }
+            public void Set处理决定Null() { this["处理决定"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 扩展1 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展1"); } set { this["扩展1"] = value; } }
+            public bool Is扩展1Null() { return this.IsNull("扩展1"); }
+            public void Set扩展1Null() { this["扩展1"] = Convert.DBNull; }
+            public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
+            public bool Is扩展2Null() { return this.IsNull("扩展2"); }
+            public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
+            public string 扩展3 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展3"); } set { this["扩展3"] = value; } }
+            public bool Is扩展3Null() { return this.IsNull("扩展3"); }
+            public void Set扩展3Null() { this["扩展3"] = Convert.DBNull; }
+            public string 扩展4 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展4"); } set { this["扩展4"] = value; } }
+            public bool Is扩展4Null() { return this.IsNull("扩展4"); }
+            public void Set扩展4Null() { this["扩展4"] = Convert.DBNull; }
+            public string 扩展5 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展5"); } set { this["扩展5"] = value; } }
+            public bool Is扩展5Null() { return this.IsNull("扩展5"); }
+            public void Set扩展5Null() { this["扩展5"] = Convert.DBNull; }
             public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_证据登记保存处理决定书_20"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_证据登记保存处理决定书_20"]); } }
         }
         [Serializable]
@@ -2973,15 +3421,22 @@ namespace BLL.EnfService {
             public 行政强制执行申请书DataTable() {
                 this.TableName = "行政强制执行申请书";
                 this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("申请内容", typeof(string));
+                this.Columns.Add("附有关材料", typeof(string));
+                this.Columns.Add("执法机关", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.Columns.Add("扩展1", typeof(string));
+                this.Columns.Add("扩展2", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 行政强制执行申请书Row this[int index] { get { return (行政强制执行申请书Row)this.Rows[index]; } }
             public 行政强制执行申请书Row New行政强制执行申请书Row() { return (行政强制执行申请书Row)this.NewRow(); }
             public void Add行政强制执行申请书Row(行政强制执行申请书Row row) { this.Rows.Add(row); }
-            public 行政强制执行申请书Row Add行政强制执行申请书Row(int 案件ID) {
+            public 行政强制执行申请书Row Add行政强制执行申请书Row(int 案件ID, string 案号, string 申请内容, string 附有关材料, string 执法机关, global::System.DateTime 日期, string 扩展1, string 扩展2) {
                 行政强制执行申请书Row row = (行政强制执行申请书Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID };
+                row.ItemArray = new object[] { 案件ID, 案号, 申请内容, 附有关材料, 执法机关, 日期, 扩展1, 扩展2 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -2997,7 +3452,28 @@ namespace BLL.EnfService {
             public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
             public bool Is案件IDNull() { return this.IsNull("案件ID"); }
             public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_行政强制执行申请书_21"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_行政强制执行申请书_21"]); } }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 申请内容 { get { return (string)global::BLL.TypedSchema.Value(this, "申请内容"); } set { this["申请内容"] = value; } }
+            public bool Is申请内容Null() { return this.IsNull("申请内容"); }
+            public void Set申请内容Null() { this["申请内容"] = Convert.DBNull; }
+            public string 附有关材料 { get { return (string)global::BLL.TypedSchema.Value(this, "附有关材料"); } set { this["附有关材料"] = value; } }
+            public bool Is附有关材料Null() { return this.IsNull("附有关材料"); }
+            public void Set附有关材料Null() { this["附有关材料"] = Convert.DBNull; }
+            public string 执法机关 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机关"); } set { this["执法机关"] = value; } }
+            public bool Is执法机关Null() { return this.IsNull("执法机关"); }
+            public void Set执法机关Null() { this["执法机关"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public string 扩展1 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展1"); } set { this["扩展1"] = value; } }
+            public bool Is扩展1Null() { return this.IsNull("扩展1"); }
+            public void Set扩展1Null() { this["扩展1"] = Convert.DBNull; }
+            public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
+            public bool Is扩展2Null() { return this.IsNull("扩展2"); }
+            public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_行政强制执行申请书_25"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_行政强制执行申请书_25"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -3005,15 +3481,33 @@ namespace BLL.EnfService {
             public 处罚结案报告DataTable() {
                 this.TableName = "处罚结案报告";
                 this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("案件名称", typeof(string));
+                this.Columns.Add("所在单位", typeof(string));
+                this.Columns.Add("职务", typeof(string));
+                this.Columns.Add("邮编", typeof(string));
+                this.Columns.Add("处理结果", typeof(string));
+                this.Columns.Add("执行情况", typeof(string));
+                this.Columns.Add("执法人1姓名", typeof(string));
+                this.Columns.Add("执法人2姓名", typeof(string));
+                this.Columns.Add("执法人员签字日期", typeof(global::System.DateTime));
+                this.Columns.Add("法制工作机构审核意见", typeof(string));
+                this.Columns.Add("审核人签名", typeof(string));
+                this.Columns.Add("审核日期", typeof(global::System.DateTime));
+                this.Columns.Add("行政执法机关审批意见", typeof(string));
+                this.Columns.Add("审批人签名", typeof(string));
+                this.Columns.Add("审批日期", typeof(global::System.DateTime));
+                this.Columns.Add("扩展8", typeof(string));
+                this.Columns.Add("扩展9", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 处罚结案报告Row this[int index] { get { return (处罚结案报告Row)this.Rows[index]; } }
             public 处罚结案报告Row New处罚结案报告Row() { return (处罚结案报告Row)this.NewRow(); }
             public void Add处罚结案报告Row(处罚结案报告Row row) { this.Rows.Add(row); }
-            public 处罚结案报告Row Add处罚结案报告Row(int 案件ID) {
+            public 处罚结案报告Row Add处罚结案报告Row(int 案件ID, string 案号, string 案件名称, string 所在单位, string 职务, string 邮编, string 处理结果, string 执行情况, string 执法人1姓名, string 执法人2姓名, global::System.DateTime 执法人员签字日期, string 法制工作机构审核意见, string 审核人签名, global::System.DateTime 审核日期, string 行政执法机关审批意见, string 审批人签名, global::System.DateTime 审批日期, string 扩展8, string 扩展9) {
                 处罚结案报告Row row = (处罚结案报告Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID };
+                row.ItemArray = new object[] { 案件ID, 案号, 案件名称, 所在单位, 职务, 邮编, 处理结果, 执行情况, 执法人1姓名, 执法人2姓名, 执法人员签字日期, 法制工作机构审核意见, 审核人签名, 审核日期, 行政执法机关审批意见, 审批人签名, 审批日期, 扩展8, 扩展9 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -3029,7 +3523,61 @@ namespace BLL.EnfService {
             public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
             public bool Is案件IDNull() { return this.IsNull("案件ID"); }
             public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_处罚结案报告_22"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_处罚结案报告_22"]); } }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 案件名称 { get { return (string)global::BLL.TypedSchema.Value(this, "案件名称"); } set { this["案件名称"] = value; } }
+            public bool Is案件名称Null() { return this.IsNull("案件名称"); }
+            public void Set案件名称Null() { this["案件名称"] = Convert.DBNull; }
+            public string 所在单位 { get { return (string)global::BLL.TypedSchema.Value(this, "所在单位"); } set { this["所在单位"] = value; } }
+            public bool Is所在单位Null() { return this.IsNull("所在单位"); }
+            public void Set所在单位Null() { this["所在单位"] = Convert.DBNull; }
+            public string 职务 { get { return (string)global::BLL.TypedSchema.Value(this, "职务"); } set { this["职务"] = value; } }
+            public bool Is职务Null() { return this.IsNull("职务"); }
+            public void Set职务Null() { this["职务"] = Convert.DBNull; }
+            public string 邮编 { get { return (string)global::BLL.TypedSchema.Value(this, "邮编"); } set { this["邮编"] = value; } }
+            public bool Is邮编Null() { return this.IsNull("邮编"); }
+            public void Set邮编Null() { this["邮编"] = Convert.DBNull; }
+            public string 处理结果 { get { return (string)global::BLL.TypedSchema.Value(this, "处理结果"); } set { this["处理结果"] = value; } }
+            public bool Is处理结果Null() { return this.IsNull("处理结果"); }
+            public void Set处理结果Null() { this["处理结果"] = Convert.DBNull; }
+            public string 执行情况 { get { return (string)global::BLL.TypedSchema.Value(this, "执行情况"); } set { this["执行情况"] = value; } }
+            public bool Is执行情况Null() { return this.IsNull("执行情况"); }
+            public void Set执行情况Null() { this["执行情况"] = Convert.DBNull; }
+            public string 执法人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1姓名"); } set { this["执法人1姓名"] = value; } }
+            public bool Is执法人1姓名Null() { return this.IsNull("执法人1姓名"); }
+            public void Set执法人1姓名Null() { this["执法人1姓名"] = Convert.DBNull; }
+            public string 执法人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2姓名"); } set { this["执法人2姓名"] = value; } }
+            public bool Is执法人2姓名Null() { return this.IsNull("执法人2姓名"); }
+            public void Set执法人2姓名Null() { this["执法人2姓名"] = Convert.DBNull; }
+            public global::System.DateTime 执法人员签字日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "执法人员签字日期"); } set { this["执法人员签字日期"] = value; } }
+            public bool Is执法人员签字日期Null() { return this.IsNull("执法人员签字日期"); }
+            public void Set执法人员签字日期Null() { this["执法人员签字日期"] = Convert.DBNull; }
+            public string 法制工作机构审核意见 { get { return (string)global::BLL.TypedSchema.Value(this, "法制工作机构审核意见"); } set { this["法制工作机构审核意见"] = value; } }
+            public bool Is法制工作机构审核意见Null() { return this.IsNull("法制工作机构审核意见"); }
+            public void Set法制工作机构审核意见Null() { this["法制工作机构审核意见"] = Convert.DBNull; }
+            public string 审核人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审核人签名"); } set { this["审核人签名"] = value; } }
+            public bool Is审核人签名Null() { return this.IsNull("审核人签名"); }
+            public void Set审核人签名Null() { this["审核人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审核日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审核日期"); } set { this["审核日期"] = value; } }
+            public bool Is审核日期Null() { return this.IsNull("审核日期"); }
+            public void Set审核日期Null() { this["审核日期"] = Convert.DBNull; }
+            public string 行政执法机关审批意见 { get { return (string)global::BLL.TypedSchema.Value(this, "行政执法机关审批意见"); } set { this["行政执法机关审批意见"] = value; } }
+            public bool Is行政执法机关审批意见Null() { return this.IsNull("行政执法机关审批意见"); }
+            public void Set行政执法机关审批意见Null() { this["行政执法机关审批意见"] = Convert.DBNull; }
+            public string 审批人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审批人签名"); } set { this["审批人签名"] = value; } }
+            public bool Is审批人签名Null() { return this.IsNull("审批人签名"); }
+            public void Set审批人签名Null() { this["审批人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审批日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审批日期"); } set { this["审批日期"] = value; } }
+            public bool Is审批日期Null() { return this.IsNull("审批日期"); }
+            public void Set审批日期Null() { this["审批日期"] = Convert.DBNull; }
+            public string 扩展8 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展8"); } set { this["扩展8"] = value; } }
+            public bool Is扩展8Null() { return this.IsNull("扩展8"); }
+            public void Set扩展8Null() { this["扩展8"] = Convert.DBNull; }
+            public string 扩展9 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展9"); } set { this["扩展9"] = value; } }
+            public bool Is扩展9Null() { return this.IsNull("扩展9"); }
+            public void Set扩展9Null() { this["扩展9"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_处罚结案报告_26"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_处罚结案报告_26"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -3037,15 +3585,38 @@ namespace BLL.EnfService {
             public 道路运输行政强制措施审批表DataTable() {
                 this.TableName = "道路运输行政强制措施审批表";
                 this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("案由", typeof(string));
+                this.Columns.Add("案件基本情况", typeof(string));
+                this.Columns.Add("拟采取的强制措施及依据", typeof(string));
+                this.Columns.Add("执法人1签名", typeof(string));
+                this.Columns.Add("执法人2签名", typeof(string));
+                this.Columns.Add("执法人签名时间", typeof(global::System.DateTime));
+                this.Columns.Add("法制工作机构审核意见", typeof(string));
+                this.Columns.Add("审核人签名", typeof(string));
+                this.Columns.Add("审核人签名时间", typeof(global::System.DateTime));
+                this.Columns.Add("负责人审批意见", typeof(string));
+                this.Columns.Add("负责人签名", typeof(string));
+                this.Columns.Add("负责人签名时间", typeof(global::System.DateTime));
+                this.Columns.Add("备注", typeof(string));
+                this.Columns.Add("扩展1", typeof(string));
+                this.Columns.Add("扩展2", typeof(string));
+                this.Columns.Add("扩展3", typeof(string));
+                this.Columns.Add("扩展4", typeof(string));
+                this.Columns.Add("扩展5", typeof(string));
+                this.Columns.Add("扩展6", typeof(string));
+                this.Columns.Add("扩展7", typeof(string));
+                this.Columns.Add("扩展8", typeof(string));
+                this.Columns.Add("扩展9", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 道路运输行政强制措施审批表Row this[int index] { get { return (道路运输行政强制措施审批表Row)this.Rows[index]; } }
             public 道路运输行政强制措施审批表Row New道路运输行政强制措施审批表Row() { return (道路运输行政强制措施审批表Row)this.NewRow(); }
             public void Add道路运输行政强制措施审批表Row(道路运输行政强制措施审批表Row row) { this.Rows.Add(row); }
-            public 道路运输行政强制措施审批表Row Add道路运输行政强制措施审批表Row(int 案件ID) {
+            public 道路运输行政强制措施审批表Row Add道路运输行政强制措施审批表Row(int 案件ID, string 案号, string 案由, string 案件基本情况, string 拟采取的强制措施及依据, string 执法人1签名, string 执法人2签名, global::System.DateTime 执法人签名时间, string 法制工作机构审核意见, string 审核人签名, global::System.DateTime 审核人签名时间, string 负责人审批意见, string 负责人签名, global::System.DateTime 负责人签名时间, string 备注, string 扩展1, string 扩展2, string 扩展3, string 扩展4, string 扩展5, string 扩展6, string 扩展7, string 扩展8, string 扩展9) {
                 道路运输行政强制措施审批表Row row = (道路运输行政强制措施审批表Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID };
+                row.ItemArray = new object[] { 案件ID, 案号, 案由, 案件基本情况, 拟采取的强制措施及依据, 执法人1签名, 执法人2签名, 执法人签名时间, 法制工作机构审核意见, 审核人签名, 审核人签名时间, 负责人审批意见, 负责人签名, 负责人签名时间, 备注, 扩展1, 扩展2, 扩展3, 扩展4, 扩展5, 扩展6, 扩展7, 扩展8, 扩展9 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -3061,7 +3632,76 @@ namespace BLL.EnfService {
             public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
             public bool Is案件IDNull() { return this.IsNull("案件ID"); }
             public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_道路运输行政强制措施审批表_23"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_道路运输行政强制措施审批表_23"]); } }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public string 案由 { get { return (string)global::BLL.TypedSchema.Value(this, "案由"); } set { this["案由"] = value; } }
+            public bool Is案由Null() { return this.IsNull("案由"); }
+            public void Set案由Null() { this["案由"] = Convert.DBNull; }
+            public string 案件基本情况 { get { return (string)global::BLL.TypedSchema.Value(this, "案件基本情况"); } set { this["案件基本情况"] = value; } }
+            public bool Is案件基本情况Null() { return this.IsNull("案件基本情况"); }
+            public void Set案件基本情况Null() { this["案件基本情况"] = Convert.DBNull; }
+            public string 拟采取的强制措施及依据 { get { return (string)global::BLL.TypedSchema.Value(this, "拟采取的强制措施及依据"); } set { this["拟采取的强制措施及依据"] = value; } }
+            public bool Is拟采取的强制措施及依据Null() { return this.IsNull("拟采取的强制措施及依据"); }
+            public void Set拟采取的强制措施及依据Null() { this["拟采取的强制措施及依据"] = Convert.DBNull; }
+            public string 执法人1签名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1签名"); } set { this["执法人1签名"] = value; } }
+            public bool Is执法人1签名Null() { return this.IsNull("执法人1签名"); }
+            public void Set执法人1签名Null() { this["执法人1签名"] = Convert.DBNull; }
+            public string 执法人2签名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2签名"); } set { this["执法人2签名"] = value; } }
+            public bool Is执法人2签名Null() { return this.IsNull("执法人2签名"); }
+            public void Set执法人2签名Null() { this["执法人2签名"] = Convert.DBNull; }
+            public global::System.DateTime 执法人签名时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "执法人签名时间"); } set { this["执法人签名时间"] = value; } }
+            public bool Is执法人签名时间Null() { return this.IsNull("执法人签名时间"); }
+            public void Set执法人签名时间Null() { this["执法人签名时间"] = Convert.DBNull; }
+            public string 法制工作机构审核意见 { get { return (string)global::BLL.TypedSchema.Value(this, "法制工作机构审核意见"); } set { this["法制工作机构审核意见"] = value; } }
+            public bool Is法制工作机构审核意见Null() { return this.IsNull("法制工作机构审核意见"); }
+            public void Set法制工作机构审核意见Null() { this["法制工作机构审核意见"] = Convert.DBNull; }
+            public string 审核人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审核人签名"); } set { this["审核人签名"] = value; } }
+            public bool Is审核人签名Null() { return this.IsNull("审核人签名"); }
+            public void Set审核人签名Null() { this["审核人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审核人签名时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审核人签名时间"); } set { this["审核人签名时间"] = value; } }
+            public bool Is审核人签名时间Null() { return this.IsNull("审核人签名时间"); }
+            public void Set审核人签名时间Null() { this["审核人签名时间"] = Convert.DBNull; }
+            public string 负责人审批意见 { get { return (string)global::BLL.TypedSchema.Value(this, "负责人审批意见"); } set { this["负责人审批意见"] = value; } }
+            public bool Is负责人审批意见Null() { return this.IsNull("负责人审批意见"); }
+            public void Set负责人审批意见Null() { this["负责人审批意见"] = Convert.DBNull; }
+            public string 负责人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "负责人签名"); } set { this["负责人签名"] = value; } }
+            public bool Is负责人签名Null() { return this.IsNull("负责人签名"); }
+            public void Set负责人签名Null() { this["负责人签名"] = Convert.DBNull; }
+            public global::System.DateTime 负责人签名时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "负责人签名时间"); } set { this["负责人签名时间"] = value; } }
+            public bool Is负责人签名时间Null() { return this.IsNull("负责人签名时间"); }
+            public void Set负责人签名时间Null() { this["负责人签名时间"] = Convert.DBNull; }
+            public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
+            public bool Is备注Null() { return this.IsNull("备注"); }
+            public void Set备注Null() { this["备注"] = Convert.DBNull; }
+            public string 扩展1 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展1"); } set { this["扩展1"] = value; } }
+            public bool Is扩展1Null() { return this.IsNull("扩展1"); }
+            public void Set扩展1Null() { this["扩展1"] = Convert.DBNull; }
+            public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
+            public bool Is扩展2Null() { return this.IsNull("扩展2"); }
+            public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
+            public string 扩展3 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展3"); } set { this["扩展3"] = value; } }
+            public bool Is扩展3Null() { return this.IsNull("扩展3"); }
+            public void Set扩展3Null() { this["扩展3"] = Convert.DBNull; }
+            public string 扩展4 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展4"); } set { this["扩展4"] = value; } }
+            public bool Is扩展4Null() { return this.IsNull("扩展4"); }
+            public void Set扩展4Null() { this["扩展4"] = Convert.DBNull; }
+            public string 扩展5 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展5"); } set { this["扩展5"] = value; } }
+            public bool Is扩展5Null() { return this.IsNull("扩展5"); }
+            public void Set扩展5Null() { this["扩展5"] = Convert.DBNull; }
+            public string 扩展6 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展6"); } set { this["扩展6"] = value; } }
+            public bool Is扩展6Null() { return this.IsNull("扩展6"); }
+            public void Set扩展6Null() { this["扩展6"] = Convert.DBNull; }
+            public string 扩展7 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展7"); } set { this["扩展7"] = value; } }
+            public bool Is扩展7Null() { return this.IsNull("扩展7"); }
+            public void Set扩展7Null() { this["扩展7"] = Convert.DBNull; }
+            public string 扩展8 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展8"); } set { this["扩展8"] = value; } }
+            public bool Is扩展8Null() { return this.IsNull("扩展8"); }
+            public void Set扩展8Null() { this["扩展8"] = Convert.DBNull; }
+            public string 扩展9 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展9"); } set { this["扩展9"] = value; } }
+            public bool Is扩展9Null() { return this.IsNull("扩展9"); }
+            public void Set扩展9Null() { this["扩展9"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_道路运输行政强制措施审批表_27"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_道路运输行政强制措施审批表_27"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -3069,15 +3709,17 @@ namespace BLL.EnfService {
             public 履行行政决定催告书DataTable() {
                 this.TableName = "履行行政决定催告书";
                 this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public 履行行政决定催告书Row this[int index] { get { return (履行行政决定催告书Row)this.Rows[index]; } }
             public 履行行政决定催告书Row New履行行政决定催告书Row() { return (履行行政决定催告书Row)this.NewRow(); }
             public void Add履行行政决定催告书Row(履行行政决定催告书Row row) { this.Rows.Add(row); }
-            public 履行行政决定催告书Row Add履行行政决定催告书Row(int 案件ID) {
+            public 履行行政决定催告书Row Add履行行政决定催告书Row(int 案件ID, string 案号, global::System.DateTime 日期) {
                 履行行政决定催告书Row row = (履行行政决定催告书Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID };
+                row.ItemArray = new object[] { 案件ID, 案号, 日期 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -3093,7 +3735,13 @@ namespace BLL.EnfService {
             public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
             public bool Is案件IDNull() { return this.IsNull("案件ID"); }
             public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_履行行政决定催告书_24"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_履行行政决定催告书_24"]); } }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_履行行政决定催告书_28"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_履行行政决定催告书_28"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -3180,7 +3828,7 @@ namespace BLL.EnfService {
             public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
             public bool Is备注Null() { return this.IsNull("备注"); }
             public void Set备注Null() { this["备注"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_案件处理过程_25"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_案件处理过程_25"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_案件处理过程_29"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_案件处理过程_29"]); } }
         }
     }
 }

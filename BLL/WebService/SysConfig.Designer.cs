@@ -108,6 +108,9 @@ namespace BLL.WebService {
                 this.TableName = "案由";
                 this.Columns.Add("案由ID", typeof(int));
                 this.Columns.Add("分期缴纳罚款金额", typeof(int));
+                this.Columns.Add("案由", typeof(string));
+                this.Columns.Add("罚款下限", typeof(string));
+                this.Columns.Add("罚款上限", typeof(string));
                 this.Columns.Add("执法机构ID", typeof(int));
                 this.Columns.Add("案由名称", typeof(string));
                 this.PrimaryKey = new DataColumn[] { this.Columns["案由ID"] };
@@ -116,9 +119,9 @@ namespace BLL.WebService {
             public 案由Row this[int index] { get { return (案由Row)this.Rows[index]; } }
             public 案由Row New案由Row() { return (案由Row)this.NewRow(); }
             public void Add案由Row(案由Row row) { this.Rows.Add(row); }
-            public 案由Row Add案由Row(int 案由ID, int 分期缴纳罚款金额, int 执法机构ID, string 案由名称) {
+            public 案由Row Add案由Row(int 案由ID, int 分期缴纳罚款金额, string 案由, string 罚款下限, string 罚款上限, int 执法机构ID, string 案由名称) {
                 案由Row row = (案由Row)this.NewRow();
-                row.ItemArray = new object[] { 案由ID, 分期缴纳罚款金额, 执法机构ID, 案由名称 };
+                row.ItemArray = new object[] { 案由ID, 分期缴纳罚款金额, 案由, 罚款下限, 罚款上限, 执法机构ID, 案由名称 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -137,6 +140,15 @@ namespace BLL.WebService {
             public int 分期缴纳罚款金额 { get { return (int)global::BLL.TypedSchema.Value(this, "分期缴纳罚款金额"); } set { this["分期缴纳罚款金额"] = value; } }
             public bool Is分期缴纳罚款金额Null() { return this.IsNull("分期缴纳罚款金额"); }
             public void Set分期缴纳罚款金额Null() { this["分期缴纳罚款金额"] = Convert.DBNull; }
+            public string 案由 { get { return (string)global::BLL.TypedSchema.Value(this, "案由"); } set { this["案由"] = value; } }
+            public bool Is案由Null() { return this.IsNull("案由"); }
+            public void Set案由Null() { this["案由"] = Convert.DBNull; }
+            public string 罚款下限 { get { return (string)global::BLL.TypedSchema.Value(this, "罚款下限"); } set { this["罚款下限"] = value; } }
+            public bool Is罚款下限Null() { return this.IsNull("罚款下限"); }
+            public void Set罚款下限Null() { this["罚款下限"] = Convert.DBNull; }
+            public string 罚款上限 { get { return (string)global::BLL.TypedSchema.Value(this, "罚款上限"); } set { this["罚款上限"] = value; } }
+            public bool Is罚款上限Null() { return this.IsNull("罚款上限"); }
+            public void Set罚款上限Null() { this["罚款上限"] = Convert.DBNull; }
             public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
             public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
             public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
