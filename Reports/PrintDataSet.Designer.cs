@@ -13,6 +13,7 @@ namespace Reports {
         private 同意分期延期缴纳罚款通知书DataTable table同意分期延期缴纳罚款通知书;
         private 文书送达回证DataTable table文书送达回证;
         private 行政强制措施通知书DataTable table行政强制措施通知书;
+        private 行政当场处罚决定书DataTable table行政当场处罚决定书;
         public PrintDataSet() {
             this.DataSetName = "PrintDataSet";
             this.Namespace = "http://tempuri.org/PrintDataSet.xsd";
@@ -20,11 +21,13 @@ namespace Reports {
             this.table同意分期延期缴纳罚款通知书 = new 同意分期延期缴纳罚款通知书DataTable(); this.Tables.Add(this.table同意分期延期缴纳罚款通知书);
             this.table文书送达回证 = new 文书送达回证DataTable(); this.Tables.Add(this.table文书送达回证);
             this.table行政强制措施通知书 = new 行政强制措施通知书DataTable(); this.Tables.Add(this.table行政强制措施通知书);
+            this.table行政当场处罚决定书 = new 行政当场处罚决定书DataTable(); this.Tables.Add(this.table行政当场处罚决定书);
         }
         public 证据登记保存清单DataTable 证据登记保存清单 { get { return this.table证据登记保存清单; } }
         public 同意分期延期缴纳罚款通知书DataTable 同意分期延期缴纳罚款通知书 { get { return this.table同意分期延期缴纳罚款通知书; } }
         public 文书送达回证DataTable 文书送达回证 { get { return this.table文书送达回证; } }
         public 行政强制措施通知书DataTable 行政强制措施通知书 { get { return this.table行政强制措施通知书; } }
+        public 行政当场处罚决定书DataTable 行政当场处罚决定书 { get { return this.table行政当场处罚决定书; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -564,6 +567,127 @@ namespace Reports {
             public string 邮编 { get { return (string)global::BLL.TypedSchema.Value(this, "邮编"); } set { this["邮编"] = value; } }
             public bool Is邮编Null() { return this.IsNull("邮编"); }
             public void Set邮编Null() { this["邮编"] = Convert.DBNull; }
+            public string 落款日期_年 { get { return (string)global::BLL.TypedSchema.Value(this, "落款日期_年"); } set { this["落款日期_年"] = value; } }
+            public bool Is落款日期_年Null() { return this.IsNull("落款日期_年"); }
+            public void Set落款日期_年Null() { this["落款日期_年"] = Convert.DBNull; }
+            public string 落款日期_月 { get { return (string)global::BLL.TypedSchema.Value(this, "落款日期_月"); } set { this["落款日期_月"] = value; } }
+            public bool Is落款日期_月Null() { return this.IsNull("落款日期_月"); }
+            public void Set落款日期_月Null() { this["落款日期_月"] = Convert.DBNull; }
+            public string 落款日期_日 { get { return (string)global::BLL.TypedSchema.Value(this, "落款日期_日"); } set { this["落款日期_日"] = value; } }
+            public bool Is落款日期_日Null() { return this.IsNull("落款日期_日"); }
+            public void Set落款日期_日Null() { this["落款日期_日"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 行政当场处罚决定书DataTable : TypedTableBase<行政当场处罚决定书Row> {
+            public 行政当场处罚决定书DataTable() {
+                this.TableName = "行政当场处罚决定书";
+                this.Columns.Add("字", typeof(string));
+                this.Columns.Add("年", typeof(string));
+                this.Columns.Add("号", typeof(string));
+                this.Columns.Add("公民姓名", typeof(string));
+                this.Columns.Add("公民性别", typeof(string));
+                this.Columns.Add("公民身份证号", typeof(string));
+                this.Columns.Add("公民住址", typeof(string));
+                this.Columns.Add("公民职业", typeof(string));
+                this.Columns.Add("法人名称", typeof(string));
+                this.Columns.Add("法定代表人", typeof(string));
+                this.Columns.Add("法人地址", typeof(string));
+                this.Columns.Add("违法事实及证据", typeof(string));
+                this.Columns.Add("违反规定", typeof(string));
+                this.Columns.Add("处罚依据", typeof(string));
+                this.Columns.Add("处罚决定", typeof(string));
+                this.Columns.Add("当场缴纳", typeof(string));
+                this.Columns.Add("银行缴纳", typeof(string));
+                this.Columns.Add("缴款银行", typeof(string));
+                this.Columns.Add("银行账号", typeof(string));
+                this.Columns.Add("政府", typeof(string));
+                this.Columns.Add("上级机关", typeof(string));
+                this.Columns.Add("落款日期_年", typeof(string));
+                this.Columns.Add("落款日期_月", typeof(string));
+                this.Columns.Add("落款日期_日", typeof(string));
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 行政当场处罚决定书Row this[int index] { get { return (行政当场处罚决定书Row)this.Rows[index]; } }
+            public 行政当场处罚决定书Row New行政当场处罚决定书Row() { return (行政当场处罚决定书Row)this.NewRow(); }
+            public void Add行政当场处罚决定书Row(行政当场处罚决定书Row row) { this.Rows.Add(row); }
+            public 行政当场处罚决定书Row Add行政当场处罚决定书Row(string 字, string 年, string 号, string 公民姓名, string 公民性别, string 公民身份证号, string 公民住址, string 公民职业, string 法人名称, string 法定代表人, string 法人地址, string 违法事实及证据, string 违反规定, string 处罚依据, string 处罚决定, string 当场缴纳, string 银行缴纳, string 缴款银行, string 银行账号, string 政府, string 上级机关, string 落款日期_年, string 落款日期_月, string 落款日期_日) {
+                行政当场处罚决定书Row row = (行政当场处罚决定书Row)this.NewRow();
+                row.ItemArray = new object[] { 字, 年, 号, 公民姓名, 公民性别, 公民身份证号, 公民住址, 公民职业, 法人名称, 法定代表人, 法人地址, 违法事实及证据, 违反规定, 处罚依据, 处罚决定, 当场缴纳, 银行缴纳, 缴款银行, 银行账号, 政府, 上级机关, 落款日期_年, 落款日期_月, 落款日期_日 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public void Remove行政当场处罚决定书Row(行政当场处罚决定书Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 行政当场处罚决定书Row(builder); }
+            protected override Type GetRowType() { return typeof(行政当场处罚决定书Row); }
+            protected override DataTable CreateInstance() { return new 行政当场处罚决定书DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 行政当场处罚决定书Row : DataRow {
+            internal 行政当场处罚决定书Row(DataRowBuilder rb) : base(rb) { }
+            public string 字 { get { return (string)global::BLL.TypedSchema.Value(this, "字"); } set { this["字"] = value; } }
+            public bool Is字Null() { return this.IsNull("字"); }
+            public void Set字Null() { this["字"] = Convert.DBNull; }
+            public string 年 { get { return (string)global::BLL.TypedSchema.Value(this, "年"); } set { this["年"] = value; } }
+            public bool Is年Null() { return this.IsNull("年"); }
+            public void Set年Null() { this["年"] = Convert.DBNull; }
+            public string 号 { get { return (string)global::BLL.TypedSchema.Value(this, "号"); } set { this["号"] = value; } }
+            public bool Is号Null() { return this.IsNull("号"); }
+            public void Set号Null() { this["号"] = Convert.DBNull; }
+            public string 公民姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "公民姓名"); } set { this["公民姓名"] = value; } }
+            public bool Is公民姓名Null() { return this.IsNull("公民姓名"); }
+            public void Set公民姓名Null() { this["公民姓名"] = Convert.DBNull; }
+            public string 公民性别 { get { return (string)global::BLL.TypedSchema.Value(this, "公民性别"); } set { this["公民性别"] = value; } }
+            public bool Is公民性别Null() { return this.IsNull("公民性别"); }
+            public void Set公民性别Null() { this["公民性别"] = Convert.DBNull; }
+            public string 公民身份证号 { get { return (string)global::BLL.TypedSchema.Value(this, "公民身份证号"); } set { this["公民身份证号"] = value; } }
+            public bool Is公民身份证号Null() { return this.IsNull("公民身份证号"); }
+            public void Set公民身份证号Null() { this["公民身份证号"] = Convert.DBNull; }
+            public string 公民住址 { get { return (string)global::BLL.TypedSchema.Value(this, "公民住址"); } set { this["公民住址"] = value; } }
+            public bool Is公民住址Null() { return this.IsNull("公民住址"); }
+            public void Set公民住址Null() { this["公民住址"] = Convert.DBNull; }
+            public string 公民职业 { get { return (string)global::BLL.TypedSchema.Value(this, "公民职业"); } set { this["公民职业"] = value; } }
+            public bool Is公民职业Null() { return this.IsNull("公民职业"); }
+            public void Set公民职业Null() { this["公民职业"] = Convert.DBNull; }
+            public string 法人名称 { get { return (string)global::BLL.TypedSchema.Value(this, "法人名称"); } set { this["法人名称"] = value; } }
+            public bool Is法人名称Null() { return this.IsNull("法人名称"); }
+            public void Set法人名称Null() { this["法人名称"] = Convert.DBNull; }
+            public string 法定代表人 { get { return (string)global::BLL.TypedSchema.Value(this, "法定代表人"); } set { this["法定代表人"] = value; } }
+            public bool Is法定代表人Null() { return this.IsNull("法定代表人"); }
+            public void Set法定代表人Null() { this["法定代表人"] = Convert.DBNull; }
+            public string 法人地址 { get { return (string)global::BLL.TypedSchema.Value(this, "法人地址"); } set { this["法人地址"] = value; } }
+            public bool Is法人地址Null() { return this.IsNull("法人地址"); }
+            public void Set法人地址Null() { this["法人地址"] = Convert.DBNull; }
+            public string 违法事实及证据 { get { return (string)global::BLL.TypedSchema.Value(this, "违法事实及证据"); } set { this["违法事实及证据"] = value; } }
+            public bool Is违法事实及证据Null() { return this.IsNull("违法事实及证据"); }
+            public void Set违法事实及证据Null() { this["违法事实及证据"] = Convert.DBNull; }
+            public string 违反规定 { get { return (string)global::BLL.TypedSchema.Value(this, "违反规定"); } set { this["违反规定"] = value; } }
+            public bool Is违反规定Null() { return this.IsNull("违反规定"); }
+            public void Set违反规定Null() { this["违反规定"] = Convert.DBNull; }
+            public string 处罚依据 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚依据"); } set { this["处罚依据"] = value; } }
+            public bool Is处罚依据Null() { return this.IsNull("处罚依据"); }
+            public void Set处罚依据Null() { this["处罚依据"] = Convert.DBNull; }
+            public string 处罚决定 { get { return (string)global::BLL.TypedSchema.Value(this, "处罚决定"); } set { this["处罚决定"] = value; } }
+            public bool Is处罚决定Null() { return this.IsNull("处罚决定"); }
+            public void Set处罚决定Null() { this["处罚决定"] = Convert.DBNull; }
+            public string 当场缴纳 { get { return (string)global::BLL.TypedSchema.Value(this, "当场缴纳"); } set { this["当场缴纳"] = value; } }
+            public bool Is当场缴纳Null() { return this.IsNull("当场缴纳"); }
+            public void Set当场缴纳Null() { this["当场缴纳"] = Convert.DBNull; }
+            public string 银行缴纳 { get { return (string)global::BLL.TypedSchema.Value(this, "银行缴纳"); } set { this["银行缴纳"] = value; } }
+            public bool Is银行缴纳Null() { return this.IsNull("银行缴纳"); }
+            public void Set银行缴纳Null() { this["银行缴纳"] = Convert.DBNull; }
+            public string 缴款银行 { get { return (string)global::BLL.TypedSchema.Value(this, "缴款银行"); } set { this["缴款银行"] = value; } }
+            public bool Is缴款银行Null() { return this.IsNull("缴款银行"); }
+            public void Set缴款银行Null() { this["缴款银行"] = Convert.DBNull; }
+            public string 银行账号 { get { return (string)global::BLL.TypedSchema.Value(this, "银行账号"); } set { this["银行账号"] = value; } }
+            public bool Is银行账号Null() { return this.IsNull("银行账号"); }
+            public void Set银行账号Null() { this["银行账号"] = Convert.DBNull; }
+            public string 政府 { get { return (string)global::BLL.TypedSchema.Value(this, "政府"); } set { this["政府"] = value; } }
+            public bool Is政府Null() { return this.IsNull("政府"); }
+            public void Set政府Null() { this["政府"] = Convert.DBNull; }
+            public string 上级机关 { get { return (string)global::BLL.TypedSchema.Value(this, "上级机关"); } set { this["上级机关"] = value; } }
+            public bool Is上级机关Null() { return this.IsNull("上级机关"); }
+            public void Set上级机关Null() { this["上级机关"] = Convert.DBNull; }
             public string 落款日期_年 { get { return (string)global::BLL.TypedSchema.Value(this, "落款日期_年"); } set { this["落款日期_年"] = value; } }
             public bool Is落款日期_年Null() { return this.IsNull("落款日期_年"); }
             public void Set落款日期_年Null() { this["落款日期_年"] = Convert.DBNull; }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BLL;
 using BLL.EnfService;
+using WebService = BLL.WebService;
 using Common;
 
 namespace Enforce

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using BLL;
 using BLL.EnfService;
+using WebService = BLL.WebService;
 
 namespace Enforce
 {

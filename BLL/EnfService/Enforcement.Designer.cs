@@ -3423,6 +3423,9 @@ namespace BLL.EnfService {
                 this.Columns.Add("案件ID", typeof(int));
                 this.Columns.Add("案号", typeof(string));
                 this.Columns.Add("申请内容", typeof(string));
+                this.Columns.Add("人民法院", typeof(string));
+                this.Columns.Add("联系人", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
                 this.Columns.Add("附有关材料", typeof(string));
                 this.Columns.Add("执法机关", typeof(string));
                 this.Columns.Add("日期", typeof(global::System.DateTime));
@@ -3434,9 +3437,9 @@ namespace BLL.EnfService {
             public 行政强制执行申请书Row this[int index] { get { return (行政强制执行申请书Row)this.Rows[index]; } }
             public 行政强制执行申请书Row New行政强制执行申请书Row() { return (行政强制执行申请书Row)this.NewRow(); }
             public void Add行政强制执行申请书Row(行政强制执行申请书Row row) { this.Rows.Add(row); }
-            public 行政强制执行申请书Row Add行政强制执行申请书Row(int 案件ID, string 案号, string 申请内容, string 附有关材料, string 执法机关, global::System.DateTime 日期, string 扩展1, string 扩展2) {
+            public 行政强制执行申请书Row Add行政强制执行申请书Row(int 案件ID, string 案号, string 申请内容, string 人民法院, string 联系人, string 联系电话, string 附有关材料, string 执法机关, global::System.DateTime 日期, string 扩展1, string 扩展2) {
                 行政强制执行申请书Row row = (行政强制执行申请书Row)this.NewRow();
-                row.ItemArray = new object[] { 案件ID, 案号, 申请内容, 附有关材料, 执法机关, 日期, 扩展1, 扩展2 };
+                row.ItemArray = new object[] { 案件ID, 案号, 申请内容, 人民法院, 联系人, 联系电话, 附有关材料, 执法机关, 日期, 扩展1, 扩展2 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -3458,6 +3461,15 @@ namespace BLL.EnfService {
             public string 申请内容 { get { return (string)global::BLL.TypedSchema.Value(this, "申请内容"); } set { this["申请内容"] = value; } }
             public bool Is申请内容Null() { return this.IsNull("申请内容"); }
             public void Set申请内容Null() { this["申请内容"] = Convert.DBNull; }
+            public string 人民法院 { get { return (string)global::BLL.TypedSchema.Value(this, "人民法院"); } set { this["人民法院"] = value; } }
+            public bool Is人民法院Null() { return this.IsNull("人民法院"); }
+            public void Set人民法院Null() { this["人民法院"] = Convert.DBNull; }
+            public string 联系人 { get { return (string)global::BLL.TypedSchema.Value(this, "联系人"); } set { this["联系人"] = value; } }
+            public bool Is联系人Null() { return this.IsNull("联系人"); }
+            public void Set联系人Null() { this["联系人"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
             public string 附有关材料 { get { return (string)global::BLL.TypedSchema.Value(this, "附有关材料"); } set { this["附有关材料"] = value; } }
             public bool Is附有关材料Null() { return this.IsNull("附有关材料"); }
             public void Set附有关材料Null() { this["附有关材料"] = Convert.DBNull; }
