@@ -219,6 +219,14 @@ namespace Enforce
         }
 
         /// <summary>
+        /// 按 Word 模板只打印 strPages 所指的页（如 "1"、"2"）。
+        /// </summary>
+        public static void PrintWord(string strTemplate, string[] data, string strPages)
+        {
+            WordJob(strTemplate, data, null, strPages);
+        }
+
+        /// <summary>
         /// 按 Word 模板导出到用户选定的文件。
         /// </summary>
         public static void SaveAsWord(string strTemplate, string[] data)
@@ -233,7 +241,7 @@ namespace Enforce
         /// 打开模板，依次填写合并域；strFile 为空时打印，否则另存为 strFile。
         /// 以 "picImage,路径,宽,高" 或 "picImageForSeal,路径,宽,高" 表示的数据在该域处放入图片（宽高以磅计）。
         /// </summary>
-        private static void WordJob(string strTemplate, string[] data, string strFile)
+        private static void WordJob(string strTemplate, string[] data, string strFile, string strPages = null)
         {
             Word.Application wordApp = new Word.Application();
             try
@@ -265,7 +273,7 @@ namespace Enforce
                 {
                     if (PrinterName() != "")
                         wordApp.ActivePrinter = PrinterName();
-                    doc.PrintOut();
+                    doc.PrintOut(Pages: strPages);
                 }
                 else
                 {

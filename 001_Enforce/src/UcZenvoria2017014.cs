@@ -2,6 +2,7 @@ namespace Enforce
 {
     using BLL;
     using BLL.EnfService;
+    using WebService = BLL.WebService;
     using Common;
     using System;
     using System.ComponentModel;

@@ -660,7 +660,7 @@ namespace Enforce
                 contextMenuStrip2.Items.Add("缴款银行及账号");
                 contextMenuStrip2.Items.Add("-");
 
-                DataRow[] rows = SysConfigInfo._sysdb.自定义参数.Select("参数名 = '缴款银行及账号'");
+                DataRow[] rows = SysConfigInfo._sysdb.自定义参数.Select("参数类别 = '缴款银行及账号'");
                 foreach (DataRow dr in rows)
                 {
                     BLL.WebService.SysConfig.自定义参数Row dr自定义 = (BLL.WebService.SysConfig.自定义参数Row)dr;
