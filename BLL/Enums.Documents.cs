@@ -328,3 +328,45 @@ namespace BLL.LuZhengService
         赔偿规定
     }
 }
+
+namespace BLL
+{
+    /// <summary>
+    /// 按文书号取范文时用的法律文书，值为文书号。
+    /// </summary>
+    public enum 法律文书
+    {
+        立案审批表 = 3
+    }
+
+    /// <summary>
+    /// 案号的计数规则（执法机构设置.扩展7）：自动计数由系统按文号规则编号；传统算法由执法人员手工填写案号。
+    /// </summary>
+    public enum 案号计数规则
+    {
+        自动计数,
+        传统算法
+    }
+
+    /// <summary>
+    /// 执法机构的审核审批方式（执法机构设置.扩展4），决定审核、审批栏怎样签名。
+    /// </summary>
+    public enum 执法文书系统审核模式
+    {
+        系统签名,
+        两级审核,
+        模式3_我是双审批人,
+        行政处罚手工审批管理规范
+    }
+}
+
+namespace BLL.WebService
+{
+    /// <summary>
+    /// 按文书号取范文时用的文书类别，值为文书号。
+    /// </summary>
+    public enum ApplicationType
+    {
+        区件证据 = 10
+    }
+}
