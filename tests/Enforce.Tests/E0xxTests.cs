@@ -90,16 +90,29 @@ namespace Enforce.Tests
         }
 
         [Fact]
-        public void TheSeededCaseOpensEachDocumentFromItsMenuUnderTheDocumentsMenu()
+        public void TheSafetyDocumentsMenuOpensADocumentForTheCaseSelectedInTheList()
         {
             using (MainForm main = new MainForm())
             {
                 main.Show();
-                MenuStrip menu = F<MenuStrip>(main, "menuMain");
-                ToolStripMenuItem docs = menu.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "执法文书");
-                List<string> names = docs.DropDownItems.OfType<ToolStripMenuItem>().Where(m => m.Text.EndsWith("文书") && m.Text != "执法文书")
-                    .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Select(m => m.Text).ToList();
-                Assert.Subset(new HashSet<string>(names), new HashSet<string> { "询问通知书", "卷内目录", "案卷（首页）", "听证笔录", "加处罚款决定书" });
+                ToolStripMenuItem docs = F<MenuStrip>(main, "menuMain").Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "安全生产文书");
+                List<ToolStripMenuItem> items = docs.DropDownItems.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).ToList();
+                Assert.Equal(16, items.Count);
+                DataGridView cases = F<DataGridView>(main, "dgvCases");
+                cases.CurrentCell = cases.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["案件ID"].Equals(1500)).Cells[0];
+                List<string> texts = new List<string>();
+                Timer close = new Timer { Interval = 200 };
+                close.Tick += delegate
+                {
+                    FrmDocuments frm = Application.OpenForms.OfType<FrmDocuments>().FirstOrDefault();
+                    if (frm == null || frm.Editor == null) return;
+                    texts.Add(F<Label>(frm.Editor, "lbl案号").Text);
+                    frm.Close();
+                };
+                close.Start();
+                items.Single(m => m.Text == "案件移送审批表").PerformClick();
+                close.Stop();
+                Assert.Equal(new[] { "(示)安监移审〔2026〕15号" }, texts);
                 main.Close();
             }
         }
