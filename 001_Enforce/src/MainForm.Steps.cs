@@ -7,11 +7,13 @@ namespace Enforce
     public partial class MainForm
     {
         /// <summary>
-        /// 显示菜单功能打开的窗体。流程处理（FrmEditStep，文书类名为“提交”或“回退”）与已做文书
+        /// 显示菜单功能打开的窗体。文书（FrmDocuments）由文书模板行生成编辑控件；流程处理（FrmEditStep，文书类名为“提交”或“回退”）与已做文书
         /// （FrmDoneDocuments）作用于案件列表中选中的案件；流程处理完毕后重新读取案件列表。
         /// </summary>
         protected void ShowFunctionForm(Form frm, SysConfig.文书模板Row doc)
         {
+            if (frm is FrmDocuments)
+                ((FrmDocuments)frm).dr文书模板 = doc;
             if (frm is FrmEditStep || frm is FrmDoneDocuments)
             {
                 if (SelectedCase == null)
