@@ -45,7 +45,7 @@ namespace Enforce
             this.btn分页导出});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
-            this.toolStrip1.Size = new System.Drawing.Size(1184, 55);
+            this.toolStrip1.Size = new System.Drawing.Size(960, 55);
             this.toolStrip1.TabIndex = 0;
             this.toolStrip1.Text = "toolStrip1";
             // 
@@ -164,14 +164,14 @@ namespace Enforce
             this.panel1.AutoScroll = true;
             this.panel1.Location = new System.Drawing.Point(0, 55);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1184, 690);
+            this.panel1.Size = new System.Drawing.Size(960, 585);
             this.panel1.TabIndex = 1;
             // 
             // FrmSpotChecks
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1184, 745);
+            this.ClientSize = new System.Drawing.Size(960, 640);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.toolStrip1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;

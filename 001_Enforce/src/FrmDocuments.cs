@@ -119,13 +119,6 @@ namespace Enforce
                 btn分页打印.Visible = dr文书模板.分页打印按钮是否可见;
                 btn分页导出.Visible = dr文书模板.分页打印按钮是否可见;
 
-                // 从主窗口的菜单打开时，文书属于案件列表中选中的案件。
-                if (dr案件 == null && EnforcementID == 0 && drRow == null && Owner is MainForm)
-                {
-                    dr案件 = ((MainForm)Owner).SelectedCase;
-                    if (dr案件 == null)
-                        throw new Exception("请先在案件列表中选择案件！");
-                }
                 // 只给出案件ID时，取已载入的案件行，没有时向服务器读取。
                 if (dr案件 == null && EnforcementID != 0)
                 {

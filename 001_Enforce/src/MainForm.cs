@@ -83,6 +83,14 @@ namespace Enforce
                 using (Form frm = (Form)Activator.CreateInstance(type))
                 {
                     frm.Text = func.显示文本;
+                    // 文书窗体显示案件列表中选中的案件的这份文书。
+                    if (frm is FrmDocuments)
+                    {
+                        if (SelectedCase == null)
+                            throw new Exception("请先在案件列表中选择案件！");
+                        ((FrmDocuments)frm).dr案件 = SelectedCase;
+                        ((FrmDocuments)frm).dr文书模板 = doc;
+                    }
                     frm.ShowDialog(this);
                 }
             }
