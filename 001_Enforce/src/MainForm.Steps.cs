@@ -12,9 +12,13 @@ namespace Enforce
         /// </summary>
         protected void ShowFunctionForm(Form frm, SysConfig.文书模板Row doc)
         {
+<<<<<<< HEAD
             if (frm is FrmDocuments)
                 ((FrmDocuments)frm).dr文书模板 = doc;
             if (frm is FrmEditStep || frm is FrmDoneDocuments)
+=======
+            if (frm is FrmEditStep || frm is FrmDoneDocuments || frm is FrmDocuments)
+>>>>>>> 40297d3e84357e9b33a52149bb0880d5641649ee
             {
                 if (SelectedCase == null)
                     throw new Exception("请先在案件列表中选择案件！");
@@ -22,6 +26,12 @@ namespace Enforce
                 {
                     ((FrmEditStep)frm).EnforcementID = SelectedCase.案件ID;
                     ((FrmEditStep)frm).Action = doc.文书类名 != "回退";
+                }
+                else if (frm is FrmDocuments)
+                {
+                    // 文书窗体显示选中案件的这份文书。
+                    ((FrmDocuments)frm).dr案件 = SelectedCase;
+                    ((FrmDocuments)frm).dr文书模板 = doc;
                 }
                 else
                     ((FrmDoneDocuments)frm).ID = SelectedCase.案件ID;
