@@ -67,14 +67,19 @@ namespace BLL
         }
 
         /// <summary>
-        /// 用本执法机构执法人员的姓名填充下拉列表。
+        /// 用本执法机构的执法人员填充下拉列表：各项为执法人员行（DataRowView），显示姓名，值为执法人员ID。
         /// </summary>
         public static void FillStuffsDropDownList(ComboBox cbb)
         {
             string text = cbb.Text;
+            cbb.DataSource = null;
             cbb.Items.Clear();
-            foreach (SysConfig.执法人员Row stuff in _sysdb.执法人员.Select("执法机构ID = " + CurrentOrganID, "执法人员ID"))
-                cbb.Items.Add(stuff.姓名);
+            // 控件尚未放入窗体时也要有数据项，以便随即按值选中。
+            if (cbb.BindingContext == null)
+                cbb.BindingContext = new BindingContext();
+            cbb.DisplayMember = "姓名";
+            cbb.ValueMember = "执法人员ID";
+            cbb.DataSource = new DataView(_sysdb.执法人员, "执法机构ID = " + CurrentOrganID, "执法人员ID", DataViewRowState.CurrentRows);
             if (cbb.DropDownStyle != ComboBoxStyle.DropDownList)
                 cbb.Text = text;
         }

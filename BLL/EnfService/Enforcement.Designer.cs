@@ -64,6 +64,8 @@ namespace BLL.EnfService {
         private 道路运输行政强制措施审批表DataTable table道路运输行政强制措施审批表;
         private 履行行政决定催告书DataTable table履行行政决定催告书;
         private 非税收入专用收据DataTable table非税收入专用收据;
+        private S003现场检查记录DataTable tableS003现场检查记录;
+        private 企业DataTable table企业;
         private 案件处理过程DataTable table案件处理过程;
         public Enforcement() {
             this.DataSetName = "Enforcement";
@@ -123,6 +125,8 @@ namespace BLL.EnfService {
             this.table道路运输行政强制措施审批表 = new 道路运输行政强制措施审批表DataTable(); this.Tables.Add(this.table道路运输行政强制措施审批表);
             this.table履行行政决定催告书 = new 履行行政决定催告书DataTable(); this.Tables.Add(this.table履行行政决定催告书);
             this.table非税收入专用收据 = new 非税收入专用收据DataTable(); this.Tables.Add(this.table非税收入专用收据);
+            this.tableS003现场检查记录 = new S003现场检查记录DataTable(); this.Tables.Add(this.tableS003现场检查记录);
+            this.table企业 = new 企业DataTable(); this.Tables.Add(this.table企业);
             this.table案件处理过程 = new 案件处理过程DataTable(); this.Tables.Add(this.table案件处理过程);
             this.Relations.Add(new DataRelation("案件_现场笔录_0", this.table案件.Columns["案件ID"], this.table现场笔录.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_询问笔录_1", this.table案件.Columns["案件ID"], this.table询问笔录.Columns["案件ID"], false));
@@ -210,6 +214,8 @@ namespace BLL.EnfService {
         public 道路运输行政强制措施审批表DataTable 道路运输行政强制措施审批表 { get { return this.table道路运输行政强制措施审批表; } }
         public 履行行政决定催告书DataTable 履行行政决定催告书 { get { return this.table履行行政决定催告书; } }
         public 非税收入专用收据DataTable 非税收入专用收据 { get { return this.table非税收入专用收据; } }
+        public S003现场检查记录DataTable S003现场检查记录 { get { return this.tableS003现场检查记录; } }
+        public 企业DataTable 企业 { get { return this.table企业; } }
         public 案件处理过程DataTable 案件处理过程 { get { return this.table案件处理过程; } }
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
         [Serializable]
@@ -4958,15 +4964,45 @@ namespace BLL.EnfService {
                 this.Columns.Add("现场检查方案ID", typeof(int));
                 this.Columns.Add("执法人1ID", typeof(int));
                 this.Columns.Add("执法人2ID", typeof(int));
+                this.Columns.Add("执法机构ID", typeof(int));
+                this.Columns.Add("执法机构", typeof(string));
+                this.Columns.Add("部门", typeof(string));
+                this.Columns.Add("地区简称", typeof(string));
+                this.Columns.Add("年份", typeof(int));
+                this.Columns.Add("序数", typeof(string));
+                this.Columns.Add("办理进度", typeof(string));
+                this.Columns.Add("被检查单位", typeof(string));
+                this.Columns.Add("地址", typeof(string));
+                this.Columns.Add("联系人", typeof(string));
+                this.Columns.Add("所属行业", typeof(string));
+                this.Columns.Add("检查时间", typeof(global::System.DateTime));
+                this.Columns.Add("执法人1姓名", typeof(string));
+                this.Columns.Add("执法人1证件号", typeof(string));
+                this.Columns.Add("执法人2姓名", typeof(string));
+                this.Columns.Add("执法人2证件号", typeof(string));
+                this.Columns.Add("检查内容", typeof(string));
+                this.Columns.Add("检查方式", typeof(string));
+                this.Columns.Add("审核意见", typeof(string));
+                this.Columns.Add("审核人签名", typeof(string));
+                this.Columns.Add("审核人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("审批意见", typeof(string));
+                this.Columns.Add("审批人签名", typeof(string));
+                this.Columns.Add("审批人签名日期", typeof(global::System.DateTime));
+                this.Columns.Add("备注", typeof(string));
+                this.Columns.Add("创建人", typeof(string));
+                this.Columns.Add("创建日期", typeof(global::System.DateTime));
+                this.Columns.Add("状态", typeof(string));
+                this.Columns.Add("状态时间", typeof(global::System.DateTime));
+                this.Columns.Add("是否显示", typeof(int));
                 this.PrimaryKey = new DataColumn[] { this.Columns["现场检查方案ID"] };
             }
             public int Count { get { return this.Rows.Count; } }
             public S002现场检查方案Row this[int index] { get { return (S002现场检查方案Row)this.Rows[index]; } }
             public S002现场检查方案Row NewS002现场检查方案Row() { return (S002现场检查方案Row)this.NewRow(); }
             public void AddS002现场检查方案Row(S002现场检查方案Row row) { this.Rows.Add(row); }
-            public S002现场检查方案Row AddS002现场检查方案Row(int 现场检查方案ID, int 执法人1ID, int 执法人2ID) {
+            public S002现场检查方案Row AddS002现场检查方案Row(int 现场检查方案ID, int 执法人1ID, int 执法人2ID, int 执法机构ID, string 执法机构, string 部门, string 地区简称, int 年份, string 序数, string 办理进度, string 被检查单位, string 地址, string 联系人, string 所属行业, global::System.DateTime 检查时间, string 执法人1姓名, string 执法人1证件号, string 执法人2姓名, string 执法人2证件号, string 检查内容, string 检查方式, string 审核意见, string 审核人签名, global::System.DateTime 审核人签名日期, string 审批意见, string 审批人签名, global::System.DateTime 审批人签名日期, string 备注, string 创建人, global::System.DateTime 创建日期, string 状态, global::System.DateTime 状态时间, int 是否显示) {
                 S002现场检查方案Row row = (S002现场检查方案Row)this.NewRow();
-                row.ItemArray = new object[] { 现场检查方案ID, 执法人1ID, 执法人2ID };
+                row.ItemArray = new object[] { 现场检查方案ID, 执法人1ID, 执法人2ID, 执法机构ID, 执法机构, 部门, 地区简称, 年份, 序数, 办理进度, 被检查单位, 地址, 联系人, 所属行业, 检查时间, 执法人1姓名, 执法人1证件号, 执法人2姓名, 执法人2证件号, 检查内容, 检查方式, 审核意见, 审核人签名, 审核人签名日期, 审批意见, 审批人签名, 审批人签名日期, 备注, 创建人, 创建日期, 状态, 状态时间, 是否显示 };
                 this.Rows.Add(row);
                 return row;
             }
@@ -4988,6 +5024,96 @@ namespace BLL.EnfService {
             public int 执法人2ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法人2ID"); } set { this["执法人2ID"] = value; } }
             public bool Is执法人2IDNull() { return this.IsNull("执法人2ID"); }
             public void Set执法人2IDNull() { this["执法人2ID"] = Convert.DBNull; }
+            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
+            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
+            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
+            public string 执法机构 { get { return (string)global::BLL.TypedSchema.Value(this, "执法机构"); } set { this["执法机构"] = value; } }
+            public bool Is执法机构Null() { return this.IsNull("执法机构"); }
+            public void Set执法机构Null() { this["执法机构"] = Convert.DBNull; }
+            public string 部门 { get { return (string)global::BLL.TypedSchema.Value(this, "部门"); } set { this["部门"] = value; } }
+            public bool Is部门Null() { return this.IsNull("部门"); }
+            public void Set部门Null() { this["部门"] = Convert.DBNull; }
+            public string 地区简称 { get { return (string)global::BLL.TypedSchema.Value(this, "地区简称"); } set { this["地区简称"] = value; } }
+            public bool Is地区简称Null() { return this.IsNull("地区简称"); }
+            public void Set地区简称Null() { this["地区简称"] = Convert.DBNull; }
+            public int 年份 { get { return (int)global::BLL.TypedSchema.Value(this, "年份"); } set { this["年份"] = value; } }
+            public bool Is年份Null() { return this.IsNull("年份"); }
+            public void Set年份Null() { this["年份"] = Convert.DBNull; }
+            public string 序数 { get { return (string)global::BLL.TypedSchema.Value(this, "序数"); } set { this["序数"] = value; } }
+            public bool Is序数Null() { return this.IsNull("序数"); }
+            public void Set序数Null() { this["序数"] = Convert.DBNull; }
+            public string 办理进度 { get { return (string)global::BLL.TypedSchema.Value(this, "办理进度"); } set { this["办理进度"] = value; } }
+            public bool Is办理进度Null() { return this.IsNull("办理进度"); }
+            public void Set办理进度Null() { this["办理进度"] = Convert.DBNull; }
+            public string 被检查单位 { get { return (string)global::BLL.TypedSchema.Value(this, "被检查单位"); } set { this["被检查单位"] = value; } }
+            public bool Is被检查单位Null() { return this.IsNull("被检查单位"); }
+            public void Set被检查单位Null() { this["被检查单位"] = Convert.DBNull; }
+            public string 地址 { get { return (string)global::BLL.TypedSchema.Value(this, "地址"); } set { this["地址"] = value; } }
+            public bool Is地址Null() { return this.IsNull("地址"); }
+            public void Set地址Null() { this["地址"] = Convert.DBNull; }
+            public string 联系人 { get { return (string)global::BLL.TypedSchema.Value(this, "联系人"); } set { this["联系人"] = value; } }
+            public bool Is联系人Null() { return this.IsNull("联系人"); }
+            public void Set联系人Null() { this["联系人"] = Convert.DBNull; }
+            public string 所属行业 { get { return (string)global::BLL.TypedSchema.Value(this, "所属行业"); } set { this["所属行业"] = value; } }
+            public bool Is所属行业Null() { return this.IsNull("所属行业"); }
+            public void Set所属行业Null() { this["所属行业"] = Convert.DBNull; }
+            public global::System.DateTime 检查时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "检查时间"); } set { this["检查时间"] = value; } }
+            public bool Is检查时间Null() { return this.IsNull("检查时间"); }
+            public void Set检查时间Null() { this["检查时间"] = Convert.DBNull; }
+            public string 执法人1姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1姓名"); } set { this["执法人1姓名"] = value; } }
+            public bool Is执法人1姓名Null() { return this.IsNull("执法人1姓名"); }
+            public void Set执法人1姓名Null() { this["执法人1姓名"] = Convert.DBNull; }
+            public string 执法人1证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人1证件号"); } set { this["执法人1证件号"] = value; } }
+            public bool Is执法人1证件号Null() { return this.IsNull("执法人1证件号"); }
+            public void Set执法人1证件号Null() { this["执法人1证件号"] = Convert.DBNull; }
+            public string 执法人2姓名 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2姓名"); } set { this["执法人2姓名"] = value; } }
+            public bool Is执法人2姓名Null() { return this.IsNull("执法人2姓名"); }
+            public void Set执法人2姓名Null() { this["执法人2姓名"] = Convert.DBNull; }
+            public string 执法人2证件号 { get { return (string)global::BLL.TypedSchema.Value(this, "执法人2证件号"); } set { this["执法人2证件号"] = value; } }
+            public bool Is执法人2证件号Null() { return this.IsNull("执法人2证件号"); }
+            public void Set执法人2证件号Null() { this["执法人2证件号"] = Convert.DBNull; }
+            public string 检查内容 { get { return (string)global::BLL.TypedSchema.Value(this, "检查内容"); } set { this["检查内容"] = value; } }
+            public bool Is检查内容Null() { return this.IsNull("检查内容"); }
+            public void Set检查内容Null() { this["检查内容"] = Convert.DBNull; }
+            public string 检查方式 { get { return (string)global::BLL.TypedSchema.Value(this, "检查方式"); } set { this["检查方式"] = value; } }
+            public bool Is检查方式Null() { return this.IsNull("检查方式"); }
+            public void Set检查方式Null() { this["检查方式"] = Convert.DBNull; }
+            public string 审核意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审核意见"); } set { this["审核意见"] = value; } }
+            public bool Is审核意见Null() { return this.IsNull("审核意见"); }
+            public void Set审核意见Null() { this["审核意见"] = Convert.DBNull; }
+            public string 审核人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审核人签名"); } set { this["审核人签名"] = value; } }
+            public bool Is审核人签名Null() { return this.IsNull("审核人签名"); }
+            public void Set审核人签名Null() { this["审核人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审核人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审核人签名日期"); } set { this["审核人签名日期"] = value; } }
+            public bool Is审核人签名日期Null() { return this.IsNull("审核人签名日期"); }
+            public void Set审核人签名日期Null() { this["审核人签名日期"] = Convert.DBNull; }
+            public string 审批意见 { get { return (string)global::BLL.TypedSchema.Value(this, "审批意见"); } set { this["审批意见"] = value; } }
+            public bool Is审批意见Null() { return this.IsNull("审批意见"); }
+            public void Set审批意见Null() { this["审批意见"] = Convert.DBNull; }
+            public string 审批人签名 { get { return (string)global::BLL.TypedSchema.Value(this, "审批人签名"); } set { this["审批人签名"] = value; } }
+            public bool Is审批人签名Null() { return this.IsNull("审批人签名"); }
+            public void Set审批人签名Null() { this["审批人签名"] = Convert.DBNull; }
+            public global::System.DateTime 审批人签名日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "审批人签名日期"); } set { this["审批人签名日期"] = value; } }
+            public bool Is审批人签名日期Null() { return this.IsNull("审批人签名日期"); }
+            public void Set审批人签名日期Null() { this["审批人签名日期"] = Convert.DBNull; }
+            public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
+            public bool Is备注Null() { return this.IsNull("备注"); }
+            public void Set备注Null() { this["备注"] = Convert.DBNull; }
+            public string 创建人 { get { return (string)global::BLL.TypedSchema.Value(this, "创建人"); } set { this["创建人"] = value; } }
+            public bool Is创建人Null() { return this.IsNull("创建人"); }
+            public void Set创建人Null() { this["创建人"] = Convert.DBNull; }
+            public global::System.DateTime 创建日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "创建日期"); } set { this["创建日期"] = value; } }
+            public bool Is创建日期Null() { return this.IsNull("创建日期"); }
+            public void Set创建日期Null() { this["创建日期"] = Convert.DBNull; }
+            public string 状态 { get { return (string)global::BLL.TypedSchema.Value(this, "状态"); } set { this["状态"] = value; } }
+            public bool Is状态Null() { return this.IsNull("状态"); }
+            public void Set状态Null() { this["状态"] = Convert.DBNull; }
+            public global::System.DateTime 状态时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "状态时间"); } set { this["状态时间"] = value; } }
+            public bool Is状态时间Null() { return this.IsNull("状态时间"); }
+            public void Set状态时间Null() { this["状态时间"] = Convert.DBNull; }
+            public int 是否显示 { get { return (int)global::BLL.TypedSchema.Value(this, "是否显示"); } set { this["是否显示"] = value; } }
+            public bool Is是否显示Null() { return this.IsNull("是否显示"); }
+            public void Set是否显示Null() { this["是否显示"] = Convert.DBNull; }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -5491,6 +5617,128 @@ namespace BLL.EnfService {
             public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
             public bool Is案件IDNull() { return this.IsNull("案件ID"); }
             public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class S003现场检查记录DataTable : TypedTableBase<S003现场检查记录Row> {
+            public S003现场检查记录DataTable() {
+                this.TableName = "S003现场检查记录";
+                this.Columns.Add("现场检查方案ID", typeof(int));
+                this.Columns.Add("文书文号", typeof(string));
+                this.Columns.Add("法定代表人", typeof(string));
+                this.Columns.Add("职务", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.Columns.Add("检查场所", typeof(string));
+                this.Columns.Add("检查起始时间", typeof(global::System.DateTime));
+                this.Columns.Add("检查截止时间", typeof(global::System.DateTime));
+                this.Columns.Add("检查情况", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["现场检查方案ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public S003现场检查记录Row this[int index] { get { return (S003现场检查记录Row)this.Rows[index]; } }
+            public S003现场检查记录Row NewS003现场检查记录Row() { return (S003现场检查记录Row)this.NewRow(); }
+            public void AddS003现场检查记录Row(S003现场检查记录Row row) { this.Rows.Add(row); }
+            public S003现场检查记录Row AddS003现场检查记录Row(int 现场检查方案ID, string 文书文号, string 法定代表人, string 职务, string 联系电话, string 检查场所, global::System.DateTime 检查起始时间, global::System.DateTime 检查截止时间, string 检查情况, global::System.DateTime 日期) {
+                S003现场检查记录Row row = (S003现场检查记录Row)this.NewRow();
+                row.ItemArray = new object[] { 现场检查方案ID, 文书文号, 法定代表人, 职务, 联系电话, 检查场所, 检查起始时间, 检查截止时间, 检查情况, 日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public S003现场检查记录Row FindBy现场检查方案ID(int 现场检查方案ID) { return (S003现场检查记录Row)this.Rows.Find(new object[] { 现场检查方案ID }); }
+            public void RemoveS003现场检查记录Row(S003现场检查记录Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new S003现场检查记录Row(builder); }
+            protected override Type GetRowType() { return typeof(S003现场检查记录Row); }
+            protected override DataTable CreateInstance() { return new S003现场检查记录DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class S003现场检查记录Row : DataRow {
+            internal S003现场检查记录Row(DataRowBuilder rb) : base(rb) { }
+            public int 现场检查方案ID { get { return (int)global::BLL.TypedSchema.Value(this, "现场检查方案ID"); } set { this["现场检查方案ID"] = value; } }
+            public bool Is现场检查方案IDNull() { return this.IsNull("现场检查方案ID"); }
+            public void Set现场检查方案IDNull() { this["现场检查方案ID"] = Convert.DBNull; }
+            public string 文书文号 { get { return (string)global::BLL.TypedSchema.Value(this, "文书文号"); } set { this["文书文号"] = value; } }
+            public bool Is文书文号Null() { return this.IsNull("文书文号"); }
+            public void Set文书文号Null() { this["文书文号"] = Convert.DBNull; }
+            public string 法定代表人 { get { return (string)global::BLL.TypedSchema.Value(this, "法定代表人"); } set { this["法定代表人"] = value; } }
+            public bool Is法定代表人Null() { return this.IsNull("法定代表人"); }
+            public void Set法定代表人Null() { this["法定代表人"] = Convert.DBNull; }
+            public string 职务 { get { return (string)global::BLL.TypedSchema.Value(this, "职务"); } set { this["职务"] = value; } }
+            public bool Is职务Null() { return this.IsNull("职务"); }
+            public void Set职务Null() { this["职务"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
+            public string 检查场所 { get { return (string)global::BLL.TypedSchema.Value(this, "检查场所"); } set { this["检查场所"] = value; } }
+            public bool Is检查场所Null() { return this.IsNull("检查场所"); }
+            public void Set检查场所Null() { this["检查场所"] = Convert.DBNull; }
+            public global::System.DateTime 检查起始时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "检查起始时间"); } set { this["检查起始时间"] = value; } }
+            public bool Is检查起始时间Null() { return this.IsNull("检查起始时间"); }
+            public void Set检查起始时间Null() { this["检查起始时间"] = Convert.DBNull; }
+            public global::System.DateTime 检查截止时间 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "检查截止时间"); } set { this["检查截止时间"] = value; } }
+            public bool Is检查截止时间Null() { return this.IsNull("检查截止时间"); }
+            public void Set检查截止时间Null() { this["检查截止时间"] = Convert.DBNull; }
+            public string 检查情况 { get { return (string)global::BLL.TypedSchema.Value(this, "检查情况"); } set { this["检查情况"] = value; } }
+            public bool Is检查情况Null() { return this.IsNull("检查情况"); }
+            public void Set检查情况Null() { this["检查情况"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 企业DataTable : TypedTableBase<企业Row> {
+            public 企业DataTable() {
+                this.TableName = "企业";
+                this.Columns.Add("企业ID", typeof(int));
+                this.Columns.Add("执法机构ID", typeof(int));
+                this.Columns.Add("企业名称", typeof(string));
+                this.Columns.Add("详细地址", typeof(string));
+                this.Columns.Add("法定代表人", typeof(string));
+                this.Columns.Add("行业类型", typeof(string));
+                this.Columns.Add("联系电话", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["企业ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 企业Row this[int index] { get { return (企业Row)this.Rows[index]; } }
+            public 企业Row New企业Row() { return (企业Row)this.NewRow(); }
+            public void Add企业Row(企业Row row) { this.Rows.Add(row); }
+            public 企业Row Add企业Row(int 企业ID, int 执法机构ID, string 企业名称, string 详细地址, string 法定代表人, string 行业类型, string 联系电话) {
+                企业Row row = (企业Row)this.NewRow();
+                row.ItemArray = new object[] { 企业ID, 执法机构ID, 企业名称, 详细地址, 法定代表人, 行业类型, 联系电话 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 企业Row FindBy企业ID(int 企业ID) { return (企业Row)this.Rows.Find(new object[] { 企业ID }); }
+            public void Remove企业Row(企业Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 企业Row(builder); }
+            protected override Type GetRowType() { return typeof(企业Row); }
+            protected override DataTable CreateInstance() { return new 企业DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 企业Row : DataRow {
+            internal 企业Row(DataRowBuilder rb) : base(rb) { }
+            public int 企业ID { get { return (int)global::BLL.TypedSchema.Value(this, "企业ID"); } set { this["企业ID"] = value; } }
+            public bool Is企业IDNull() { return this.IsNull("企业ID"); }
+            public void Set企业IDNull() { this["企业ID"] = Convert.DBNull; }
+            public int 执法机构ID { get { return (int)global::BLL.TypedSchema.Value(this, "执法机构ID"); } set { this["执法机构ID"] = value; } }
+            public bool Is执法机构IDNull() { return this.IsNull("执法机构ID"); }
+            public void Set执法机构IDNull() { this["执法机构ID"] = Convert.DBNull; }
+            public string 企业名称 { get { return (string)global::BLL.TypedSchema.Value(this, "企业名称"); } set { this["企业名称"] = value; } }
+            public bool Is企业名称Null() { return this.IsNull("企业名称"); }
+            public void Set企业名称Null() { this["企业名称"] = Convert.DBNull; }
+            public string 详细地址 { get { return (string)global::BLL.TypedSchema.Value(this, "详细地址"); } set { this["详细地址"] = value; } }
+            public bool Is详细地址Null() { return this.IsNull("详细地址"); }
+            public void Set详细地址Null() { this["详细地址"] = Convert.DBNull; }
+            public string 法定代表人 { get { return (string)global::BLL.TypedSchema.Value(this, "法定代表人"); } set { this["法定代表人"] = value; } }
+            public bool Is法定代表人Null() { return this.IsNull("法定代表人"); }
+            public void Set法定代表人Null() { this["法定代表人"] = Convert.DBNull; }
+            public string 行业类型 { get { return (string)global::BLL.TypedSchema.Value(this, "行业类型"); } set { this["行业类型"] = value; } }
+            public bool Is行业类型Null() { return this.IsNull("行业类型"); }
+            public void Set行业类型Null() { this["行业类型"] = Convert.DBNull; }
+            public string 联系电话 { get { return (string)global::BLL.TypedSchema.Value(this, "联系电话"); } set { this["联系电话"] = value; } }
+            public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+            public void Set联系电话Null() { this["联系电话"] = Convert.DBNull; }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
