@@ -13,7 +13,7 @@ namespace Enforce
     /// 执法文书编辑控件的基类：由 FrmDocuments（案件文书）、FrmSpotChecks（现场检查文书）与
     /// FrmEditTemplate（范文）承载，宿主窗体按钮调用这里的虚方法；并提供按 Word、Excel 模板打印与导出的方法。
     /// </summary>
-    public class BaseUserControl : UserControl
+    public partial class BaseUserControl : UserControl
     {
         /// <summary>
         /// 当前案件，宿主窗体在 InitControls 之前设置。

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using BLL;
+using WebService = BLL.WebService;
 
 namespace Enforce
 {

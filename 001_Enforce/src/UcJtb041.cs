@@ -316,7 +316,7 @@ namespace Enforce
             if (e.Button == MouseButtons.Right)
             {
                 SysConfigApp.FrmShowOptions frmSO = new SysConfigApp.FrmShowOptions();
-                frmSO.SelfDefinedOption = BLL.自定义参数.案件审核意见_承办人意见的选项;
+                frmSO.SelfDefinedOption = BLL.WebService.自定义参数.案件审核意见_承办人意见的选项;
                 if (frmSO.ShowDialog() == DialogResult.OK)
                 {
                     rtb承办人意见.Text = frmSO.SelectedItemText;
@@ -329,7 +329,7 @@ namespace Enforce
             if (e.Button == MouseButtons.Right)
             {
                 SysConfigApp.FrmShowOptions frmSO = new SysConfigApp.FrmShowOptions();
-                frmSO.SelfDefinedOption = BLL.自定义参数.案件审核意见_承办单位意见选项;
+                frmSO.SelfDefinedOption = BLL.WebService.自定义参数.案件审核意见_承办单位意见选项;
                 if (frmSO.ShowDialog() == DialogResult.OK)
                 {
                     rtb承办单位意见.Text = frmSO.SelectedItemText;
@@ -342,7 +342,7 @@ namespace Enforce
             if (e.Button == MouseButtons.Right)
             {
                 SysConfigApp.FrmShowOptions frmSO = new SysConfigApp.FrmShowOptions();
-                frmSO.SelfDefinedOption = BLL.自定义参数.案件审核意见_案件审理机构意见选项;
+                frmSO.SelfDefinedOption = BLL.WebService.自定义参数.案件审核意见_案件审理机构意见选项;
                 if (frmSO.ShowDialog() == DialogResult.OK)
                 {
                     tbx法制工作机构意见.Text = frmSO.SelectedItemText;
@@ -355,7 +355,7 @@ namespace Enforce
             if (e.Button == MouseButtons.Right)
             {
                 SysConfigApp.FrmShowOptions frmSO = new SysConfigApp.FrmShowOptions();
-                frmSO.SelfDefinedOption = BLL.自定义参数.案件审核意见_案件审核委员会意见选项;
+                frmSO.SelfDefinedOption = BLL.WebService.自定义参数.案件审核意见_案件审核委员会意见选项;
                 if (frmSO.ShowDialog() == DialogResult.OK)
                 {
                     tbx案件审核委员会意见.Text = frmSO.SelectedItemText;
