@@ -12,13 +12,7 @@ namespace Enforce
         /// </summary>
         protected void ShowFunctionForm(Form frm, SysConfig.文书模板Row doc)
         {
-<<<<<<< HEAD
-            if (frm is FrmDocuments)
-                ((FrmDocuments)frm).dr文书模板 = doc;
-            if (frm is FrmEditStep || frm is FrmDoneDocuments)
-=======
             if (frm is FrmEditStep || frm is FrmDoneDocuments || frm is FrmDocuments)
->>>>>>> 40297d3e84357e9b33a52149bb0880d5641649ee
             {
                 if (SelectedCase == null)
                     throw new Exception("请先在案件列表中选择案件！");
