@@ -141,6 +141,7 @@ namespace Microsoft.Office.Interop.Word
             object SaveFormsData = null, object SaveAsAOCELetter = null, object Encoding = null)
         {
             string file = Convert.ToString(FileName);
+            InlineShapes.Place();
             using (FileStream fs = new FileStream(file, FileMode.Create, FileAccess.Write))
                 doc.Write(fs);
             FullName = file;
@@ -163,6 +164,7 @@ namespace Microsoft.Office.Interop.Word
             string file = Path.Combine(tmp, Path.GetFileName(FullName));
             try
             {
+                InlineShapes.Place();
                 using (FileStream fs = new FileStream(file, FileMode.Create, FileAccess.Write))
                     doc.Write(fs);
                 int copies = Copies == null || Copies is System.Reflection.Missing ? 1 : Convert.ToInt32(Copies);
@@ -359,7 +361,7 @@ namespace Microsoft.Office.Interop.Word
             for (int i = 0; i < lines.Length; i++)
             {
                 if (i > 0)
-                    run.AddBreak();
+                    run.AddBreak(BreakType.TEXTWRAPPING);
                 CT_Text t = r.AddNewT();
                 t.Value = lines[i];
                 t.space = "preserve";
@@ -442,9 +444,21 @@ namespace Microsoft.Office.Interop.Word
     {
         private readonly Document owner;
 
+        private readonly List<InlineShape> pending = new List<InlineShape>();
+
         internal InlineShapes(Document owner)
         {
             this.owner = owner;
+        }
+
+        /// <summary>
+        /// 放入尚未放入的图片。
+        /// </summary>
+        internal void Place()
+        {
+            foreach (InlineShape shape in pending)
+                shape.Place();
+            pending.Clear();
         }
 
         /// <summary>
@@ -456,29 +470,30 @@ namespace Microsoft.Office.Interop.Word
             if (range == null || range.Field == null)
                 throw new ArgumentException("只能在域结果处放入图片。", "Range");
             XWPFRun run = range.Field.ResultRunForPicture();
-            return new InlineShape(run, FileName);
+            InlineShape shape = new InlineShape(run, FileName);
+            pending.Add(shape);
+            return shape;
         }
     }
 
     /// <summary>
-    /// 一张嵌入图片，宽高以磅计。
+    /// 一张嵌入图片，宽高以磅计；保存或打印文档时放入。
     /// </summary>
     public class InlineShape
     {
         private const int EmuPerPoint = 12700;
         private readonly XWPFRun run;
         private readonly string file;
-        private XWPFPicture picture;
-        private float width = 60, height = 30;
 
         internal InlineShape(XWPFRun run, string file)
         {
             this.run = run;
             this.file = file;
-            Place();
+            Width = 60;
+            Height = 30;
         }
 
-        private void Place()
+        internal void Place()
         {
             run.GetCTR().Items.Clear();
             run.GetCTR().ItemsElementName.Clear();
@@ -488,19 +503,10 @@ namespace Microsoft.Office.Interop.Word
                 : ext == ".bmp" ? (int)PictureType.BMP
                 : (int)PictureType.JPEG;
             using (FileStream fs = File.OpenRead(file))
-                picture = run.AddPicture(fs, type, Path.GetFileName(file), (int)(width * EmuPerPoint), (int)(height * EmuPerPoint));
+                run.AddPicture(fs, type, Path.GetFileName(file), (int)(Width * EmuPerPoint), (int)(Height * EmuPerPoint));
         }
 
-        public float Width
-        {
-            get { return width; }
-            set { width = value; Place(); }
-        }
-
-        public float Height
-        {
-            get { return height; }
-            set { height = value; Place(); }
-        }
+        public float Width { get; set; }
+        public float Height { get; set; }
     }
 }
