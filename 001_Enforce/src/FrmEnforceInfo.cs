@@ -6,8 +6,8 @@ using Common;
 using SysConfigApp;
 using BLL;
 using BLL.WebService;
-using BLL.EnfService.Enforcement;
-using BLL.WebService.SysConfig;
+using static BLL.EnfService.Enforcement;
+using static BLL.WebService.SysConfig;
 
 namespace Enforce
 {

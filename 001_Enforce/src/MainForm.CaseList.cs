@@ -28,7 +28,12 @@ namespace Enforce
             foreach (string[] col in new string[][] { new[] { "案号", "150" }, new[] { "立案日期", "130" }, new[] { "案由", "170" }, new[] { "当事人", "160" }, new[] { "违章车号", "90" }, new[] { "部门名称", "80" }, new[] { "执法人1姓名", "80" }, new[] { "案件状态", "80" } })
                 dgvCases.Columns.Add(new DataGridViewTextBoxColumn { Name = col[0], DataPropertyName = col[0], HeaderText = col[0] == "执法人1姓名" ? "执法人" : col[0], Width = int.Parse(col[1]) });
             dgvCases.Columns["立案日期"].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm";
+            dgvCases.CellDoubleClick += delegate (object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) OpenCase(); };
+            toolCases.Name = "toolCases";
+            toolCases.Items.Add(new ToolStripButton("新建案件", null, delegate { NewCase(); }) { Name = "btn新建案件" });
+            toolCases.Items.Add(new ToolStripButton("打开案件", null, delegate { OpenCase(); }) { Name = "btn打开案件" });
             Controls.Add(dgvCases);
+            Controls.Add(toolCases);
             dgvCases.BringToFront();
         }
 
@@ -37,6 +42,7 @@ namespace Enforce
         /// </summary>
         public void LoadCases()
         {
+            object selectedID = SelectedCase == null ? null : (object)SelectedCase.案件ID;
             try
             {
                 SysConfig.查询条件DataTable dt = new SysConfig.查询条件DataTable();
@@ -46,6 +52,10 @@ namespace Enforce
                 EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt));
                 EnforceInfo._enforcement.案件.AcceptChanges();
                 dgvCases.DataSource = new DataView(EnforceInfo._enforcement.案件, "", "立案日期 DESC, 案件ID DESC", DataViewRowState.CurrentRows);
+                // 重新读取后仍选中原来的案件
+                foreach (DataGridViewRow row in dgvCases.Rows)
+                    if (((DataRowView)row.DataBoundItem)["案件ID"].Equals(selectedID))
+                        dgvCases.CurrentCell = row.Cells[0];
             }
             catch (Exception ex)
             {
@@ -86,6 +96,8 @@ namespace Enforce
             dr.是否显示 = 1;
             dr.案由ID = 0;
             dr.当事人类别 = "公民";
+            dr.当事人性别 = "男";
+            dr.当事人证件名称 = "身份证";
             dr.处罚代码 = 1;
             dr.应罚金额 = 0;
             dr.减免金额 = 0;
@@ -93,6 +105,48 @@ namespace Enforce
             dr.执法人1证件号 = SysConfigInfo.CurrentUser.执法证号;
             EnforceInfo._enforcement.案件.Add案件Row(dr);
             return dr;
+        }
+
+        /// <summary>
+        /// 新建案件并打开案件信息编辑，未保存就关闭的新案件不留下。
+        /// </summary>
+        public void NewCase()
+        {
+            Enforcement.案件Row dr;
+            try
+            {
+                dr = CreateCase();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("新建案件失败！错误信息为：【" + ex.Message + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            ShowCase(dr);
+        }
+
+        /// <summary>
+        /// 打开列表中选中的案件。
+        /// </summary>
+        public void OpenCase()
+        {
+            if (SelectedCase == null)
+            {
+                MessageBox.Show("请先在案件列表中选择案件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            ShowCase(SelectedCase);
+        }
+
+        void ShowCase(Enforcement.案件Row dr)
+        {
+            using (FrmEnforceInfo frm = new FrmEnforceInfo())
+            {
+                frm.dr案件 = dr;
+                frm.SetReadonlyMode();
+                frm.ShowDialog(this);
+            }
+            LoadCases();
         }
     }
 }

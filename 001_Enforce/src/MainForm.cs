@@ -79,6 +79,20 @@ namespace Enforce
                     doc = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(func.功能ID, 执法文书系统文书格式.模板.ToString());
                 if (doc == null)
                     throw new Exception("该功能【" + func.显示文本 + "】尚未开发！");
+                if (doc.范文类名 == "FrmDocuments")
+                {
+                    // 案件文书：打开列表中所选案件的这份文书
+                    if (SelectedCase == null)
+                        throw new Exception("请先在案件列表中选择案件！");
+                    using (FrmDocuments frmDoc = new FrmDocuments())
+                    {
+                        frmDoc.dr案件 = SelectedCase;
+                        frmDoc.dr文书模板 = doc;
+                        frmDoc.Text = func.显示文本;
+                        frmDoc.ShowDialog(this);
+                    }
+                    return;
+                }
                 Type type = GetType().Assembly.GetType("Enforce." + doc.范文类名) ?? Type.GetType(doc.范文类名, true);
                 using (Form frm = (Form)Activator.CreateInstance(type))
                 {
