@@ -255,6 +255,28 @@ namespace Enforce.Tests
             }
         }
 
+        static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string text)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem menu = item as ToolStripMenuItem;
+                ToolStripMenuItem found = menu == null ? null : menu.Text == text ? menu : MenuItem(menu.DropDownItems, text);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void AMenuFunctionOpensItsDocumentForTheSelectedCase()
+        {
+            Pick(Cases, "案件ID", 1003);
+            string[] shown = null;
+            When<FrmDocuments>(frm => { shown = new[] { frm.dr案件.案件ID.ToString(), frm.dr文书模板.文书类名, frm.Editor.GetType().Name }; frm.Close(); },
+                MenuItem(main.MainMenuStrip.Items, "现场笔录").PerformClick);
+            Assert.Equal(new[] { "1003", "UcJtb001", "UcJtb001" }, shown);
+        }
+
         [Fact]
         public void EnvironmentVariablesAreFilledFromTheCase()
         {
