@@ -58,6 +58,8 @@ namespace BLL.EnfService {
         private 违法行为通知书代拟稿DataTable table违法行为通知书代拟稿;
         private S002现场检查方案DataTable tableS002现场检查方案;
         private 案件情况说明DataTable table案件情况说明;
+        private 称重和卸载单DataTable table称重和卸载单;
+        private 违法超限运输案件处理信息抄告单DataTable table违法超限运输案件处理信息抄告单;
         private 证据登记保存处理决定书DataTable table证据登记保存处理决定书;
         private 行政强制执行申请书DataTable table行政强制执行申请书;
         private 处罚结案报告DataTable table处罚结案报告;
@@ -117,6 +119,8 @@ namespace BLL.EnfService {
             this.table违法行为通知书代拟稿 = new 违法行为通知书代拟稿DataTable(); this.Tables.Add(this.table违法行为通知书代拟稿);
             this.tableS002现场检查方案 = new S002现场检查方案DataTable(); this.Tables.Add(this.tableS002现场检查方案);
             this.table案件情况说明 = new 案件情况说明DataTable(); this.Tables.Add(this.table案件情况说明);
+            this.table称重和卸载单 = new 称重和卸载单DataTable(); this.Tables.Add(this.table称重和卸载单);
+            this.table违法超限运输案件处理信息抄告单 = new 违法超限运输案件处理信息抄告单DataTable(); this.Tables.Add(this.table违法超限运输案件处理信息抄告单);
             this.table证据登记保存处理决定书 = new 证据登记保存处理决定书DataTable(); this.Tables.Add(this.table证据登记保存处理决定书);
             this.table行政强制执行申请书 = new 行政强制执行申请书DataTable(); this.Tables.Add(this.table行政强制执行申请书);
             this.table处罚结案报告 = new 处罚结案报告DataTable(); this.Tables.Add(this.table处罚结案报告);
@@ -144,16 +148,18 @@ namespace BLL.EnfService {
             this.Relations.Add(new DataRelation("案件_证据登记保存审批表_17", this.table案件.Columns["案件ID"], this.table证据登记保存审批表.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_违法行为通知书代拟稿_18", this.table案件.Columns["案件ID"], this.table违法行为通知书代拟稿.Columns["案件ID"], false));
             this.Relations.Add(new DataRelation("案件_案件情况说明_19", this.table案件.Columns["案件ID"], this.table案件情况说明.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_证据登记保存处理决定书_20", this.table案件.Columns["案件ID"], this.table证据登记保存处理决定书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_解除行政强制措施通知书_21", this.table案件.Columns["案件ID"], this.table解除行政强制措施通知书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_责令改正通知书_22", this.table案件.Columns["案件ID"], this.table责令改正通知书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_违法行为通知书_23", this.table案件.Columns["案件ID"], this.table违法行为通知书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_行政当场处罚决定书_24", this.table案件.Columns["案件ID"], this.table行政当场处罚决定书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_行政强制执行申请书_25", this.table案件.Columns["案件ID"], this.table行政强制执行申请书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_处罚结案报告_26", this.table案件.Columns["案件ID"], this.table处罚结案报告.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_道路运输行政强制措施审批表_27", this.table案件.Columns["案件ID"], this.table道路运输行政强制措施审批表.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_履行行政决定催告书_28", this.table案件.Columns["案件ID"], this.table履行行政决定催告书.Columns["案件ID"], false));
-            this.Relations.Add(new DataRelation("案件_案件处理过程_29", this.table案件.Columns["案件ID"], this.table案件处理过程.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_称重和卸载单_20", this.table案件.Columns["案件ID"], this.table称重和卸载单.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_违法超限运输案件处理信息抄告单_21", this.table案件.Columns["案件ID"], this.table违法超限运输案件处理信息抄告单.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_证据登记保存处理决定书_22", this.table案件.Columns["案件ID"], this.table证据登记保存处理决定书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_解除行政强制措施通知书_23", this.table案件.Columns["案件ID"], this.table解除行政强制措施通知书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_责令改正通知书_24", this.table案件.Columns["案件ID"], this.table责令改正通知书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_违法行为通知书_25", this.table案件.Columns["案件ID"], this.table违法行为通知书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_行政当场处罚决定书_26", this.table案件.Columns["案件ID"], this.table行政当场处罚决定书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_行政强制执行申请书_27", this.table案件.Columns["案件ID"], this.table行政强制执行申请书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_处罚结案报告_28", this.table案件.Columns["案件ID"], this.table处罚结案报告.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_道路运输行政强制措施审批表_29", this.table案件.Columns["案件ID"], this.table道路运输行政强制措施审批表.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_履行行政决定催告书_30", this.table案件.Columns["案件ID"], this.table履行行政决定催告书.Columns["案件ID"], false));
+            this.Relations.Add(new DataRelation("案件_案件处理过程_31", this.table案件.Columns["案件ID"], this.table案件处理过程.Columns["案件ID"], false));
         }
         public 案件DataTable 案件 { get { return this.table案件; } }
         public E015询问通知书DataTable E015询问通知书 { get { return this.tableE015询问通知书; } }
@@ -204,6 +210,8 @@ namespace BLL.EnfService {
         public 违法行为通知书代拟稿DataTable 违法行为通知书代拟稿 { get { return this.table违法行为通知书代拟稿; } }
         public S002现场检查方案DataTable S002现场检查方案 { get { return this.tableS002现场检查方案; } }
         public 案件情况说明DataTable 案件情况说明 { get { return this.table案件情况说明; } }
+        public 称重和卸载单DataTable 称重和卸载单 { get { return this.table称重和卸载单; } }
+        public 违法超限运输案件处理信息抄告单DataTable 违法超限运输案件处理信息抄告单 { get { return this.table违法超限运输案件处理信息抄告单; } }
         public 证据登记保存处理决定书DataTable 证据登记保存处理决定书 { get { return this.table证据登记保存处理决定书; } }
         public 行政强制执行申请书DataTable 行政强制执行申请书 { get { return this.table行政强制执行申请书; } }
         public 处罚结案报告DataTable 处罚结案报告 { get { return this.table处罚结案报告; } }
@@ -658,16 +666,18 @@ namespace BLL.EnfService {
             public 证据登记保存审批表Row[] Get证据登记保存审批表Rows() { return (证据登记保存审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存审批表_17"]); }
             public 违法行为通知书代拟稿Row[] Get违法行为通知书代拟稿Rows() { return (违法行为通知书代拟稿Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书代拟稿_18"]); }
             public 案件情况说明Row[] Get案件情况说明Rows() { return (案件情况说明Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件情况说明_19"]); }
-            public 证据登记保存处理决定书Row[] Get证据登记保存处理决定书Rows() { return (证据登记保存处理决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存处理决定书_20"]); }
-            public 解除行政强制措施通知书Row[] Get解除行政强制措施通知书Rows() { return (解除行政强制措施通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_解除行政强制措施通知书_21"]); }
-            public 责令改正通知书Row[] Get责令改正通知书Rows() { return (责令改正通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_责令改正通知书_22"]); }
-            public 违法行为通知书Row[] Get违法行为通知书Rows() { return (违法行为通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书_23"]); }
-            public 行政当场处罚决定书Row[] Get行政当场处罚决定书Rows() { return (行政当场处罚决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政当场处罚决定书_24"]); }
-            public 行政强制执行申请书Row[] Get行政强制执行申请书Rows() { return (行政强制执行申请书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制执行申请书_25"]); }
-            public 处罚结案报告Row[] Get处罚结案报告Rows() { return (处罚结案报告Row[])this.GetChildRows(this.Table.ChildRelations["案件_处罚结案报告_26"]); }
-            public 道路运输行政强制措施审批表Row[] Get道路运输行政强制措施审批表Rows() { return (道路运输行政强制措施审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_道路运输行政强制措施审批表_27"]); }
-            public 履行行政决定催告书Row[] Get履行行政决定催告书Rows() { return (履行行政决定催告书Row[])this.GetChildRows(this.Table.ChildRelations["案件_履行行政决定催告书_28"]); }
-            public 案件处理过程Row[] Get案件处理过程Rows() { return (案件处理过程Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件处理过程_29"]); }
+            public 称重和卸载单Row[] Get称重和卸载单Rows() { return (称重和卸载单Row[])this.GetChildRows(this.Table.ChildRelations["案件_称重和卸载单_20"]); }
+            public 违法超限运输案件处理信息抄告单Row[] Get违法超限运输案件处理信息抄告单Rows() { return (违法超限运输案件处理信息抄告单Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法超限运输案件处理信息抄告单_21"]); }
+            public 证据登记保存处理决定书Row[] Get证据登记保存处理决定书Rows() { return (证据登记保存处理决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_证据登记保存处理决定书_22"]); }
+            public 解除行政强制措施通知书Row[] Get解除行政强制措施通知书Rows() { return (解除行政强制措施通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_解除行政强制措施通知书_23"]); }
+            public 责令改正通知书Row[] Get责令改正通知书Rows() { return (责令改正通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_责令改正通知书_24"]); }
+            public 违法行为通知书Row[] Get违法行为通知书Rows() { return (违法行为通知书Row[])this.GetChildRows(this.Table.ChildRelations["案件_违法行为通知书_25"]); }
+            public 行政当场处罚决定书Row[] Get行政当场处罚决定书Rows() { return (行政当场处罚决定书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政当场处罚决定书_26"]); }
+            public 行政强制执行申请书Row[] Get行政强制执行申请书Rows() { return (行政强制执行申请书Row[])this.GetChildRows(this.Table.ChildRelations["案件_行政强制执行申请书_27"]); }
+            public 处罚结案报告Row[] Get处罚结案报告Rows() { return (处罚结案报告Row[])this.GetChildRows(this.Table.ChildRelations["案件_处罚结案报告_28"]); }
+            public 道路运输行政强制措施审批表Row[] Get道路运输行政强制措施审批表Rows() { return (道路运输行政强制措施审批表Row[])this.GetChildRows(this.Table.ChildRelations["案件_道路运输行政强制措施审批表_29"]); }
+            public 履行行政决定催告书Row[] Get履行行政决定催告书Rows() { return (履行行政决定催告书Row[])this.GetChildRows(this.Table.ChildRelations["案件_履行行政决定催告书_30"]); }
+            public 案件处理过程Row[] Get案件处理过程Rows() { return (案件处理过程Row[])this.GetChildRows(this.Table.ChildRelations["案件_案件处理过程_31"]); }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -3504,7 +3514,7 @@ namespace BLL.EnfService {
             public global::System.DateTime 处罚决定日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "处罚决定日期"); } set { this["处罚决定日期"] = value; } }
             public bool Is处罚决定日期Null() { return this.IsNull("处罚决定日期"); }
             public void Set处罚决定日期Null() { this["处罚决定日期"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_行政当场处罚决定书_24"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_行政当场处罚决定书_24"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_行政当场处罚决定书_26"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_行政当场处罚决定书_26"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -3584,7 +3594,7 @@ namespace BLL.EnfService {
             public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
             public bool Is日期Null() { return this.IsNull("日期"); }
             public void Set日期Null() { this["日期"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_违法行为通知书_23"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_违法行为通知书_23"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_违法行为通知书_25"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_违法行为通知书_25"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -3716,7 +3726,7 @@ namespace BLL.EnfService {
             public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
             public bool Is扩展2Null() { return this.IsNull("扩展2"); }
             public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_解除行政强制措施通知书_21"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_解除行政强制措施通知书_21"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_解除行政强制措施通知书_23"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_解除行政强制措施通知书_23"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -3832,7 +3842,7 @@ namespace BLL.EnfService {
             public string 扩展9 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展9"); } set { this["扩展9"] = value; } }
             public bool Is扩展9Null() { return this.IsNull("扩展9"); }
             public void Set扩展9Null() { this["扩展9"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_责令改正通知书_22"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_责令改正通知书_22"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_责令改正通知书_24"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_责令改正通知书_24"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -5047,6 +5057,86 @@ namespace BLL.EnfService {
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 称重和卸载单DataTable : TypedTableBase<称重和卸载单Row> {
+            public 称重和卸载单DataTable() {
+                this.TableName = "称重和卸载单";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("案号", typeof(string));
+                this.Columns.Add("日期", typeof(global::System.DateTime));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 称重和卸载单Row this[int index] { get { return (称重和卸载单Row)this.Rows[index]; } }
+            public 称重和卸载单Row New称重和卸载单Row() { return (称重和卸载单Row)this.NewRow(); }
+            public void Add称重和卸载单Row(称重和卸载单Row row) { this.Rows.Add(row); }
+            public 称重和卸载单Row Add称重和卸载单Row(int 案件ID, string 案号, global::System.DateTime 日期) {
+                称重和卸载单Row row = (称重和卸载单Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 案号, 日期 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 称重和卸载单Row FindBy案件ID(int 案件ID) { return (称重和卸载单Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove称重和卸载单Row(称重和卸载单Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 称重和卸载单Row(builder); }
+            protected override Type GetRowType() { return typeof(称重和卸载单Row); }
+            protected override DataTable CreateInstance() { return new 称重和卸载单DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 称重和卸载单Row : DataRow {
+            internal 称重和卸载单Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 案号 { get { return (string)global::BLL.TypedSchema.Value(this, "案号"); } set { this["案号"] = value; } }
+            public bool Is案号Null() { return this.IsNull("案号"); }
+            public void Set案号Null() { this["案号"] = Convert.DBNull; }
+            public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
+            public bool Is日期Null() { return this.IsNull("日期"); }
+            public void Set日期Null() { this["日期"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_称重和卸载单_20"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_称重和卸载单_20"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class 违法超限运输案件处理信息抄告单DataTable : TypedTableBase<违法超限运输案件处理信息抄告单Row> {
+            public 违法超限运输案件处理信息抄告单DataTable() {
+                this.TableName = "违法超限运输案件处理信息抄告单";
+                this.Columns.Add("案件ID", typeof(int));
+                this.Columns.Add("货物装载单信息", typeof(string));
+                this.Columns.Add("与案件相关的其他资料", typeof(string));
+                this.PrimaryKey = new DataColumn[] { this.Columns["案件ID"] };
+            }
+            public int Count { get { return this.Rows.Count; } }
+            public 违法超限运输案件处理信息抄告单Row this[int index] { get { return (违法超限运输案件处理信息抄告单Row)this.Rows[index]; } }
+            public 违法超限运输案件处理信息抄告单Row New违法超限运输案件处理信息抄告单Row() { return (违法超限运输案件处理信息抄告单Row)this.NewRow(); }
+            public void Add违法超限运输案件处理信息抄告单Row(违法超限运输案件处理信息抄告单Row row) { this.Rows.Add(row); }
+            public 违法超限运输案件处理信息抄告单Row Add违法超限运输案件处理信息抄告单Row(int 案件ID, string 货物装载单信息, string 与案件相关的其他资料) {
+                违法超限运输案件处理信息抄告单Row row = (违法超限运输案件处理信息抄告单Row)this.NewRow();
+                row.ItemArray = new object[] { 案件ID, 货物装载单信息, 与案件相关的其他资料 };
+                this.Rows.Add(row);
+                return row;
+            }
+            public 违法超限运输案件处理信息抄告单Row FindBy案件ID(int 案件ID) { return (违法超限运输案件处理信息抄告单Row)this.Rows.Find(new object[] { 案件ID }); }
+            public void Remove违法超限运输案件处理信息抄告单Row(违法超限运输案件处理信息抄告单Row row) { this.Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new 违法超限运输案件处理信息抄告单Row(builder); }
+            protected override Type GetRowType() { return typeof(违法超限运输案件处理信息抄告单Row); }
+            protected override DataTable CreateInstance() { return new 违法超限运输案件处理信息抄告单DataTable(); }
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) { return global::BLL.TypedSchema.Any(); }
+        }
+        public partial class 违法超限运输案件处理信息抄告单Row : DataRow {
+            internal 违法超限运输案件处理信息抄告单Row(DataRowBuilder rb) : base(rb) { }
+            public int 案件ID { get { return (int)global::BLL.TypedSchema.Value(this, "案件ID"); } set { this["案件ID"] = value; } }
+            public bool Is案件IDNull() { return this.IsNull("案件ID"); }
+            public void Set案件IDNull() { this["案件ID"] = Convert.DBNull; }
+            public string 货物装载单信息 { get { return (string)global::BLL.TypedSchema.Value(this, "货物装载单信息"); } set { this["货物装载单信息"] = value; } }
+            public bool Is货物装载单信息Null() { return this.IsNull("货物装载单信息"); }
+            public void Set货物装载单信息Null() { this["货物装载单信息"] = Convert.DBNull; }
+            public string 与案件相关的其他资料 { get { return (string)global::BLL.TypedSchema.Value(this, "与案件相关的其他资料"); } set { this["与案件相关的其他资料"] = value; } }
+            public bool Is与案件相关的其他资料Null() { return this.IsNull("与案件相关的其他资料"); }
+            public void Set与案件相关的其他资料Null() { this["与案件相关的其他资料"] = Convert.DBNull; }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_违法超限运输案件处理信息抄告单_21"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_违法超限运输案件处理信息抄告单_21"]); } }
+        }
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class 证据登记保存处理决定书DataTable : TypedTableBase<证据登记保存处理决定书Row> {
             public 证据登记保存处理决定书DataTable() {
                 this.TableName = "证据登记保存处理决定书";
@@ -5119,7 +5209,7 @@ namespace BLL.EnfService {
             public string 扩展5 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展5"); } set { this["扩展5"] = value; } }
             public bool Is扩展5Null() { return this.IsNull("扩展5"); }
             public void Set扩展5Null() { this["扩展5"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_证据登记保存处理决定书_20"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_证据登记保存处理决定书_20"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_证据登记保存处理决定书_22"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_证据登记保存处理决定书_22"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -5191,7 +5281,7 @@ namespace BLL.EnfService {
             public string 扩展2 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展2"); } set { this["扩展2"] = value; } }
             public bool Is扩展2Null() { return this.IsNull("扩展2"); }
             public void Set扩展2Null() { this["扩展2"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_行政强制执行申请书_25"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_行政强制执行申请书_25"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_行政强制执行申请书_27"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_行政强制执行申请书_27"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -5295,7 +5385,7 @@ namespace BLL.EnfService {
             public string 扩展9 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展9"); } set { this["扩展9"] = value; } }
             public bool Is扩展9Null() { return this.IsNull("扩展9"); }
             public void Set扩展9Null() { this["扩展9"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_处罚结案报告_26"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_处罚结案报告_26"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_处罚结案报告_28"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_处罚结案报告_28"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -5419,7 +5509,7 @@ namespace BLL.EnfService {
             public string 扩展9 { get { return (string)global::BLL.TypedSchema.Value(this, "扩展9"); } set { this["扩展9"] = value; } }
             public bool Is扩展9Null() { return this.IsNull("扩展9"); }
             public void Set扩展9Null() { this["扩展9"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_道路运输行政强制措施审批表_27"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_道路运输行政强制措施审批表_27"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_道路运输行政强制措施审批表_29"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_道路运输行政强制措施审批表_29"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -5459,7 +5549,7 @@ namespace BLL.EnfService {
             public global::System.DateTime 日期 { get { return (global::System.DateTime)global::BLL.TypedSchema.Value(this, "日期"); } set { this["日期"] = value; } }
             public bool Is日期Null() { return this.IsNull("日期"); }
             public void Set日期Null() { this["日期"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_履行行政决定催告书_28"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_履行行政决定催告书_28"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_履行行政决定催告书_30"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_履行行政决定催告书_30"]); } }
         }
         [Serializable]
         [XmlSchemaProvider("GetTypedTableSchema")]
@@ -5546,7 +5636,7 @@ namespace BLL.EnfService {
             public string 备注 { get { return (string)global::BLL.TypedSchema.Value(this, "备注"); } set { this["备注"] = value; } }
             public bool Is备注Null() { return this.IsNull("备注"); }
             public void Set备注Null() { this["备注"] = Convert.DBNull; }
-            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_案件处理过程_29"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_案件处理过程_29"]); } }
+            public 案件Row 案件Row { get { return (案件Row)this.GetParentRow(this.Table.ParentRelations["案件_案件处理过程_31"]); } set { this.SetParentRow(value, this.Table.ParentRelations["案件_案件处理过程_31"]); } }
         }
     }
 }
