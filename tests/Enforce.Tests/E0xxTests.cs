@@ -110,7 +110,7 @@ namespace Enforce.Tests
                     frm.Close();
                 };
                 close.Start();
-                items.Single(m => m.Text == "案件移送审批表").PerformClick();
+                Assert.Empty(Dialogs.Answer(() => items.Single(m => m.Text == "案件移送审批表").PerformClick()));
                 close.Stop();
                 Assert.Equal(new[] { "(示)安监移审〔2026〕15号" }, texts);
                 main.Close();
