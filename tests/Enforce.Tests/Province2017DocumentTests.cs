@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL;
 using BLL.EnfService;
+using NPOI.XSSF.UserModel;
 using NPOI.XWPF.UserModel;
 using Xunit;
 
@@ -19,6 +20,7 @@ namespace Enforce.Tests
         readonly TestServer server = new TestServer();
         readonly string printers = Path.Combine(Path.GetTempPath(), "printers-" + Guid.NewGuid().ToString("N"));
         readonly List<FrmDocuments> opened = new List<FrmDocuments>();
+        List<string> opening;
 
         public Province2017DocumentTests()
         {
@@ -38,7 +40,8 @@ namespace Enforce.Tests
         }
 
         /// <summary>
-        /// Opens the editor of a seeded function for case 1001, as the main window's menu does.
+        /// Opens the editor of a seeded function for case 1001, as the main window's menu does; the
+        /// messages shown while it opens are kept in opening.
         /// </summary>
         BaseUserControl Open(int funcID)
         {
@@ -46,14 +49,19 @@ namespace Enforce.Tests
             frm.dr文书模板 = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(funcID, SysConfigInfo._fileformat.ToString());
             frm.dr案件 = EnforceInfo._enforcement.案件.FindBy案件ID(1001);
             opened.Add(frm);
-            frm.Show();
+            opening = Dialogs.Answer(frm.Show);
             Assert.NotNull(frm.Editor);
             return frm.Editor;
         }
 
-        static T C<T>(Control owner, string name) where T : Control
+        static string Get(Control owner, string name)
         {
-            return (T)owner.Controls.Find(name, true)[0];
+            return owner.Controls.Find(name, true)[0].Text;
+        }
+
+        static void Set(Control owner, string name, string text)
+        {
+            owner.Controls.Find(name, true)[0].Text = text;
         }
 
         static List<string> Save(BaseUserControl editor)
@@ -61,32 +69,264 @@ namespace Enforce.Tests
             return Dialogs.Answer(editor.SaveData);
         }
 
+        string Printed(string pattern)
+        {
+            return Directory.GetFiles(printers, pattern, SearchOption.AllDirectories).Single();
+        }
+
         /// <summary>
-        /// The field texts of the one document printed so far, in field order.
+        /// The paragraphs of the one Word document printed so far.
         /// </summary>
         string PrintedWord()
         {
-            string file = Directory.GetFiles(printers, "*.docx", SearchOption.AllDirectories).Single();
-            using (FileStream fs = File.OpenRead(file))
+            using (FileStream fs = File.OpenRead(Printed("*.docx")))
                 return string.Join("\n", new XWPFDocument(fs).Paragraphs.Select(p => p.Text));
+        }
+
+        /// <summary>
+        /// A cell of the one workbook printed so far, e.g. Cell("C5").
+        /// </summary>
+        string PrintedCell(string cell)
+        {
+            using (FileStream fs = File.OpenRead(Printed("*.xlsx")))
+            {
+                NPOI.SS.Util.CellReference r = new NPOI.SS.Util.CellReference(cell);
+                return new XSSFWorkbook(fs).GetSheetAt(0).GetRow(r.Row).GetCell(r.Col).StringCellValue;
+            }
+        }
+
+        /// <summary>
+        /// Stores an evidence list (010) for case 1001 through the service, as its own editor does.
+        /// </summary>
+        static void SaveEvidenceList()
+        {
+            Enforcement.证据登记保存清单DataTable dt = new Enforcement.证据登记保存清单DataTable();
+            Enforcement.证据登记保存清单Row r = dt.New证据登记保存清单Row();
+            foreach (System.Data.DataColumn c in dt.Columns)
+                if (c.DataType == typeof(string)) r[c] = "";
+            r.案件ID = 1001;
+            r.时间 = r.接受处理时间 = r.被取证人签名时间 = new DateTime(2026, 11, 3);
+            r.序号1 = "1";
+            r.证据名称1 = "行驶证";
+            r.数量1 = "1";
+            r.规格1 = "份";
+            dt.Add证据登记保存清单Row(r);
+            Assert.Equal("OK", EnforceInfo._BnsEnforcement.Save010(dt));
         }
 
         [Fact]
         public void TheCoerciveMeasureNoticeIsSavedReloadedAndPrinted()
         {
             BaseUserControl editor = Open(1413);
-            C<TextBox>(editor, "tbx依据条款").Text = "《公路法》第八十五条";
-            C<ComboBox>(editor, "cbb强制措施").Text = "扣押车辆";
+            Set(editor, "tbx依据条款", "《公路法》第八十五条");
+            Set(editor, "cbb强制措施", "扣押车辆");
             Assert.Contains("提示信息 保存成功！", Save(editor));
 
             editor = Open(1413);
-            Assert.Equal("车辆超限运输", C<TextBox>(editor, "tbx违章行为").Text);
-            Assert.Equal("扣押车辆", C<ComboBox>(editor, "cbb强制措施").Text);
-            Assert.Equal("示交执罚〔2026〕1号", C<TextBox>(editor, "tbx案号").Text);
+            Assert.Equal("车辆超限运输", Get(editor, "tbx违章行为"));
+            Assert.Equal("扣押车辆", Get(editor, "cbb强制措施"));
+            Assert.Equal("示交执罚〔2026〕1号", Get(editor, "tbx案号"));
             Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
             string printed = PrintedWord();
             Assert.Contains("案号：案号：示交执罚〔2026〕1号", printed);
             Assert.Contains("种类：扣押车辆", printed);
+        }
+
+        [Fact]
+        public void TheFilingApprovalIsSavedReloadedAndPrinted()
+        {
+            BaseUserControl editor = Open(1401);
+            Set(editor, "rtb立案依据", "《公路法》第五十条");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1401);
+            Assert.Equal("《公路法》第五十条", Get(editor, "rtb立案依据"));
+            Assert.StartsWith("王五涉嫌车辆超限运输", Get(editor, "rtb案件基本情况"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            Assert.Equal("案号：示交执罚〔2026〕1号", PrintedCell("A2"));
+            Assert.Equal("王五涉嫌车辆超限运输案", PrintedCell("B9"));
+        }
+
+        [Fact]
+        public void TheInspectionRecordIsSavedReloadedAndPrinted()
+        {
+            BaseUserControl editor = Open(1402);
+            Set(editor, "tbx勘验场所", "G101线K100+200处");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1402);
+            Assert.Equal("G101线K100+200处", Get(editor, "tbx勘验场所"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            Assert.Equal("G101线K100+200处", PrintedCell("F5"));
+        }
+
+        [Fact]
+        public void TheEvidenceDecisionTakesTheEvidenceListIsSavedReloadedAndPrinted()
+        {
+            SaveEvidenceList();
+            BaseUserControl editor = Open(1404);
+            Assert.Equal("行驶证1份", Get(editor, "rtb证据登记保存物品"));
+            Set(editor, "rtb处理决定", "退还当事人。");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1404);
+            Assert.Equal("退还当事人。", Get(editor, "rtb处理决定"));
+            Assert.Equal("2026年11月03日", Get(editor, "tbx证据登记保存日期"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            string printed = PrintedWord();
+            Assert.Contains("证据登记保存物品：行驶证１份", printed);
+            Assert.Contains("处理决定：退还当事人。", printed);
+        }
+
+        [Fact]
+        public void TheEvidenceDecisionWithItsPropertyListIsSavedReloadedAndPrinted()
+        {
+            SaveEvidenceList();
+            BaseUserControl editor = Open(1405);
+            Assert.Equal("行驶证", Get(editor, "tbx财物名称1"));
+            Set(editor, "rtb处理决定", "退还当事人。");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1405);
+            Assert.Equal("行驶证", Get(editor, "tbx财物名称1"));
+            Assert.Equal("退还当事人。", Get(editor, "rtb处理决定"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            Assert.Contains("财物名称1：行驶证", PrintedWord());
+        }
+
+        [Fact]
+        public void TheLiftingDecisionIsSavedReloadedAndPrinted()
+        {
+            BaseUserControl editor = Open(1406);
+            Set(editor, "tbx第几项", "第二十八条第一款");
+            Set(editor, "cbb强制措施", "扣押车辆");
+            Set(editor, "tbx文号", "示交执强〔2026〕1号");
+            Set(editor, "tbx物品名称1", "重型半挂牵引车");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1406);
+            Assert.Equal("示交执强〔2026〕1号", Get(editor, "tbx文号"));
+            Assert.Equal("重型半挂牵引车", Get(editor, "tbx物品名称1"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            string printed = PrintedWord();
+            Assert.Contains("文号：示交执强〔2026〕1号", printed);
+            Assert.Contains("物品名称1：重型半挂牵引车", printed);
+        }
+
+        [Fact]
+        public void TheCorrectionNoticeIsSavedReloadedAndPrinted()
+        {
+            BaseUserControl editor = Open(1407);
+            Set(editor, "rtb违法事实", "未随车携带道路运输证。");
+            Set(editor, "tbx检查依据", "《道路运输条例》第三十四条");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1407);
+            Assert.Equal("未随车携带道路运输证。", Get(editor, "rtb违法事实"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            string printed = PrintedWord();
+            Assert.Contains("检查依据：《道路运输条例》第三十四条", printed);
+            Assert.Contains("违法事实：未随车携带道路运输证。", printed);
+        }
+
+        [Fact]
+        public void TheEnforcementApplicationIsSavedReloadedAndPrinted()
+        {
+            BaseUserControl editor = Open(1410);
+            Assert.Contains("出错提示 您尚未作出行政处罚决定书！", opening);
+            Set(editor, "rtb申请内容", "申请强制执行罚款3000元。");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1410);
+            Assert.Equal("申请强制执行罚款3000元。", Get(editor, "rtb申请内容"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            string printed = PrintedWord();
+            Assert.Contains("申请内容：申请强制执行罚款3000元。", printed);
+            Assert.Contains("被申请人：王五", printed);
+        }
+
+        static Enforcement.卷内目录DataTable CatalogOf(BaseUserControl editor)
+        {
+            return Field<Enforcement.卷内目录DataTable>(editor, "dt卷内目录");
+        }
+
+        [Fact]
+        public void TheCaseFileListIsFilledFromTheModelListAndTheStoredDocumentsThenSaved()
+        {
+            BaseUserControl editor = Open(1413);
+            Set(editor, "tbx依据条款", "《公路法》第八十五条");
+            Set(editor, "cbb强制措施", "扣押车辆");
+            Save(editor);
+
+            editor = Open(1414);
+            Enforcement.卷内目录Row notice = CatalogOf(editor).Single(r => r.文书ID == 66);
+            Assert.Equal("示交执罚〔2026〕1号", notice.文号);
+            Assert.Equal("示例市交通运输综合行政执法支队", notice.责任人);
+            Assert.Equal("", CatalogOf(editor).Single(r => r.文书ID == 3).文号);
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1414);
+            Assert.Equal(8, CatalogOf(editor).Count);
+            Assert.Equal("证据材料", CatalogOf(editor).Single(r => r.文书ID == 0).材料名称);
+            Assert.Equal("示交执罚〔2026〕1号", CatalogOf(editor).Single(r => r.文书ID == 66).文号);
+        }
+
+        [Fact]
+        public void ANoticeWithoutItsLegalBasisIsRefusedAndNothingIsStored()
+        {
+            BaseUserControl editor = Open(1413);
+            Set(editor, "cbb强制措施", "扣押车辆");
+            Assert.Equal(new[] { "出错提示 请填写依据的道条第几款项！" }, Save(editor));
+            Assert.Equal(0, EnforceInfo._BnsEnforcement.Load066ByID(1001).Count);
+        }
+
+        [Fact]
+        public void TheServerRefusesADocumentOfACaseItDoesNotHold()
+        {
+            Enforcement.行政当场处罚决定书DataTable dt = new Enforcement.行政当场处罚决定书DataTable();
+            Enforcement.行政当场处罚决定书Row r = dt.New行政当场处罚决定书Row();
+            r.案件ID = 9999;
+            dt.Add行政当场处罚决定书Row(r);
+            Assert.Equal("没有案件ID为9999的案件。", EnforceInfo._BnsEnforcement.Save028(dt));
+            Assert.Equal(0, EnforceInfo._BnsEnforcement.Load028ByID(9999).Count);
+        }
+
+        [Fact]
+        public void TheReliefDialogKeepsTheReliefWithinTheFineAndNamesWhoGaveIt()
+        {
+            using (FrmRelieve frm = new FrmRelieve { PunishCode = 1, ShouldBeFined = 3000, Relieved = 5000, Punish = "罚款3000元", ExtInfo = "3000" })
+            {
+                frm.Show();
+                NumericUpDown relief = Field<NumericUpDown>(frm, "nud减免金额");
+                Assert.Equal(3000, relief.Value);
+                Assert.Equal("管理员", Field<TextBox>(frm, "tbx减免人").Text);
+                relief.Value = 1000;
+                Field<Button>(frm, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal(1000, frm.Relieved);
+                Assert.Equal("管理员", frm.RelievePerson);
+                Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), frm.RelieveDate);
+                Assert.Equal("3000", frm.ExtInfo);
+            }
+        }
+
+        [Fact]
+        public void NoReliefLeavesNoReliever()
+        {
+            using (FrmRelieve frm = new FrmRelieve { ShouldBeFined = 200, Relieved = 50, RelievePerson = "张三", RelieveDate = "2026-11-02", Punish = "罚款200元" })
+            {
+                frm.Show();
+                Field<NumericUpDown>(frm, "nud减免金额").Value = 0;
+                Field<Button>(frm, "btnOK").PerformClick();
+                Assert.Equal(0, frm.Relieved);
+                Assert.Equal("", frm.RelievePerson);
+                Assert.Equal("", frm.RelieveDate);
+            }
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
         }
     }
 }
