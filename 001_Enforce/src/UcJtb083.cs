@@ -35,9 +35,9 @@ namespace Enforce
             cbb部门名称.Items.Clear();
             // The blank first item lets the department be cleared, which SaveData then rejects.
             cbb部门名称.Items.Add("");
-            foreach(System.Data.DataRow dr in BLL.SysConfigInfo._sysdb.部门.Select("执法机构ID=" + BLL.SysConfigInfo.CurrentOrganID.ToString(), "部门 ASC"))
+            foreach(System.Data.DataRow dr in BLL.SysConfigInfo._sysdb.部门.Select("执法机构ID=" + BLL.SysConfigInfo.CurrentOrganID.ToString(), "部门名称 ASC"))
             {
-                cbb部门名称.Items.Add(dr["部门"]);
+                cbb部门名称.Items.Add(dr["部门名称"]);
             }
 
             // Clearing before the merge keeps no rows from a previously shown case; every method

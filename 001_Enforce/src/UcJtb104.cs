@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using System.IO;
 using SysConfigApp;
 using Excel = Microsoft.Office.Interop.Excel;

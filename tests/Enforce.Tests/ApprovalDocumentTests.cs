@@ -1,9 +1,14 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BLL;
+using NPOI.XSSF.UserModel;
+using NPOI.XWPF.UserModel;
 using Xunit;
+using Enforcement = BLL.EnfService.Enforcement;
 
 namespace Enforce.Tests
 {
@@ -14,8 +19,67 @@ namespace Enforce.Tests
     public class ApprovalDocumentTests : IDisposable
     {
         readonly TestServer server = new TestServer();
+        readonly string printed = Path.Combine(Path.GetTempPath(), "printed-" + Guid.NewGuid().ToString("N"));
 
-        public void Dispose() { server.Dispose(); }
+        public ApprovalDocumentTests()
+        {
+            Environment.SetEnvironmentVariable("ENFORCE_PRINTER_DIR", printed);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("ENFORCE_PRINTER_DIR", null);
+            server.Dispose();
+            if (Directory.Exists(printed))
+                Directory.Delete(printed, true);
+        }
+
+        /// <summary>
+        /// A case of the organ stored on the server and loaded into the program's case table.
+        /// </summary>
+        Enforcement.案件Row NewCase()
+        {
+            DataTable cases = server.Store.Enforcement.案件;
+            DataRow row = cases.NewRow();
+            foreach (DataColumn c in cases.Columns)
+                row[c] = c.DataType == typeof(string) ? (object)("示例" + c.ColumnName) : c.DataType == typeof(DateTime) ? (object)new DateTime(2026, 3, 5, 9, 30, 0) : Convert.ChangeType(0, c.DataType);
+            row["案件ID"] = server.Store.NextKey("案件");
+            row["执法机构ID"] = 1;
+            row["部门名称"] = "一大队";
+            row["案件状态"] = "调查取证";
+            row["当事人类别"] = "公民";
+            row["违章车号"] = "示A12345";
+            row["执法人3姓名"] = "张三";
+            row["执法人4姓名"] = "李四";
+            cases.Rows.Add(row);
+            cases.AcceptChanges();
+            EnforceInfo._enforcement.案件.ImportRow(row);
+            return EnforceInfo._enforcement.案件.FindBy案件ID((int)row["案件ID"]);
+        }
+
+        /// <summary>
+        /// The document window of a case for one function, as the main window opens it.
+        /// </summary>
+        static FrmDocuments Open(int functionID, Enforcement.案件Row drCase)
+        {
+            FrmDocuments frm = new FrmDocuments();
+            frm.dr案件 = drCase;
+            frm.dr文书模板 = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(functionID, SysConfigInfo._fileformat.ToString());
+            Assert.Empty(Dialogs.Answer(frm.Show));
+            Assert.NotNull(frm.Editor);
+            return frm;
+        }
+
+        string PrintedFile()
+        {
+            return Directory.GetFiles(printed, "*", SearchOption.AllDirectories).Single();
+        }
+
+        static string WordText(string file)
+        {
+            using (FileStream fs = File.OpenRead(file))
+                return string.Join("\n", new XWPFDocument(fs).Paragraphs.Select(p => p.Text));
+        }
 
         static T Field<T>(object owner, string name)
         {
@@ -36,6 +100,31 @@ namespace Enforce.Tests
                 Assert.NotNull(Field<PictureBox>(box, "pic意见图片").Image);
                 box.PictureName = "";
                 Assert.Equal("", box.PictureName);
+            }
+        }
+    
+        [Fact]
+        public void TheReleaseNoticeIsFilledFromTheCaseSavedReopenedAndPrinted()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1383, drCase))
+            {
+                Assert.Equal("示A12345", Field<Common.baseTextBox>(frm.Editor, "tbx车牌号").Text);
+                Assert.Equal("张三", Field<Common.baseComboBox>(frm.Editor, "cbb执法人1").Text);
+                Field<Common.baseComboBox>(frm.Editor, "cbb部门名称").Text = "二大队";
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            Assert.Equal("二大队", server.Store.Enforcement.放车通知单.FindBy案件ID(drCase.案件ID).部门名称);
+            using (FrmDocuments frm = Open(1383, drCase))
+            {
+                Assert.Equal("二大队", Field<Common.baseComboBox>(frm.Editor, "cbb部门名称").Text);
+                frm.Editor.PrintOnBlankPaper();
+                string text = WordText(PrintedFile());
+                Assert.Contains("车牌号：示A12345", text);
+                Assert.Contains("部门名称：二大队", text);
+                Field<Common.baseComboBox>(frm.Editor, "cbb部门名称").Text = "";
+                Assert.Contains("出错提示 必须填写解除原因！", Dialogs.Answer(frm.Editor.SaveData));
             }
         }
     }
