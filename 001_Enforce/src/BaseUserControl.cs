@@ -13,7 +13,7 @@ namespace Enforce
     /// 执法文书编辑控件的基类：由 FrmDocuments（案件文书）、FrmSpotChecks（现场检查文书）与
     /// FrmEditTemplate（范文）承载，宿主窗体按钮调用这里的虚方法；并提供按 Word、Excel 模板打印与导出的方法。
     /// </summary>
-    public class BaseUserControl : UserControl
+    public partial class BaseUserControl : UserControl
     {
         /// <summary>
         /// 当前案件，宿主窗体在 InitControls 之前设置。
@@ -175,11 +175,12 @@ namespace Enforce
         #region 打印与导出
 
         /// <summary>
-        /// 程序目录下 模板 文件夹中的模板文件。
+        /// 程序目录（Enforce.exe 所在目录）下 模板 文件夹中的模板文件。
         /// </summary>
         public static string TemplateFile(string strTemplate)
         {
-            return Path.Combine(Path.Combine(Application.StartupPath, "模板"), strTemplate);
+            string dir = Path.GetDirectoryName(typeof(BaseUserControl).Assembly.Location);
+            return Path.Combine(Path.Combine(dir, "模板"), strTemplate);
         }
 
         /// <summary>
@@ -219,6 +220,14 @@ namespace Enforce
         }
 
         /// <summary>
+        /// 按 Word 模板只打印 strPages 所指的页（如 "1"、"2"）。
+        /// </summary>
+        public static void PrintWord(string strTemplate, string[] data, string strPages)
+        {
+            WordJob(strTemplate, data, null, strPages);
+        }
+
+        /// <summary>
         /// 按 Word 模板导出到用户选定的文件。
         /// </summary>
         public static void SaveAsWord(string strTemplate, string[] data)
@@ -233,7 +242,7 @@ namespace Enforce
         /// 打开模板，依次填写合并域；strFile 为空时打印，否则另存为 strFile。
         /// 以 "picImage,路径,宽,高" 或 "picImageForSeal,路径,宽,高" 表示的数据在该域处放入图片（宽高以磅计）。
         /// </summary>
-        private static void WordJob(string strTemplate, string[] data, string strFile)
+        private static void WordJob(string strTemplate, string[] data, string strFile, string strPages = null)
         {
             Word.Application wordApp = new Word.Application();
             try
@@ -265,7 +274,7 @@ namespace Enforce
                 {
                     if (PrinterName() != "")
                         wordApp.ActivePrinter = PrinterName();
-                    doc.PrintOut();
+                    doc.PrintOut(Pages: strPages);
                 }
                 else
                 {
