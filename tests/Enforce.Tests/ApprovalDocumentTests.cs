@@ -75,6 +75,37 @@ namespace Enforce.Tests
             return Directory.GetFiles(printed, "*", SearchOption.AllDirectories).Single();
         }
 
+        /// <summary>
+        /// UcJtb099 and UcJtb104 open their workbook at 启动目录\模板 and export it to the desktop.
+        /// </summary>
+        static string DesktopExport(string name)
+        {
+            string templates = Path.Combine(Application.StartupPath, "模板");
+            Directory.CreateDirectory(templates);
+            File.Copy(BaseUserControl.TemplateFile(name), Path.Combine(templates, name), true);
+            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            Directory.CreateDirectory(desktop);
+            string file = Path.Combine(desktop, name);
+            File.Delete(file);
+            return file;
+        }
+
+        static XSSFSheet Sheet(string file)
+        {
+            using (FileStream fs = File.OpenRead(file))
+                return (XSSFSheet)new XSSFWorkbook(fs).GetSheetAt(0);
+        }
+
+        static string Cell(XSSFSheet sheet, int row, int col)
+        {
+            return sheet.GetRow(row - 1).GetCell(col - 1).ToString();
+        }
+
+        static void Click(object owner, string button)
+        {
+            Field<ToolStripButton>(owner, button).PerformClick();
+        }
+
         static string WordText(string file)
         {
             using (FileStream fs = File.OpenRead(file))
@@ -126,6 +157,67 @@ namespace Enforce.Tests
                 Field<Common.baseComboBox>(frm.Editor, "cbb部门名称").Text = "";
                 Assert.Contains("出错提示 必须填写解除原因！", Dialogs.Answer(frm.Editor.SaveData));
             }
+        }
+    
+        [Fact]
+        public void TheCaseFileIndexStartsFromTheModelListAndExportsExtraEntriesInInsertedRows()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            string exported = DesktopExport("099_卷内目录.xlsx");
+            using (FrmDocuments frm = Open(1414, drCase))
+            {
+                DataGridView grid = Field<DataGridView>(frm.Editor, "dgvList");
+                Assert.Equal(15, grid.Rows.Count);
+                Assert.Contains("提示信息 请先保存再打印！", Dialogs.Answer(frm.Editor.PrintOnBlankPaper));
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            Assert.Equal(15, server.Store.Enforcement.卷内目录.Select("案件ID = " + drCase.案件ID).Length);
+            using (FrmDocuments frm = Open(1414, drCase))
+            {
+                DataGridView grid = Field<DataGridView>(frm.Editor, "dgvList");
+                Assert.Equal("立案审批表", grid.Rows[0].Cells["材料名称"].Value);
+                for (int i = 0; i < 5; i++)
+                    Click(frm.Editor, "btnInsert");
+                grid.Rows[19].Cells["材料名称"].Value = "送达地址确认书";
+                Click(frm.Editor, "btnReCalc");
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+                Assert.Contains("提示信息 已导出到桌面！", Dialogs.Answer(frm.Editor.SaveAs));
+            }
+            XSSFSheet sheet = Sheet(exported);
+            Assert.Equal("立案审批表", Cell(sheet, 4, 2));
+            Assert.Equal("20", Cell(sheet, 23, 1));
+            Assert.Equal("送达地址确认书", Cell(sheet, 23, 2));
+            Assert.Equal("28", Cell(sheet, 23, 4));
+            Assert.Equal(NPOI.SS.UserModel.BorderStyle.Thin, sheet.GetRow(22).GetCell(1).CellStyle.BorderBottom);
+            File.Delete(exported);
+        }
+
+        [Fact]
+        public void TheLegalReviewChecklistKeepsItsSubmitterAndMovesTheFooterBelowExtraEntries()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            string exported = DesktopExport("104_申请重大执法决定法制审核清单.xlsx");
+            using (FrmDocuments frm = Open(1311, drCase))
+            {
+                Assert.Equal(6, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+                for (int i = 0; i < 14; i++)
+                    Click(frm.Editor, "btnInsert");
+                Field<Common.baseTextBox>(frm.Editor, "tbx提交人").Text = "王五";
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            using (FrmDocuments frm = Open(1311, drCase))
+            {
+                Assert.Equal(20, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+                Assert.Equal("王五", Field<Common.baseTextBox>(frm.Editor, "tbx提交人").Text);
+                Assert.Contains("提示信息 已导出到桌面！", Dialogs.Answer(frm.Editor.SaveAs));
+            }
+            XSSFSheet sheet = Sheet(exported);
+            Assert.Equal("申请重大执法决定法制审核的报告", Cell(sheet, 4, 2));
+            Assert.Equal("20", Cell(sheet, 23, 1));
+            Assert.Equal("提交人：王五", Cell(sheet, 24, 1));
+            File.Delete(exported);
         }
     }
 }
