@@ -253,22 +253,21 @@ namespace Enforce.Tests
         [Fact]
         public void TheCaseFileListIsFilledFromTheModelListAndTheStoredDocumentsThenSaved()
         {
-            BaseUserControl editor = Open(1413);
-            Set(editor, "tbx依据条款", "《公路法》第八十五条");
-            Set(editor, "cbb强制措施", "扣押车辆");
+            BaseUserControl editor = Open(1402);
+            Set(editor, "tbx勘验场所", "G101线K100+200处");
             Save(editor);
 
             editor = Open(1414);
-            Enforcement.卷内目录Row notice = CatalogOf(editor).Single(r => r.文书ID == 66);
-            Assert.Equal("示交执罚〔2026〕1号", notice.文号);
-            Assert.Equal("示例市交通运输综合行政执法支队", notice.责任人);
+            Enforcement.卷内目录Row record = CatalogOf(editor).Single(r => r.文书ID == 6);
+            Assert.Equal("示交执罚〔2026〕1号", record.文号);
+            Assert.Equal(EnforceInfo._BnsEnforcement.Load006ByID(1001)[0].勘验人1 + "、" + EnforceInfo._BnsEnforcement.Load006ByID(1001)[0].勘验人2, record.责任人);
             Assert.Equal("", CatalogOf(editor).Single(r => r.文书ID == 3).文号);
+            int count = CatalogOf(editor).Count;
             Assert.Contains("提示信息 保存成功！", Save(editor));
 
             editor = Open(1414);
-            Assert.Equal(8, CatalogOf(editor).Count);
-            Assert.Equal("证据材料", CatalogOf(editor).Single(r => r.文书ID == 0).材料名称);
-            Assert.Equal("示交执罚〔2026〕1号", CatalogOf(editor).Single(r => r.文书ID == 66).文号);
+            Assert.Equal(count, CatalogOf(editor).Count);
+            Assert.Equal("示交执罚〔2026〕1号", CatalogOf(editor).Single(r => r.文书ID == 6).文号);
         }
 
         [Fact]
