@@ -171,6 +171,7 @@ namespace Enforce
             // each new notice gets a fresh ID even if the row is later discarded.
             dr.同意分期延期缴纳罚款通知书ID = SysConfigInfo._BnsSysConfig.GetCounter(EnforceInfo._enforcement.同意分期延期缴纳罚款通知书.TableName);
             dr.案件ID = dr案件.案件ID;
+            dr.案号 = "";
 
             dr.分期延期 = "延期";
             // 查询行政处罚决定书，如果有的话，则自动读取

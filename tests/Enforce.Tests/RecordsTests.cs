@@ -34,7 +34,7 @@ namespace Enforce.Tests
             row.当事人联系电话 = "13800000000"; row.当事人职业 = "驾驶员"; row.当事人法定代表人 = ""; row.当事司机 = "王五"; row.当事司机身份证号 = "110101198501021234";
             row.当事司机工作单位 = "示例运输公司"; row.当事司机职务 = "驾驶员"; row.当事司机联系电话 = "13800000000"; row.当事司机联系地址 = "示例市人民路1号";
             row.执法机关 = "示例市交通运输综合行政执法支队"; row.执法人1姓名 = "管理员"; row.执法人1证件号 = "10010001";
-            row.执法人2姓名 = "张三"; row.执法人2证件号 = "10010002"; row.执法人3姓名 = "张三"; row.执法人4姓名 = "李四";
+            row.执法人2姓名 = "张三"; row.执法人2证件号 = "10010002"; row.执法人3姓名 = "张三"; row.执法人3证件号 = "10010002"; row.执法人4姓名 = "李四"; row.执法人4证件号 = "10010003";
             row.承办人1ID = 1; row.承办人1姓名 = "管理员"; row.承办人2ID = 2; row.承办人2姓名 = "张三";
             row.应罚金额 = 3000; row.减免金额 = 0;
             server.Store.Enforcement.案件.Add案件Row(row);
@@ -166,6 +166,179 @@ namespace Enforce.Tests
             Dialogs.Answer(() => Click(frm.Editor, "btnDelete"), DialogResult.Yes);
             Assert.Equal(1, grid.Rows.Count);
             Assert.Single(server.Store.Enforcement.现场笔录.Rows.Cast<System.Data.DataRow>());
+        }
+
+        static List<string> Press(FrmDocuments frm, string button)
+        {
+            return Dialogs.Answer(() => Field<ToolStripButton>(frm, button).PerformClick());
+        }
+
+        [Fact]
+        public void AnInquiryStartsFromTheCaseAndTheIDCardIsRefusedWithoutRecordAndPrints()
+        {
+            FrmDocuments frm = Open(1202);
+            List<string> messages = WithDialog<FrmEdit005>(() => Click(frm.Editor, "btnAdd"), (dlg, round) =>
+            {
+                if (round == 0)
+                {
+                    Assert.Equal("41", Field<Control>(dlg, "tbx年龄").Text);
+                    Assert.Equal("管理员、张三", Field<Control>(dlg, "tbx询问人").Text);
+                }
+                else
+                    Set(dlg, "rtb详细笔录", "问：车辆装载什么货物？答：钢材。");
+                OK(dlg);
+                return round == 0;
+            });
+            Assert.Contains(messages, m => m.Contains("请填写询问笔录的详细内容！"));
+            frm.Close();
+            frm = Open(1202);
+            Assert.Equal(1, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+            Click(frm.Editor, "btnPrint");
+            string text = PrintedWordText();
+            Assert.Contains("详细笔录：问：车辆装载什么货物？答：钢材。", text);
+            Assert.Contains("执法证号2：10010002", text);
+        }
+
+        [Fact]
+        public void TheEvidenceListFillsTheModelTextsRefusesWithoutAcceptorSavesAndPrintsOnPreprintedPaper()
+        {
+            FrmDocuments frm = Open(1203);
+            Assert.Equal("冀A12345车辆行驶证复印件", Field<Control>(frm.Editor, "tbx证据名称1").Text);
+            Field<Control>(frm.Editor, "tbx接受处理人").Text = "";
+            Assert.Contains(Press(frm, "btn保存"), m => m.Contains("请填写接受处理人！"));
+            Field<Control>(frm.Editor, "tbx接受处理人").Text = "王五";
+            Assert.Contains(Press(frm, "btn保存"), m => m.Contains("保存成功！"));
+            frm.Close();
+            frm = Open(1203);
+            Assert.Equal("王五", Field<Control>(frm.Editor, "tbx接受处理人").Text);
+            WithDialog<Reports.FrmPrint>(() => Press(frm, "btn套打"), (dlg, round) => { Field<Button>(dlg, "btnPrint").PerformClick(); return false; });
+            Assert.Single(Directory.GetFiles(printDir, "*.png", SearchOption.AllDirectories));
+            Press(frm, "btn打印");
+            Assert.Contains("证据名称1：冀A12345车辆行驶证复印件", PrintedWordText());
+        }
+
+        [Fact]
+        public void AStatementIsRefusedWithoutContentSavedAndListedAgain()
+        {
+            FrmDocuments frm = Open(1204);
+            List<string> messages = WithDialog<FrmEdit021>(() => Click(frm.Editor, "btnAdd"), (dlg, round) =>
+            {
+                if (round == 0)
+                    Assert.StartsWith("本人对超限运输一事", Field<Control>(dlg, "rtb陈述申辩内容").Text);
+                Set(dlg, "rtb陈述申辩内容", round == 0 ? "" : "本人对超限运输一事无异议。");
+                OK(dlg);
+                return round == 0;
+            });
+            Assert.Contains(messages, m => m.Contains("请填写陈述申辩的内容！"));
+            frm.Close();
+            frm = Open(1204);
+            Assert.Equal(1, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+            Assert.Equal("本人对超限运输一事无异议。", server.Store.Enforcement.陈述申辩书[0].陈述申辩内容);
+        }
+
+        [Fact]
+        public void TheNonPenaltyDecisionIsRefusedWithoutTheBreachedRuleSavedAndPrinted()
+        {
+            FrmDocuments frm = Open(1205);
+            Assert.Equal("《中华人民共和国行政处罚法》", Field<Control>(frm.Editor, "tbx法规名称").Text);
+            Field<Control>(frm.Editor, "tbx法规名称").Text = " ";
+            Assert.Contains(Press(frm, "btn保存"), m => m.Contains("请填写违反规定！"));
+            Field<Control>(frm.Editor, "tbx法规名称").Text = "《道路运输条例》";
+            Assert.Contains(Press(frm, "btn保存"), m => m.Contains("保存成功！"));
+            frm.Close();
+            frm = Open(1205);
+            Assert.Equal("《道路运输条例》", Field<Control>(frm.Editor, "tbx法规名称").Text);
+            Press(frm, "btn打印");
+            Assert.Equal("《道路运输条例》", PrintedCell(8, "I"));
+            Assert.Equal("王五", PrintedCell(4, "A"));
+        }
+
+        [Fact]
+        public void AnInstalmentNoticeNeedsTheDecisionNumberTakesTheReliefAndWritesTheAmountsInCapitals()
+        {
+            FrmDocuments frm = Open(1206);
+            List<string> relief = null;
+            List<string> messages = WithDialog<FrmEdit032>(() => Click(frm.Editor, "btnAdd"), (dlg, round) =>
+            {
+                if (round == 0)
+                    Assert.Equal("<无处罚决定书>", Field<Control>(dlg, "tbx文号").Text);
+                Set(dlg, "tbx文号", round == 0 ? "" : "示交执罚〔2026〕9号");
+                if (round == 1)
+                {
+                    Field<NumericUpDown>(dlg, "nud罚款金额").Value = 3000;
+                    Field<CheckBox>(dlg, "cbx分期").Checked = true;
+                    relief = WithDialog<FrmRelieve2>(() => Field<Button>(dlg, "btnPunish").PerformClick(), (r, n) =>
+                    {
+                        Field<NumericUpDown>(r, "nud应罚金额").Value = 1200;
+                        Field<NumericUpDown>(r, "nud减免金额").Value = n == 0 ? 1500 : 200;
+                        Field<Button>(r, "btnOK").PerformClick();
+                        return n == 0;
+                    });
+                }
+                OK(dlg);
+                return round == 0;
+            });
+            Assert.Contains(messages, m => m.Contains("请填写行政处罚决定书文号！"));
+            // Either the dialog's or the relief dialog's watcher may answer the relief message.
+            Assert.Contains(messages.Concat(relief), m => m.Contains("减免金额不能超过应罚金额！"));
+            Enforcement.同意分期延期缴纳罚款通知书Row row = server.Store.Enforcement.同意分期延期缴纳罚款通知书[0];
+            Assert.Equal("分期", row.分期延期);
+            Assert.Equal(1, row.第几期);
+            Assert.Equal(1000, row.本期缴款金额);
+            Assert.Equal(200, row.减免金额);
+            Assert.Equal("叁仟元整", row.罚款金额大写);
+            Assert.Equal("贰仟元整", row.未缴纳罚款金额大写);
+            Assert.Equal(SysConfigInfo.Date2String(row.本期缴款日期), row.本期缴款日期大写);
+            Click(frm.Editor, "btnPrint");
+            string text = PrintedWordText();
+            Assert.Contains("分期：☑", text);
+            Assert.Contains("本期缴款金额：壹仟元整", text);
+        }
+
+        [Fact]
+        public void AReceiptListsTheDocumentsToDeliverIsRefusedWithoutAddresseeAndPrintsOnPreprintedPaper()
+        {
+            FrmDocuments frm = Open(1207);
+            List<string> messages = WithDialog<FrmEdit035>(() => Click(frm.Editor, "btnAdd"), (dlg, round) =>
+            {
+                if (round == 0)
+                    Assert.Equal("<未找到当前案件的违法行为通知书>", Field<Common.baseTextBox[,]>(dlg, "tbx送达")[0, 0].Text);
+                Set(dlg, "tbx受送达人", round == 0 ? "" : "王五");
+                Field<Common.baseTextBox[,]>(dlg, "tbx送达")[0, 0].Text = "《违法行为通知书》示交执通〔2026〕1号";
+                OK(dlg);
+                return round == 0;
+            });
+            Assert.Contains(messages, m => m.Contains("请填写受送达人！"));
+            Assert.Equal("王五超限运输案", server.Store.Enforcement.文书送达回证[0].案件名称);
+            Click(frm.Editor, "btnPrint");
+            Assert.Equal("《违法行为通知书》示交执通〔2026〕1号", PrintedCell(8, "A"));
+            WithDialog<Reports.FrmPrint>(() => Click(frm.Editor, "btnPrint2"), (dlg, round) => { Field<Button>(dlg, "btnPrint").PerformClick(); return false; });
+            Assert.Single(Directory.GetFiles(printDir, "*.png", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void TheReviewSheetNeedsTheHandlersOpinionTakesAPresetOpinionAndASignerAndPrints()
+        {
+            FrmDocuments frm = Open(1208);
+            Assert.Equal("王五涉嫌超限运输案", Field<Control>(frm.Editor, "tbx案件名称").Text);
+            Assert.Contains(Press(frm, "btn保存"), m => m.Contains("必须填写承办人意见！"));
+            MethodInfo rightClick = typeof(UcJtb041).GetMethod("rtb承办人意见_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            WithDialog<SysConfigApp.FrmShowOptions>(() => rightClick.Invoke(frm.Editor, new object[] { null, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) }), (dlg, round) =>
+            {
+                Field<ListBox>(dlg, "lst选项").SelectedIndex = 0;
+                Field<Button>(dlg, "btnOK").PerformClick();
+                return false;
+            });
+            ContextMenuStrip menu = Field<ContextMenuStrip>(frm.Editor, "Menu分管负责人签名");
+            typeof(UcJtb041).GetMethod("Menu分管负责人签字_ItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(frm.Editor, new object[] { menu, new ToolStripItemClickedEventArgs(menu.Items[2]) });
+            Assert.Contains(Press(frm, "btn保存"), m => m.Contains("保存成功！"));
+            frm.Close();
+            frm = Open(1208);
+            Assert.Equal("事实清楚，证据确凿，建议给予行政处罚。", Field<Control>(frm.Editor, "rtb承办人意见").Text);
+            Assert.Equal("管理员", Field<Control>(frm.Editor, "tbx案件审核委员会主任签字").Text);
+            Press(frm, "btn打印");
+            Assert.Contains("承办人意见：事实清楚，证据确凿，建议给予行政处罚。", PrintedWordText());
         }
     }
 }
