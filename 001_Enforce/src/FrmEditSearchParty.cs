@@ -34,7 +34,7 @@ namespace Enforce
         {
             Text = "查找当事人";
             ClientSize = new Size(820, 400);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = false;
 
             FlowLayoutPanel pnl查询 = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };

@@ -41,7 +41,7 @@ namespace Enforce
         {
             Text = "处罚决定";
             ClientSize = new Size(560, 320);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = false;
 
             TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2, Padding = new Padding(6) };

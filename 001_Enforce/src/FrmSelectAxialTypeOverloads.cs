@@ -20,7 +20,7 @@ namespace Enforce
         {
             Text = "选择车辆轴型";
             ClientSize = new Size(340, 300);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = false;
 
             dgv轴型.Name = "dgv轴型";

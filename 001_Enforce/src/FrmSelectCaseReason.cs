@@ -23,8 +23,8 @@ namespace Enforce
         public FrmSelectCaseReason()
         {
             Text = "选择案由";
-            ClientSize = new Size(760, 420);
-            StartPosition = FormStartPosition.CenterParent;
+            ClientSize = new Size(900, 420);
+            StartPosition = FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = false;
 
             dv案由 = new DataView(SysConfigInfo._sysdb.案由, "执法机构ID = " + SysConfigInfo.CurrentOrganID, "案由ID", DataViewRowState.CurrentRows);

@@ -30,7 +30,7 @@ namespace Enforce
         {
             Text = "选择行政处罚裁量标准";
             ClientSize = new Size(760, 360);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = false;
 
             lbl案由.Dock = DockStyle.Top;

@@ -15,7 +15,7 @@ namespace Enforce
         public FrmWebBrowser()
         {
             ClientSize = new Size(900, 600);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             Controls.Add(wb网页);
             Controls.Add(tbx地址);
         }

@@ -42,7 +42,14 @@ namespace Enforce
         /// </summary>
         public void LoadCases()
         {
-            object selectedID = SelectedCase == null ? null : (object)SelectedCase.案件ID;
+            LoadCases(SelectedCase == null ? 0 : SelectedCase.案件ID);
+        }
+
+        /// <summary>
+        /// 重新读取案件列表，并选中该案件。
+        /// </summary>
+        void LoadCases(int selectedID)
+        {
             try
             {
                 SysConfig.查询条件DataTable dt = new SysConfig.查询条件DataTable();
@@ -52,7 +59,7 @@ namespace Enforce
                 EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt));
                 EnforceInfo._enforcement.案件.AcceptChanges();
                 dgvCases.DataSource = new DataView(EnforceInfo._enforcement.案件, "", "立案日期 DESC, 案件ID DESC", DataViewRowState.CurrentRows);
-                // 重新读取后仍选中原来的案件
+                // 重新读取后选中原来的（或刚保存的）案件
                 foreach (DataGridViewRow row in dgvCases.Rows)
                     if (((DataRowView)row.DataBoundItem)["案件ID"].Equals(selectedID))
                         dgvCases.CurrentCell = row.Cells[0];
@@ -112,6 +119,7 @@ namespace Enforce
         /// </summary>
         public void NewCase()
         {
+            int selectedID = SelectedCase == null ? 0 : SelectedCase.案件ID;
             Enforcement.案件Row dr;
             try
             {
@@ -122,7 +130,7 @@ namespace Enforce
                 MessageBox.Show("新建案件失败！错误信息为：【" + ex.Message + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            ShowCase(dr);
+            ShowCase(dr, selectedID);
         }
 
         /// <summary>
@@ -135,18 +143,23 @@ namespace Enforce
                 MessageBox.Show("请先在案件列表中选择案件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            ShowCase(SelectedCase);
+            ShowCase(SelectedCase, SelectedCase.案件ID);
         }
 
-        void ShowCase(Enforcement.案件Row dr)
+        /// <summary>
+        /// 打开案件信息编辑；关闭后重新读取列表，保存了的选中该案件，否则仍选中原来的。
+        /// </summary>
+        void ShowCase(Enforcement.案件Row dr, int selectedID)
         {
+            int caseID = dr.案件ID;
+            bool saved;
             using (FrmEnforceInfo frm = new FrmEnforceInfo())
             {
                 frm.dr案件 = dr;
                 frm.SetReadonlyMode();
-                frm.ShowDialog(this);
+                saved = frm.ShowDialog(this) == DialogResult.OK;
             }
-            LoadCases();
+            LoadCases(saved ? caseID : selectedID);
         }
     }
 }

@@ -126,6 +126,7 @@ namespace Enforce.Tests
             Assert.StartsWith("罚款3000.00元人民币（大写叁仟元人民币）", stored.处罚决定);
             Assert.Equal("张三", stored.执法人2姓名);
             Assert.Equal(0, ListedCaseIDs().IndexOf(stored.案件ID));
+            Assert.Equal(stored.案件ID, main.SelectedCase.案件ID);
         }
 
         [Fact]
