@@ -36,8 +36,8 @@ namespace Enforce
             SysConfigInfo.FillDropDownList(cbb运输起止地点, BLL.WebService.自定义参数.运输起止地点);
             SysConfigInfo.FillDropDownList(cbb车籍地, BLL.WebService.自定义参数.车籍所在地);
 
-            SysConfigInfo.FillUsersDropDownList(cbb执法人1, SysConfigInfo.CurrentDepartmentInfo.部门);
-            SysConfigInfo.FillUsersDropDownList(cbb执法人2, SysConfigInfo.CurrentDepartmentInfo.部门);
+            SysConfigInfo.FillUsersDropDownList(cbb执法人1, SysConfigInfo.CurrentDepartmentInfo.部门名称);
+            SysConfigInfo.FillUsersDropDownList(cbb执法人2, SysConfigInfo.CurrentDepartmentInfo.部门名称);
 
             // Ages 18 to 60 inclusive.
             for (int i = 18; i < 61; i++)
@@ -206,7 +206,7 @@ namespace Enforce
 
                 //修改案件
                 dr案件.执法机构ID = SysConfigInfo.CurrentOrganID;
-                dr案件.部门名称 = SysConfigInfo.CurrentDepartmentInfo.部门;
+                dr案件.部门名称 = SysConfigInfo.CurrentDepartmentInfo.部门名称;
 
                 dr案件.违法事实 = "";
                 dr案件.行政处罚裁量标准 = "";

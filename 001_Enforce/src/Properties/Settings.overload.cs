@@ -6,6 +6,19 @@ namespace Enforce.Properties
     /// </summary>
     internal sealed partial class Settings
     {
+        /// <summary>
+        /// Mono 保存用户设置时，本次没有赋过值的设置写成空值（下次读出为空串）；窗体选定串口后立即保存，
+        /// 会把其余串口与登录设置清空。保存前把每个设置按其当前值重新赋一次，全部照实写入。
+        /// </summary>
+        public Settings()
+        {
+            SettingsSaving += delegate
+            {
+                foreach (System.Configuration.SettingsPropertyValue value in PropertyValues)
+                    value.PropertyValue = value.PropertyValue;
+            };
+        }
+
         [System.Configuration.UserScopedSetting()]
         [System.Configuration.DefaultSettingValue("/dev/ttyUSB90")]
         public string Com称重仪
