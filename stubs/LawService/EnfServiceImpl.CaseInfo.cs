@@ -16,7 +16,7 @@ namespace LawService
     {
         public Enforcement.案件DataTable LoadEnforcementByID(int iID)
         {
-            return Store.Select(store.Enforcement.案件, "案件ID = " + iID);
+            return WithHandlers(Store.Select(store.Enforcement.案件, "案件ID = " + iID));
         }
 
         public string SaveEnforcement(Enforcement.案件DataTable dt)
@@ -34,7 +34,7 @@ namespace LawService
             Enforcement.案件DataTable result = new Enforcement.案件DataTable();
             foreach (DataRow row in Conditions.Select(store.Enforcement.案件, dt))
                 result.ImportRow(row);
-            return result;
+            return WithHandlers(result);
         }
 
         public int GetCountByConditions(SysConfig.查询条件DataTable dt)

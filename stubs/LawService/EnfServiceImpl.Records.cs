@@ -32,5 +32,31 @@ namespace LawService
         public string Save041(Enforcement.案件审核意见表DataTable dt) { return store.Apply(dt); }
         public Enforcement.道路运输行政强制措施决定书DataTable Load057ByID(int caseID) { return Store.Select(store.Enforcement.道路运输行政强制措施决定书, "案件ID = " + caseID); }
         public Enforcement.行政处罚告知书DataTable Load068ByID(int caseID) { return Store.Select(store.Enforcement.行政处罚告知书, "案件ID = " + caseID); }
+
+        /// <summary>
+        /// 读出的案件补上服务器给出的承办人与部门（已有值的不动）：承办人1、2 即执法人员1、2，人员ID 按姓名在
+        /// 人员表中查得（查不到为 0）；部门即部门名称。案件审核意见表据此显示承办人和送审机构。
+        /// </summary>
+        Enforcement.案件DataTable WithHandlers(Enforcement.案件DataTable cases)
+        {
+            foreach (Enforcement.案件Row row in cases)
+            {
+                for (int i = 1; i <= 2; i++)
+                {
+                    string name = row.IsNull("执法人" + i + "姓名") ? "" : row["执法人" + i + "姓名"].ToString();
+                    if (row.IsNull("承办人" + i + "姓名"))
+                        row["承办人" + i + "姓名"] = name;
+                    if (row.IsNull("承办人" + i + "ID"))
+                    {
+                        System.Data.DataRow[] users = store.SysConfig.人员.Select("姓名 = '" + name.Replace("'", "''") + "'");
+                        row["承办人" + i + "ID"] = users.Length > 0 ? users[0]["人员ID"] : 0;
+                    }
+                }
+                if (row.Is部门Null())
+                    row.部门 = row.Is部门名称Null() ? "" : row.部门名称;
+            }
+            cases.AcceptChanges();
+            return cases;
+        }
     }
 }

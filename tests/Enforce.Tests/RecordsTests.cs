@@ -27,7 +27,7 @@ namespace Enforce.Tests
             Environment.SetEnvironmentVariable("ENFORCE_PRINTER_DIR", printDir);
             server.SignIn();
             Enforcement.案件Row row = server.Store.Enforcement.案件.New案件Row();
-            row.案件ID = CaseID; row.执法机构ID = 1; row.部门名称 = "一大队"; row.部门 = "一大队"; row.案件状态 = "受理立案";
+            row.案件ID = CaseID; row.执法机构ID = 1; row.部门名称 = "一大队"; row.案件状态 = "受理立案";
             row.案由ID = 0; row.案由 = "超限运输"; row.立案日期 = new DateTime(2025, 3, 5, 9, 0, 0);
             row.违章地点 = "G104国道K100处"; row.违章车号 = "冀A12345"; row.违章车型 = "重型货车";
             row.当事人 = "王五"; row.当事人类别 = "公民"; row.当事人性别 = "男"; row.当事人年龄 = "40"; row.当事人地址 = "示例市人民路1号";
@@ -35,11 +35,10 @@ namespace Enforce.Tests
             row.当事司机工作单位 = "示例运输公司"; row.当事司机职务 = "驾驶员"; row.当事司机联系电话 = "13800000000"; row.当事司机联系地址 = "示例市人民路1号";
             row.执法机关 = "示例市交通运输综合行政执法支队"; row.执法人1姓名 = "管理员"; row.执法人1证件号 = "10010001";
             row.执法人2姓名 = "张三"; row.执法人2证件号 = "10010002"; row.执法人3姓名 = "张三"; row.执法人3证件号 = "10010002"; row.执法人4姓名 = "李四"; row.执法人4证件号 = "10010003";
-            row.承办人1ID = 1; row.承办人1姓名 = "管理员"; row.承办人2ID = 2; row.承办人2姓名 = "张三";
             row.应罚金额 = 3000; row.减免金额 = 0;
             server.Store.Enforcement.案件.Add案件Row(row);
             server.Store.Enforcement.案件.AcceptChanges();
-            EnforceInfo._enforcement.案件.Merge(LawService.Store.Select(server.Store.Enforcement.案件, "案件ID = " + CaseID));
+            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(CaseID));
         }
 
         public void Dispose()
@@ -321,6 +320,9 @@ namespace Enforce.Tests
         {
             FrmDocuments frm = Open(1208);
             Assert.Equal("王五涉嫌超限运输案", Field<Control>(frm.Editor, "tbx案件名称").Text);
+            // The server gives the case's handlers (its first two officers) and department.
+            Assert.Equal("张三", Field<Control>(frm.Editor, "lbl承办人2").Text);
+            Assert.Equal("一大队", Field<Control>(frm.Editor, "tbx送审机构").Text);
             Assert.Contains(Press(frm, "btn保存"), m => m.Contains("必须填写承办人意见！"));
             MethodInfo rightClick = typeof(UcJtb041).GetMethod("rtb承办人意见_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
             WithDialog<SysConfigApp.FrmShowOptions>(() => rightClick.Invoke(frm.Editor, new object[] { null, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) }), (dlg, round) =>
