@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -12,6 +13,17 @@ namespace Common
         {
             BackColor = SystemColors.Window;
             ForeColor = SystemColors.WindowText;
+        }
+
+        /// <summary>
+        /// Mono 的文本框自带一个右键菜单（撤销、剪切……），它先于 ContextMenuStrip 弹出；设了 ContextMenuStrip
+        /// 时去掉它，文书的右键菜单（签字人员、环境变量）才能弹出。
+        /// </summary>
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            if (ContextMenuStrip != null)
+                ContextMenu = null;
+            base.OnContextMenuStripChanged(e);
         }
     }
 }
