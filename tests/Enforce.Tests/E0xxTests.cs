@@ -111,17 +111,18 @@ namespace Enforce.Tests
                 DataGridView cases = F<DataGridView>(main, "dgvCases");
                 cases.CurrentCell = cases.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["案件ID"].Equals(1500)).Cells[0];
                 List<string> texts = new List<string>();
-                Timer close = new Timer { Interval = 200 };
+                Timer close = new Timer { Interval = 100 };
                 close.Tick += delegate
                 {
-                    FrmDocuments frm = Application.OpenForms.OfType<FrmDocuments>().FirstOrDefault();
-                    if (frm == null || frm.Editor == null) return;
+                    FrmDocuments frm = Application.OpenForms.OfType<FrmDocuments>().FirstOrDefault(f => f.Visible);
+                    if (frm == null) return;
+                    close.Stop();
                     texts.Add(F<Label>(frm.Editor, "lbl案号").Text);
                     frm.Close();
                 };
                 close.Start();
                 Assert.Empty(Dialogs.Answer(() => items.Single(m => m.Text == "案件移送审批表").PerformClick()));
-                close.Stop();
+                close.Dispose();
                 Assert.Equal(new[] { "(示)安监移审〔2026〕15号" }, texts);
                 main.Close();
             }
