@@ -313,7 +313,7 @@ namespace Enforce
 
         /// <summary>
         /// 打开模板，填写各格；strFile 为空时打印，否则另存为 strFile。
-        /// 值为 "picImage,路径,宽,高"（或 picImageForSeal）时在该格处放入图片（宽高以磅计）。
+        /// 值为 "picImage,路径,宽,高"（或 picImageForSeal）时在该格处放入图片（宽高以磅计），为 "LongLine,末行,末列" 时画一条斜线。
         /// </summary>
         private static void ExcelJob(string strTemplate, string[] data, string strFile)
         {
@@ -346,6 +346,18 @@ namespace Enforce
                                 (float)cell.Left, (float)cell.Top,
                                 float.Parse(pic[2], CultureInfo.InvariantCulture), float.Parse(pic[3], CultureInfo.InvariantCulture));
                         }
+                        continue;
+                    }
+                    if (value.StartsWith("LongLine,"))
+                    {
+                        // "LongLine,末行,末列"：从该格左上角到末行末列那一格的右下角画一条斜线，划去不用的各行。
+                        string[] line = value.Split(',');
+                        Excel.Range from = xlSheet.Cells[row, col];
+                        int lastCol = 0;
+                        foreach (char c in line[2].Trim().ToUpperInvariant())
+                            lastCol = lastCol * 26 + (c - 'A' + 1);
+                        Excel.Range to = xlSheet.Cells[Convert.ToInt32(line[1]) + 1, lastCol + 1];
+                        xlSheet.Shapes.AddLine((float)from.Left, (float)from.Top, (float)to.Left, (float)to.Top);
                         continue;
                     }
                     xlSheet.Cells[row, col] = value;

@@ -697,6 +697,32 @@ namespace Microsoft.Office.Interop.Excel
             IPicture pic = drawing.CreatePicture(anchor, idx);
             return new Shape(pic, Width, Height);
         }
+        /// <summary>
+        /// 画一条直线：起点、终点以磅计，位置取自 Range.Left/Top。
+        /// </summary>
+        public Shape AddLine(float BeginX, float BeginY, float EndX, float EndY)
+        {
+            ISheet sheet = ws.sheet;
+            if (drawing == null)
+                drawing = sheet.CreateDrawingPatriarch();
+            XSSFClientAnchor anchor = new XSSFClientAnchor();
+            int col, row, dx, dy;
+            CellAt(BeginX, BeginY, out col, out row, out dx, out dy);
+            anchor.Col1 = col - 1;
+            anchor.Row1 = row - 1;
+            anchor.Dx1 = dx;
+            anchor.Dy1 = dy;
+            CellAt(EndX, EndY, out col, out row, out dx, out dy);
+            anchor.Col2 = col - 1;
+            anchor.Row2 = row - 1;
+            anchor.Dx2 = dx;
+            anchor.Dy2 = dy;
+            XSSFSimpleShape line = ((XSSFDrawing)drawing).CreateSimpleShape(anchor);
+            line.ShapeType = (int)ShapeTypes.Line;
+            line.SetLineStyleColor(0, 0, 0);
+            line.LineWidth = 1;
+            return new Shape(null, EndX - BeginX, EndY - BeginY);
+        }
     }
 
     /// <summary>

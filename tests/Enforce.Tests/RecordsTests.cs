@@ -123,8 +123,9 @@ namespace Enforce.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 XSSFWorkbook book = new XSSFWorkbook(fs);
-                NPOI.SS.UserModel.ICell cell = book.GetSheetAt(0).GetRow(row - 1).GetCell(column[0] - 'A');
-                return cell.StringCellValue;
+                NPOI.SS.UserModel.IRow cells = book.GetSheetAt(0).GetRow(row - 1);
+                NPOI.SS.UserModel.ICell cell = cells == null ? null : cells.GetCell(column[0] - 'A');
+                return cell == null ? "" : cell.StringCellValue;
             }
         }
 
@@ -311,6 +312,10 @@ namespace Enforce.Tests
             Assert.Equal("王五超限运输案", server.Store.Enforcement.文书送达回证[0].案件名称);
             Click(frm.Editor, "btnPrint");
             Assert.Equal("《违法行为通知书》示交执通〔2026〕1号", PrintedCell(8, "A"));
+            // The unused slots 2 to 7 are struck out with a line, not filled.
+            Assert.Equal("", PrintedCell(9, "A"));
+            using (FileStream fs = File.OpenRead(Directory.GetFiles(printDir, "*.xlsx", SearchOption.AllDirectories).Single()))
+                Assert.Single(((XSSFSheet)new XSSFWorkbook(fs).GetSheetAt(0)).GetDrawingPatriarch().GetShapes());
             WithDialog<Reports.FrmPrint>(() => Click(frm.Editor, "btnPrint2"), (dlg, round) => { Field<Button>(dlg, "btnPrint").PerformClick(); return false; });
             Assert.Single(Directory.GetFiles(printDir, "*.png", SearchOption.AllDirectories));
         }
