@@ -19,6 +19,7 @@ namespace Enforce
         protected readonly ToolStripButton btn新建 = new ToolStripButton("新建方案");
         protected readonly ToolStripButton btn删除 = new ToolStripButton("删除");
         protected readonly ToolStripButton btn刷新 = new ToolStripButton("刷新");
+        protected readonly ToolStripButton btnClose = new ToolStripButton("关闭(&C)");
         protected readonly DataGridView dgvSpotChecks = new DataGridView();
 
         public FrmSpotCheckList()
@@ -48,6 +49,7 @@ namespace Enforce
             btn新建.Click += delegate { NewSpotCheck(); };
             btn删除.Click += delegate { HideSpotCheck(); };
             btn刷新.Click += delegate { LoadSpotChecks(); };
+            btnClose.Click += delegate { Close(); };
             Load += FrmSpotCheckList_Load;
         }
 
@@ -67,6 +69,8 @@ namespace Enforce
             toolSpotChecks.Items.Add(new ToolStripSeparator());
             toolSpotChecks.Items.Add(btn删除);
             toolSpotChecks.Items.Add(btn刷新);
+            btnClose.Alignment = ToolStripItemAlignment.Right;
+            toolSpotChecks.Items.Add(btnClose);
             LoadSpotChecks();
         }
 

@@ -53,23 +53,32 @@ namespace Enforce.Tests
         /// Clicks and, when the form of type T it opens (modally) is shown, works in it; the form
         /// is closed afterwards.
         /// </summary>
-        static void When<T>(Action trigger, Action<T> work) where T : Form
+        static void When<T>(Action trigger, Action<T> work, Func<T, bool> which = null) where T : Form
         {
             Exception failure = null;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
-                T frm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T frm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (frm == null) return;
                 timer.Stop();
                 try { work(frm); }
                 catch (Exception ex) { failure = ex; }
-                finally { frm.Close(); }
+                finally { if (!frm.IsDisposed && frm.Visible) frm.Close(); }
             };
             timer.Start();
             try { trigger(); }
             finally { timer.Stop(); timer.Dispose(); }
             if (failure != null) throw new Exception(failure.Message, failure);
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
         }
 
         static BaseUserControl Editor(FrmSpotChecks frm)
@@ -162,8 +171,9 @@ namespace Enforce.Tests
         }
 
         [Fact]
-        public void TheRecordOfAPlanIsSavedShownAgainAndPrinted()
+        public void TheRecordOfAPlanIsSavedShownAgainPrintedAndExported()
         {
+            string exported = Path.Combine(printers, "导出的现场检查记录.docx");
             using (FrmSpotCheckList list = OpenList())
             {
                 NewPlan(list, "维修");
@@ -181,6 +191,12 @@ namespace Enforce.Tests
                 {
                     Assert.Equal("维修档案齐全。", Field<TextBox>(Editor(frm), "tbx检查情况").Text);
                     Assert.Empty(Dialogs.Answer(() => Button(frm, "打印(&P)").PerformClick()));
+                    // 导出：在保存文件对话框中填入文件名并保存。
+                    When<Form>(() => Button(frm, "导出").PerformClick(), dlg =>
+                    {
+                        All(dlg).OfType<ComboBox>().First(c => c.Text.EndsWith("现场检查记录.docx")).Text = exported;
+                        All(dlg).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    }, f => f.GetType().Namespace == "System.Windows.Forms");
                 });
                 list.Close();
             }
@@ -191,6 +207,7 @@ namespace Enforce.Tests
             string text = new Microsoft.Office.Interop.Word.Application().Documents.Open(printed).Text;
             Assert.Contains("维修档案齐全。", text);
             Assert.Contains("吴建国", text);
+            Assert.Contains("维修档案齐全。", new Microsoft.Office.Interop.Word.Application().Documents.Open(exported).Text);
         }
 
         [Fact]
