@@ -82,7 +82,8 @@ namespace Enforce.Tests
         {
             string templates = Path.Combine(Application.StartupPath, "模板");
             Directory.CreateDirectory(templates);
-            File.Copy(BaseUserControl.TemplateFile(name), Path.Combine(templates, name), true);
+            if (Path.GetFullPath(BaseUserControl.TemplateFile(name)) != Path.GetFullPath(Path.Combine(templates, name)))
+                File.Copy(BaseUserControl.TemplateFile(name), Path.Combine(templates, name), true);
             string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             Directory.CreateDirectory(desktop);
             string file = Path.Combine(desktop, name);
