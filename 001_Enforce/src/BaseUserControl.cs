@@ -313,7 +313,7 @@ namespace Enforce
 
         /// <summary>
         /// 打开模板，填写各格；strFile 为空时打印，否则另存为 strFile。
-        /// 值为 "picImage,路径,宽,高"（或 picImageForSeal）时在该格处放入图片（宽高以磅计）。
+        /// 值为 "picImage,路径,宽,高"（或 picImageForSeal、审核审批意见图片的 picPhoto）时在该格处放入图片（宽高以磅计）。
         /// </summary>
         private static void ExcelJob(string strTemplate, string[] data, string strFile)
         {
@@ -336,7 +336,7 @@ namespace Enforce
                     int row = Convert.ToInt32(parts[0]);
                     string col = parts[1];
                     string value = parts[2];
-                    if (value.StartsWith("picImage"))
+                    if (value.StartsWith("picImage") || value.StartsWith("picPhoto"))
                     {
                         string[] pic = value.Split(',');
                         if (pic.Length >= 4 && File.Exists(pic[1]))

@@ -51,6 +51,7 @@ namespace Enforce.Tests
             row["违章车号"] = "示A12345";
             row["执法人3姓名"] = "张三";
             row["执法人4姓名"] = "李四";
+            row["案号"] = "示交执〔2026〕" + row["案件ID"] + "号";
             cases.Rows.Add(row);
             cases.AcceptChanges();
             EnforceInfo._enforcement.案件.ImportRow(row);
@@ -60,11 +61,11 @@ namespace Enforce.Tests
         /// <summary>
         /// The document window of a case for one function, as the main window opens it.
         /// </summary>
-        static FrmDocuments Open(int functionID, Enforcement.案件Row drCase)
+        static FrmDocuments Open(int functionID, Enforcement.案件Row drCase, string format = "WORD")
         {
             FrmDocuments frm = new FrmDocuments();
             frm.dr案件 = drCase;
-            frm.dr文书模板 = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(functionID, SysConfigInfo._fileformat.ToString());
+            frm.dr文书模板 = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(functionID, format);
             Assert.Empty(Dialogs.Answer(frm.Show));
             Assert.NotNull(frm.Editor);
             return frm;
@@ -99,6 +100,32 @@ namespace Enforce.Tests
         static string Cell(XSSFSheet sheet, int row, int col)
         {
             return sheet.GetRow(row - 1).GetCell(col - 1).ToString();
+        }
+
+        static Control C(object owner, string name)
+        {
+            return Field<Control>(owner, name);
+        }
+
+        /// <summary>
+        /// Runs an action that shows a dialog of the given class and drives that dialog once it is open.
+        /// </summary>
+        static void Modal(Action action, string formName, Action<Form> drive)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form.GetType().Name == formName && form.Visible)
+                    {
+                        timer.Stop();
+                        drive(form);
+                        return;
+                    }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
         }
 
         static void Click(object owner, string button)
@@ -218,6 +245,221 @@ namespace Enforce.Tests
             Assert.Equal("20", Cell(sheet, 23, 1));
             Assert.Equal("提交人：王五", Cell(sheet, 24, 1));
             File.Delete(exported);
+        }
+    
+        [Fact]
+        public void TheCaseApprovalSheetStartsFromTheModelTextsTakesTheCaseNumberAndPrintsItsCells()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1386, drCase))
+            {
+                Assert.StartsWith("示例当事人驾驶示A12345于示例违章地点涉嫌示例案由", C(frm.Editor, "rtb简要案情及申请理由依据和内容").Text);
+                Assert.Equal("建议立案调查。", C(frm.Editor, "rtb承办机构意见").Text);
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+                Assert.Equal(drCase.案号, C(frm.Editor, "tbx案号").Text);
+            }
+            using (FrmDocuments frm = Open(1386, drCase))
+            {
+                Assert.Equal("同意。", C(frm.Editor, "tbx行政机关负责人审批意见").Text);
+                frm.Editor.PrintOnBlankPaper();
+                XSSFSheet sheet = Sheet(PrintedFile());
+                Assert.Equal("申请立案调查", Cell(sheet, 2, 3));
+                Assert.Equal(drCase.案号, Cell(sheet, 2, 10));
+                Assert.Equal("建议立案调查。", Cell(sheet, 9, 3));
+                C(frm.Editor, "rtb承办机构意见").Text = "";
+                Assert.Contains("出错提示 必须填写承办机构意见！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+        }
+
+        [Fact]
+        public void WithOpinionPicturesTheApprovalSheetKeepsTheChosenPicturesAndPrintsThem()
+        {
+            server.SignIn();
+            SysConfigInfo.CurrentEnforceOrgan.是否打印审核审批意见图片 = true;
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1386, drCase))
+            {
+                Assert.False(C(frm.Editor, "tbx法制机构审核意见").Visible);
+                Field<ucCheckOpinion>(frm.Editor, "ucCheckOpinion1").PictureName = "审查意见_同意.png";
+                Field<ucCheckOpinion>(frm.Editor, "ucCheckOpinion2").PictureName = "批准意见_同意.png";
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            Assert.Equal("审查意见_同意.png", server.Store.Enforcement.案件审批表.FindBy案件ID(drCase.案件ID).扩展8);
+            using (FrmDocuments frm = Open(1386, drCase))
+            {
+                Assert.Equal("批准意见_同意.png", Field<ucCheckOpinion>(frm.Editor, "ucCheckOpinion2").PictureName);
+                frm.Editor.PrintOnBlankPaper();
+                using (FileStream fs = File.OpenRead(PrintedFile()))
+                    Assert.Equal(2, new XSSFWorkbook(fs).GetAllPictures().Count);
+            }
+        }
+
+        [Fact]
+        public void TheEnforcementAgreementFillsItsTextsRefusesAMissingDecisionAndPrints()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1389, drCase))
+            {
+                Assert.Equal("示例市交通运输综合行政执法支队", C(frm.Editor, "tbx执法机关").Text);
+                Assert.StartsWith("当事人示例当事人同意按期履行示例处罚决定", C(frm.Editor, "rtb行政强制执行协议").Text);
+                CheckBox decision = Field<CheckBox>(frm.Editor, "cbx行政处罚决定书");
+                Assert.Contains("出错提示 尚未制作行政处罚决定书！", Dialogs.Answer(() => decision.Checked = true));
+                Assert.False(decision.Checked);
+                C(frm.Editor, "tbx原因").Text = "";
+                Assert.Contains("出错提示 请填写原因！", Dialogs.Answer(frm.Editor.SaveData));
+                C(frm.Editor, "tbx原因").Text = "当事人申请分期履行";
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            using (FrmDocuments frm = Open(1389, drCase))
+            {
+                Assert.Equal("当事人申请分期履行", C(frm.Editor, "tbx原因").Text);
+                frm.Editor.PrintOnBlankPaper();
+                string text = WordText(PrintedFile());
+                Assert.Contains("原因：当事人申请分期履行", text);
+                Assert.Contains("行政处罚决定书：□", text);
+            }
+        }
+
+        [Fact]
+        public void TheEvidenceApprovalNamesTheCaseVehicleKeepsSevenDaysAndNeedsTheFirstEvidence()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1310, drCase))
+            {
+                Assert.Equal("示A12345号车辆行驶证", C(frm.Editor, "tbx证据名称1").Text);
+                DateTime from = Field<DateTimePicker>(frm.Editor, "dtp登记保存起始日期").Value;
+                Assert.Equal(from.AddDays(7), Field<DateTimePicker>(frm.Editor, "dtp登记保存截止日期").Value);
+                C(frm.Editor, "cbb规格1").Text = "";
+                Assert.Contains("出错提示 必须填写第一份证据的规格！", Dialogs.Answer(frm.Editor.SaveData));
+                C(frm.Editor, "cbb规格1").Text = "复印件";
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            using (FrmDocuments frm = Open(1310, drCase))
+            {
+                Assert.Equal("复印件", C(frm.Editor, "cbb规格1").Text);
+                frm.Editor.PrintOnBlankPaper();
+                string text = WordText(PrintedFile());
+                Assert.Contains("证据名称1：示A12345号车辆行驶证", text);
+                Assert.Contains("规格1：复印件", text);
+            }
+        }
+
+        [Fact]
+        public void TheDraftViolationNoticeTakesTheRightsFromTheModelTextsAndTheCaseLaw()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1317, drCase))
+            {
+                Assert.True(Field<CheckBox>(frm.Editor, "cbx听证权").Checked);
+                Assert.Equal("示例违反规定", C(frm.Editor, "tbx违反规定").Text);
+                Assert.Equal("示例市建设路100号", C(frm.Editor, "tbx执法机构联系地址").Text);
+                C(frm.Editor, "tbx执法机构联系地址").Text = "";
+                Assert.Contains("出错提示 必须填写执法机关联系地址！", Dialogs.Answer(frm.Editor.SaveData));
+                C(frm.Editor, "tbx执法机构联系地址").Text = "示例市解放路1号";
+                Field<CheckBox>(frm.Editor, "cbx听证权").Checked = false;
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            using (FrmDocuments frm = Open(1317, drCase))
+            {
+                Assert.False(Field<CheckBox>(frm.Editor, "cbx听证权").Checked);
+                frm.Editor.PrintOnBlankPaper();
+                string text = WordText(PrintedFile());
+                Assert.Contains("陈述申辩权：☑", text);
+                Assert.Contains("听证权：□", text);
+                Assert.Contains("执法机构联系地址：示例市解放路1号", text);
+            }
+        }
+
+        [Fact]
+        public void TheHenanFilingApprovalNamesTheCaseNeedsItsSourceAndPrintsItsCells()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1401, drCase, "湖南省交通运输厅"))
+            {
+                Assert.Equal("示例当事人涉嫌示例案由案", C(frm.Editor, "tbx案由").Text);
+                Assert.Equal(drCase.立案日期, Field<DateTimePicker>(frm.Editor, "dtp受案时间").Value);
+                C(frm.Editor, "cbb案件来源").Text = "";
+                Assert.Contains("出错提示 请填写案件来源！", Dialogs.Answer(frm.Editor.SaveData));
+                ((ComboBox)C(frm.Editor, "cbb案件来源")).SelectedIndex = 0;
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            string source = server.Store.Enforcement.立案审批表.FindBy案件ID(drCase.案件ID).案件来源;
+            Assert.NotEqual("", source);
+            using (FrmDocuments frm = Open(1401, drCase, "湖南省交通运输厅"))
+            {
+                Assert.Equal(source, C(frm.Editor, "cbb案件来源").Text);
+                frm.Editor.PrintOnBlankPaper();
+                XSSFSheet sheet = Sheet(PrintedFile());
+                Assert.Equal(source, Cell(sheet, 3, 2));
+                Assert.Equal("示例当事人涉嫌示例案由案", Cell(sheet, 4, 2));
+                Assert.Equal("同意立案。", Cell(sheet, 13, 2));
+            }
+        }
+
+        [Fact]
+        public void AHenanEnforcementRecordIsAddedInItsDialogPrintedAndDeleted()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1345, drCase, "湖南省交通运输厅"))
+            {
+                var texts = Dialogs.Answer(() => Modal(() => Click(frm.Editor, "btnAdd"), "FrmEdit045_HNS", dlg =>
+                {
+                    Assert.StartsWith("执法人员出示执法证件", C(dlg, "rtb主要内容").Text);
+                    C(dlg, "tbx执法地点").Text = "";
+                    ((Button)C(dlg, "btnOK")).PerformClick();
+                    C(dlg, "tbx执法地点").Text = "示例路口";
+                    ((Button)C(dlg, "btnOK")).PerformClick();
+                }));
+                Assert.Contains("出错提示 必须填写执法地点！", texts);
+                Assert.Equal("示例路口", server.Store.Enforcement.行政强制措施现场笔录.Select("案件ID = " + drCase.案件ID).Cast<Enforcement.行政强制措施现场笔录Row>().Single().执法地点);
+            }
+            using (FrmDocuments frm = Open(1345, drCase, "湖南省交通运输厅"))
+            {
+                DataGridView grid = Field<DataGridView>(frm.Editor, "dgv行政强制措施现场笔录");
+                Assert.Equal(1, grid.Rows.Count);
+                frm.Editor.PrintOnBlankPaper();
+                Assert.Contains("地点：示例路口", WordText(PrintedFile()));
+                grid.Rows[0].Selected = true;
+                Dialogs.Answer(() => Click(frm.Editor, "btnDelete"), DialogResult.Yes);
+                Assert.Equal(0, grid.Rows.Count);
+            }
+            Assert.Empty(server.Store.Enforcement.行政强制措施现场笔录.Select("案件ID = " + drCase.案件ID));
+        }
+
+        [Fact]
+        public void TheShandongCoerciveNoticeKeepsItsTickedReasonsAndPrintsOnPreprintedPaper()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1413, drCase, "上海市"))
+            {
+                Assert.Equal("示例市建设路100号", C(frm.Editor, "tbx执法机构联系地址").Text);
+                Assert.Equal(SysConfigInfo._emptyString, C(frm.Editor, "tbx违反条款1").Text);
+                C(frm.Editor, "tbx违反条款1").Text = "";
+                Assert.Contains("出错提示 请填写违反的道条第几款项！", Dialogs.Answer(frm.Editor.SaveData));
+                C(frm.Editor, "tbx违反条款1").Text = "第六十三条";
+                C(frm.Editor, "tbx依据条款1").Text = "第六十六条";
+                Field<CheckBox>(frm.Editor, "cbx_12").Checked = true;
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            using (FrmDocuments frm = Open(1413, drCase, "上海市"))
+            {
+                Assert.True(Field<CheckBox>(frm.Editor, "cbx_12").Checked);
+                Assert.Equal("第六十六条", C(frm.Editor, "tbx依据条款1").Text);
+                frm.Editor.PrintOnBlankPaper();
+                string text = WordText(PrintedFile());
+                Assert.Contains("理由2：☑", text);
+                Assert.Contains("理由2车牌号：示A12345", text);
+                File.Delete(PrintedFile());
+                Modal(frm.Editor.PrintWithTemplate, "FrmPrint", dlg => ((Button)C(dlg, "btnPrint")).PerformClick());
+                Assert.EndsWith(".png", PrintedFile());
+            }
         }
     }
 }
