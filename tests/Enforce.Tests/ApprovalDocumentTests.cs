@@ -195,16 +195,16 @@ namespace Enforce.Tests
             using (FrmDocuments frm = Open(1414, drCase))
             {
                 DataGridView grid = Field<DataGridView>(frm.Editor, "dgvList");
-                Assert.Equal(8, grid.Rows.Count);
+                Assert.Equal(15, grid.Rows.Count);
                 Assert.Contains("提示信息 请先保存再打印！", Dialogs.Answer(frm.Editor.PrintOnBlankPaper));
                 Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
             }
-            Assert.Equal(8, server.Store.Enforcement.卷内目录.Select("案件ID = " + drCase.案件ID).Length);
+            Assert.Equal(15, server.Store.Enforcement.卷内目录.Select("案件ID = " + drCase.案件ID).Length);
             using (FrmDocuments frm = Open(1414, drCase))
             {
                 DataGridView grid = Field<DataGridView>(frm.Editor, "dgvList");
                 Assert.Equal("立案审批表", grid.Rows[0].Cells["材料名称"].Value);
-                for (int i = 0; i < 12; i++)
+                for (int i = 0; i < 5; i++)
                     Click(frm.Editor, "btnInsert");
                 grid.Rows[19].Cells["材料名称"].Value = "送达地址确认书";
                 Click(frm.Editor, "btnReCalc");
@@ -215,7 +215,7 @@ namespace Enforce.Tests
             Assert.Equal("立案审批表", Cell(sheet, 4, 2));
             Assert.Equal("20", Cell(sheet, 23, 1));
             Assert.Equal("送达地址确认书", Cell(sheet, 23, 2));
-            Assert.Equal("21", Cell(sheet, 23, 4));
+            Assert.Equal("28", Cell(sheet, 23, 4));
             Assert.Equal(NPOI.SS.UserModel.BorderStyle.Thin, sheet.GetRow(22).GetCell(1).CellStyle.BorderBottom);
             File.Delete(exported);
         }
