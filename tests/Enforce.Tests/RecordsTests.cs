@@ -240,16 +240,16 @@ namespace Enforce.Tests
         public void TheNonPenaltyDecisionIsRefusedWithoutTheBreachedRuleSavedAndPrinted()
         {
             FrmDocuments frm = Open(1205);
-            Assert.Equal("《中华人民共和国行政处罚法》", Field<Control>(frm.Editor, "tbx法规名称").Text);
+            Assert.Equal("中华人民共和国行政处罚法", Field<Control>(frm.Editor, "tbx法规名称").Text);
             Field<Control>(frm.Editor, "tbx法规名称").Text = " ";
             Assert.Contains(Press(frm, "btn保存"), m => m.Contains("请填写违反规定！"));
-            Field<Control>(frm.Editor, "tbx法规名称").Text = "《道路运输条例》";
+            Field<Control>(frm.Editor, "tbx法规名称").Text = "道路运输条例";
             Assert.Contains(Press(frm, "btn保存"), m => m.Contains("保存成功！"));
             frm.Close();
             frm = Open(1205);
-            Assert.Equal("《道路运输条例》", Field<Control>(frm.Editor, "tbx法规名称").Text);
+            Assert.Equal("道路运输条例", Field<Control>(frm.Editor, "tbx法规名称").Text);
             Press(frm, "btn打印");
-            Assert.Equal("《道路运输条例》", PrintedCell(8, "I"));
+            Assert.Equal("道路运输条例", PrintedCell(8, "I"));
             Assert.Equal("王五", PrintedCell(4, "A"));
         }
 
@@ -346,6 +346,30 @@ namespace Enforce.Tests
             Assert.Equal("管理员", Field<Control>(frm.Editor, "tbx案件审核委员会主任签字").Text);
             Press(frm, "btn打印");
             Assert.Contains("承办人意见：事实清楚，证据确凿，建议给予行政处罚。", PrintedWordText());
+        }
+
+        [Fact]
+        public void UnderAnotherFormatTheInquiryOpensThatFormatsDialogAndPrintsWithItsTemplate()
+        {
+            SysConfigInfo._fileformat = 执法文书系统文书格式.湖南省版;
+            try
+            {
+                FrmDocuments frm = Open(1202);
+                WithDialog<FrmEdit005_HUN>(() => Click(frm.Editor, "btnAdd"), (dlg, round) =>
+                {
+                    Assert.Equal("我看清楚了。", dlg.dr.扩展1);
+                    Set(dlg, "rtb详细笔录", "问：你是否看清了执法证件？答：看清了。");
+                    OK(dlg);
+                    return false;
+                });
+                Click(frm.Editor, "btnPrint");
+                Assert.EndsWith("_005_询问笔录_湖南省.docx", Directory.GetFiles(printDir, "*.docx", SearchOption.AllDirectories).Single());
+                Assert.Contains("问：你是否看清了执法证件？答：看清了。", PrintedWordText());
+            }
+            finally
+            {
+                SysConfigInfo._fileformat = 执法文书系统文书格式.WORD;
+            }
         }
     }
 }
