@@ -323,6 +323,108 @@ namespace Enforce.Tests
             }
         }
 
+        [Fact]
+        public void TheEvidenceListIsSavedReloadedAndPrinted()
+        {
+            BaseUserControl editor = Open(1403);
+            Set(editor, "tbx证据名称1", "道路运输证");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1403);
+            Assert.Equal("道路运输证", Get(editor, "tbx证据名称1"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            string printed = PrintedWord();
+            Assert.Contains("证据名称1：道路运输证", printed);
+            Assert.Contains("公民姓名：王五", printed);
+        }
+
+        [Fact]
+        public void TheViolationNoticeIsSavedReloadedAndPrinted()
+        {
+            BaseUserControl editor = Open(1408);
+            Set(editor, "tbx联系人", "王明");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1408);
+            Assert.Equal("王明", Get(editor, "tbx联系人"));
+            Assert.Equal("《公路法》第七十六条第五项", Get(editor, "tbx处罚依据"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            Assert.Contains("联系人：王明", PrintedWord());
+        }
+
+        /// <summary>
+        /// Runs an action that shows a dialog of type T, lets handle fill the dialog, then closes it.
+        /// </summary>
+        static void WithDialog<T>(Action action, Action<T> handle) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null || !dialog.Visible) return;
+                timer.Stop();
+                handle(dialog);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        [Fact]
+        public void TheOnTheSpotDecisionSavesItsReliefToTheCaseAndIsPrinted()
+        {
+            BaseUserControl editor = Open(1409);
+            Set(editor, "rtb违法事实及证据", "王五驾驶超限车辆。");
+            Field<CheckBox>(editor, "cbx当场").Checked = true;
+            WithDialog<FrmRelieve>(() => Field<Button>(editor, "btnPunish").PerformClick(), frm =>
+            {
+                Field<NumericUpDown>(frm, "nud减免金额").Value = 500;
+                Field<Button>(frm, "btnOK").PerformClick();
+            });
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+            Enforcement.案件Row stored = EnforceInfo._BnsEnforcement.LoadEnforcementByID(1001)[0];
+            Assert.Equal(500, stored.减免金额);
+            Assert.Equal("管理员", stored.减免人);
+
+            editor = Open(1409);
+            Assert.Equal("王五驾驶超限车辆。", Get(editor, "rtb违法事实及证据"));
+            Assert.True(Field<CheckBox>(editor, "cbx当场").Checked);
+            Assert.Equal("", Get(editor, "tbx缴款银行"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            Assert.Contains("违法事实及证据：王五驾驶超限车辆。", PrintedWord());
+        }
+
+        [Fact]
+        public void AClosingReportSignedByBothClosesTheCase()
+        {
+            BaseUserControl editor = Open(1411);
+            Set(editor, "rtb执行情况", "罚款已缴纳。");
+            Set(editor, "tbx审核人签名", "李四");
+            Set(editor, "tbx负责人签名", "管理员");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+            Enforcement.案件Row stored = EnforceInfo._BnsEnforcement.LoadEnforcementByID(1001)[0];
+            Assert.Equal("已结案", stored.案件状态);
+
+            editor = Open(1411);
+            Assert.Equal("罚款已缴纳。", Get(editor, "rtb执行情况"));
+            Assert.Empty(Dialogs.Answer(editor.PrintPage1));
+            Assert.Contains("执行情况：罚款已缴纳。", PrintedWord());
+        }
+
+        [Fact]
+        public void TheMeasureApprovalIsSavedReloadedAndPrinted()
+        {
+            BaseUserControl editor = Open(1412);
+            Set(editor, "rtb案件基本情况", "王五驾驶车辆超限运输。");
+            Set(editor, "rtb拟采取的强制措施及依据", "扣押车辆。");
+            Assert.Contains("提示信息 保存成功！", Save(editor));
+
+            editor = Open(1412);
+            Assert.Equal("扣押车辆。", Get(editor, "rtb拟采取的强制措施及依据"));
+            Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
+            Assert.Equal("案号：示交执罚〔2026〕1号", PrintedCell("A2"));
+        }
+
         static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
