@@ -353,21 +353,23 @@ namespace Enforce.Tests
         }
 
         /// <summary>
-        /// Runs an action that shows a dialog of type T, lets handle fill the dialog, then closes it.
+        /// Runs an action that shows a dialog of type T and lets handle fill and close it; the dialog,
+        /// which the code leaves to the finalizer, is disposed afterwards.
         /// </summary>
         static void WithDialog<T>(Action action, Action<T> handle) where T : Form
         {
+            T dialog = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
                 if (dialog == null || !dialog.Visible) return;
                 timer.Stop();
                 handle(dialog);
             };
             timer.Start();
             try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Stop(); timer.Dispose(); if (dialog != null) dialog.Dispose(); }
         }
 
         [Fact]
