@@ -33,6 +33,17 @@ namespace Enforce.Tests
             if (Directory.Exists(printers)) Directory.Delete(printers, true);
         }
 
+        static E0xxTests()
+        {
+            // Message boxes answered in tests are left to the finalizer by Mono; finalized while the
+            // test domain unloads, after the fonts of their owners, they fail and stall the unload.
+            AppDomain.CurrentDomain.DomainUnload += delegate
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            };
+        }
+
         static T F<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
@@ -63,7 +74,36 @@ namespace Enforce.Tests
 
         static List<string> Click(FrmDocuments frm, string button)
         {
-            return Dialogs.Answer(() => F<ToolStripButton>(frm, button).PerformClick(), DialogResult.Yes);
+            return Answer(() => F<ToolStripButton>(frm, button).PerformClick());
+        }
+
+        /// <summary>
+        /// Answers Yes (or OK) to the message boxes the action shows and records their texts, then
+        /// disposes them while the form that owns them still stands: Mono's MessageBox leaves its
+        /// form to the finalizer, which fails once the owner is gone.
+        /// </summary>
+        static List<string> Answer(Action action)
+        {
+            List<Form> boxes = new List<Form>();
+            List<string> texts = new List<string>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form.GetType().Name == "MessageBoxForm" && !boxes.Contains(form))
+                    {
+                        boxes.Add(form);
+                        texts.Add(form.Text + " " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                        form.DialogResult = DialogResult.Yes;
+                        break;
+                    }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            foreach (Form box in boxes)
+                box.Dispose();
+            return texts;
         }
 
         /// <summary>
@@ -121,7 +161,7 @@ namespace Enforce.Tests
                     frm.Close();
                 };
                 close.Start();
-                Assert.Empty(Dialogs.Answer(() => items.Single(m => m.Text == "案件移送审批表").PerformClick()));
+                Assert.Empty(Answer(() => items.Single(m => m.Text == "案件移送审批表").PerformClick()));
                 close.Dispose();
                 Assert.Equal(new[] { "(示)安监移审〔2026〕15号" }, texts);
                 main.Close();
@@ -354,7 +394,13 @@ namespace Enforce.Tests
         [Fact]
         public void TheCaseFileIndexIsBuiltFromItsModelMarksTheDocumentsMadeAndPrints()
         {
-            Dialogs.Answer(() => { using (FrmDocuments cover = Open(47)) { Set(cover.Editor, "tbx归档号", "2026-安-015"); Set(cover.Editor, "cbb保存期限", "长期"); Click(cover, "btn保存"); cover.Close(); } });
+            using (FrmDocuments cover = Open(47))
+            {
+                Set(cover.Editor, "tbx归档号", "2026-安-015");
+                Set(cover.Editor, "cbb保存期限", "长期");
+                Click(cover, "btn保存");
+                cover.Close();
+            }
             FrmDocuments frm = Open(48);
             DataGridView grid = F<DataGridView>(frm.Editor, "dgvList");
             Assert.Equal(9, grid.Rows.Count);
