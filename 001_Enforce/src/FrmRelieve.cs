@@ -72,6 +72,9 @@ namespace Enforce
             AddRow(tlp, "实罚金额：", lbl实罚金额);
             AddRow(tlp, "减免人：", tbx减免人);
             AddRow(tlp, "减免时间：", dtp减免时间);
+            // 余下的高度留给末尾的空行，各栏按其控件的高度排列。
+            tlp.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+            tlp.RowCount++;
 
             FlowLayoutPanel pnl按钮 = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, FlowDirection = FlowDirection.RightToLeft };
             btnCancel.Text = "取消";
@@ -91,6 +94,7 @@ namespace Enforce
         private static void AddRow(TableLayoutPanel tlp, string text, Control c)
         {
             c.Dock = DockStyle.Fill;
+            tlp.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             tlp.Controls.Add(new Label { Text = text, TextAlign = ContentAlignment.MiddleRight, Dock = DockStyle.Fill }, 0, tlp.RowCount);
             tlp.Controls.Add(c, 1, tlp.RowCount);
             tlp.RowCount++;
