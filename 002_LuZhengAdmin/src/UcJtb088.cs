@@ -1,4 +1,5 @@
 using System;
+using Enforce;
 using System.Data;
 using System.Windows.Forms;
 using Common;

@@ -1,4 +1,5 @@
 using System;
+using Enforce;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;

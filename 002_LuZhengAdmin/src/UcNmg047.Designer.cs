@@ -1,3 +1,4 @@
+using Enforce;
 namespace LuZhengAdmin
 {
     public partial class UcNmg047 : BaseUserControl   /// 损坏（占用）公路路产赔（补）偿结案报告

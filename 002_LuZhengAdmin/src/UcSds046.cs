@@ -1,4 +1,6 @@
 using System;
+using Enforce;
+using LuZhengService = BLL.LuZhengService;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;

@@ -1,4 +1,5 @@
 using System;
+using Enforce;
 using System.Windows.Forms;
 using BLL;
 using BLL.LuZhengService;

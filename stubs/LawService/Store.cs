@@ -5,6 +5,7 @@ using System.IO;
 using BLL.EnfService;
 using BLL.LuZhengService;
 using BLL.WebService;
+using SysConfig = BLL.WebService.SysConfig;
 
 namespace LawService
 {
@@ -110,7 +111,16 @@ namespace LawService
         {
             if (changes == null)
                 return "OK";
-            DataTable table = Table(tableName ?? changes.TableName);
+            return ApplyTo(Table(tableName ?? changes.TableName), changes);
+        }
+
+        /// <summary>
+        /// Apply into a given table (LuZheng.案件 shares its name with Enforcement.案件).
+        /// </summary>
+        public string ApplyTo(DataTable table, DataTable changes)
+        {
+            if (changes == null)
+                return "OK";
             try
             {
                 foreach (DataRow row in changes.Rows)
