@@ -108,7 +108,7 @@ namespace Enforce
     /// <summary>
     /// 路政管理运行模式的主窗口。
     /// </summary>
-    public class MainFormLevel1 : MainForm
+    public partial class MainFormLevel1 : MainForm
     {
     }
 }
