@@ -183,13 +183,13 @@ namespace LuZhengAdmin
             {
                 if (dr包含文书.文书ID == 0)//0：非系统文书
                     continue;
-                // Picks the control class whose name starts with "Enforce.Uc" and ends with 文书ID
+                // Picks the control class whose name starts with "LuZhengAdmin.Uc" and ends with 文书ID
                 // padded to three digits (文书ID 7 → "...007"). It tries the configured file format
                 // first, then Word2003.
-                DataRow[] drTemps = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + dr包含文书.文书ID.ToString().PadLeft(3, '0') + "'");
+                DataRow[] drTemps = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'LuZhengAdmin.Uc%' and 文书类名 like '%" + dr包含文书.文书ID.ToString().PadLeft(3, '0') + "'");
                 if (drTemps.Length == 0)
                 {
-                    drTemps = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.执法文书系统文书格式.Word2003.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + dr包含文书.文书ID.ToString().PadLeft(3, '0') + "'");
+                    drTemps = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.执法文书系统文书格式.Word2003.ToString() + "' and 文书类名 like 'LuZhengAdmin.Uc%' and 文书类名 like '%" + dr包含文书.文书ID.ToString().PadLeft(3, '0') + "'");
                 }
                 if (drTemps.Length == 0)
                 {
@@ -592,10 +592,10 @@ namespace LuZhengAdmin
             {
                 if (dr包含文书.文书ID == 0 )//0：非系统文书
                     continue;
-                DataRow[] drTemps = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + dr包含文书.文书ID.ToString().PadLeft(3, '0') + "'");
+                DataRow[] drTemps = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'LuZhengAdmin.Uc%' and 文书类名 like '%" + dr包含文书.文书ID.ToString().PadLeft(3, '0') + "'");
                 if (drTemps.Length == 0)
                 {
-                    drTemps = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.执法文书系统文书格式.Word2003.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + dr包含文书.文书ID.ToString().PadLeft(3, '0') + "'");
+                    drTemps = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.执法文书系统文书格式.Word2003.ToString() + "' and 文书类名 like 'LuZhengAdmin.Uc%' and 文书类名 like '%" + dr包含文书.文书ID.ToString().PadLeft(3, '0') + "'");
                 }
                 if (drTemps.Length == 0)
                 {

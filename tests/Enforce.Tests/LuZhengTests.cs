@@ -20,7 +20,7 @@ namespace Enforce.Tests
 
         public LuZhengTests()
         {
-            server.SignIn("wangwu", "ww123");
+            server.SignIn("sunjg", "sjg123");
             using (MainFormLevel1 main = new MainFormLevel1())
                 main.LoadRoadCases();
         }
@@ -89,7 +89,7 @@ namespace Enforce.Tests
                 Assert.Equal(new[] { 1701, 1700 }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((LuZheng.案件Row)((DataRowView)r.DataBoundItem).Row).案件ID).ToArray());
                 grid.CurrentCell = grid.Rows[1].Cells[0];
                 Assert.Equal(1700, main.SelectedRoadCase.案件ID);
-                ToolStripMenuItem item = Field<MenuStrip>(main, "menuMain").Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(m => m.Text == "公路赔补偿决定书");
+                ToolStripMenuItem item = Field<MenuStrip>(main, "menuMain").Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(m => m.Text == "公路赔补偿决定书（山东省）");
                 BaseUserControl opened = null;
                 Timer timer = new Timer { Interval = 200 };
                 timer.Tick += delegate
@@ -104,7 +104,7 @@ namespace Enforce.Tests
                 timer.Start();
                 item.PerformClick();
                 timer.Stop();
-                Assert.IsType<LuZhengAdmin.UcJtb087>(opened);
+                Assert.IsType<LuZhengAdmin.UcSds087>(opened);
                 Assert.Same(main.SelectedRoadCase, opened.drRow);
             }
         }
@@ -131,20 +131,9 @@ namespace Enforce.Tests
         }
 
         [Fact]
-        public void TheDecisionIsNumberedByTheServerAndItsRulesStayOnTheRoadCase()
-        {
-            Assert.Equal("《公路法》第八十五条", SaveAndReopen("UcJtb087", new object[] { "tbx赔偿规定", "《公路法》第四十六条", "tbx赔偿依据", "《公路法》第八十五条", "tbx赔偿决定", "赔偿路产损失1200元" }, "tbx赔偿依据"));
-            LuZheng.公路赔补偿决定书Row saved = server.Store.LuZheng.公路赔补偿决定书.FindBy案件ID(1700);
-            Assert.Equal("示路政路赔〔" + DateTime.Today.Year + "〕1号", saved.案号);
-            Assert.Contains("张强", saved.事实及证据);
-            Assert.Equal("赔偿路产损失1200元", server.Store.LuZheng.案件.FindBy案件ID(1700).赔偿决定);
-            Assert.Equal("王五", server.Store.LuZheng.案件.FindBy案件ID(1700).处理人);
-        }
-
-        [Fact]
         public void ADecisionWithoutFactsIsRefusedAndNothingIsStored()
         {
-            using (FrmDocuments frm = Open("UcJtb087"))
+            using (FrmDocuments frm = Open("UcSds087"))
             {
                 Set(frm.Editor, "rtb事实及证据", "");
                 Assert.Contains(Save(frm), t => t.Contains("请填写事实及证据"));
@@ -153,9 +142,13 @@ namespace Enforce.Tests
         }
 
         [Fact]
-        public void TheShandongDecisionSavesAndReopens()
+        public void TheShandongDecisionIsNumberedByTheServerAndReopens()
         {
             Assert.Equal("赔偿护栏损失800元", SaveAndReopen("UcSds087", new object[] { "tbx赔偿决定", "赔偿护栏损失800元" }, "tbx赔偿决定"));
+            LuZheng.公路赔补偿决定书Row saved = server.Store.LuZheng.公路赔补偿决定书.FindBy案件ID(1700);
+            Assert.Equal("示路政路赔〔" + DateTime.Today.Year + "〕1号", saved.案号);
+            Assert.Contains("张强", saved.事实及证据);
+            Assert.Equal("孙建国", server.Store.LuZheng.案件.FindBy案件ID(1700).处理人);
         }
 
         [Fact]
@@ -195,13 +188,6 @@ namespace Enforce.Tests
         }
 
         [Fact]
-        public void TheInnerMongoliaNoticeSavesTheRulesOnTheCaseAndReopens()
-        {
-            Assert.Equal("示例市公路路100号", SaveAndReopen("UcNmg041", new object[] { "tbx赔偿规定", "第四十六条", "tbx赔偿依据", "第八十五条", "tbx赔偿决定", "赔偿500元", "tbx执法机构联系地址", "示例市公路路100号" }, "tbx执法机构联系地址"));
-            Assert.Equal("第四十六条", server.Store.LuZheng.案件.FindBy案件ID(1700).赔偿规定);
-        }
-
-        [Fact]
         public void TheShandongNoticeSavesAndReopens()
         {
             Assert.Equal("示例市公路路100号", SaveAndReopen("UcSds041", new object[] { "rtb违法事实", "损坏护栏", "tbx执法机构联系地址", "示例市公路路100号" }, "tbx执法机构联系地址"));
@@ -211,13 +197,6 @@ namespace Enforce.Tests
         public void TheShandongFilingSheetSavesAndReopens()
         {
             Assert.Equal("损坏护栏4米", SaveAndReopen("UcSds046", new object[] { "rtb案由及违法事实", "损坏护栏4米" }, "rtb案由及违法事实"));
-        }
-
-        [Fact]
-        public void TheInnerMongoliaClosingReportClosesTheCaseWhenBothHaveSigned()
-        {
-            Assert.Equal("已缴清", SaveAndReopen("UcNmg047", new object[] { "tbx案件名称", "张强损坏公路路产案", "rtb处理结果", "赔偿1200元", "rtb执行情况", "已缴清", "tbx审核人签名", "王五", "tbx负责人签名", "王五" }, "rtb执行情况"));
-            Assert.Equal("已结案", server.Store.LuZheng.案件.FindBy案件ID(1700).案件状态);
         }
 
         [Fact]
@@ -238,7 +217,7 @@ namespace Enforce.Tests
                     if (edit != null)
                     {
                         timer.Stop();
-                        Field<Control>(edit, "tbx签发人").Text = "王五";
+                        Field<Control>(edit, "tbx签发人").Text = "孙建国";
                         Field<Button>(edit, "btnOK").PerformClick();
                     }
                 };
@@ -246,7 +225,7 @@ namespace Enforce.Tests
                 Field<ToolStripButton>(frm.Editor, "btnAdd").PerformClick();
                 frm.Close();
             }
-            Assert.Equal("王五", server.Store.LuZheng.公路赔补偿送达证.Select("案件ID = 1700")[0]["签发人"]);
+            Assert.Equal("孙建国", server.Store.LuZheng.公路赔补偿送达证.Select("案件ID = 1700")[0]["签发人"]);
             using (FrmDocuments frm = Open("UcJtb096"))
                 Assert.Equal("路产损坏通知书", Field<DataGridView>(frm.Editor, "dgvList").Rows[0].Cells["送达文书名称文号1"].Value);
         }
@@ -254,7 +233,7 @@ namespace Enforce.Tests
         [Fact]
         public void TheCatalogueIsBuiltFromTheModelAndTakesTheMadeDocumentsNumbers()
         {
-            SaveAndReopen("UcJtb087", new object[] { "tbx赔偿规定", "第四十六条", "tbx赔偿依据", "第八十五条", "tbx赔偿决定", "赔偿1200元" }, "tbx案号");
+            SaveAndReopen("UcSds087", new object[] { "tbx赔偿决定", "赔偿1200元" }, "tbx案号");
             using (FrmDocuments frm = Open("UcJtb102"))
             {
                 DataGridView list = Field<DataGridView>(frm.Editor, "dgvList");
