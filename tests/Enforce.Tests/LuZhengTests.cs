@@ -34,7 +34,10 @@ namespace Enforce.Tests
 
         static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
         }
 
         static void Set(object owner, string name, object value)
@@ -149,6 +152,51 @@ namespace Enforce.Tests
             Assert.Equal("示路政路赔〔" + DateTime.Today.Year + "〕1号", saved.案号);
             Assert.Contains("张强", saved.事实及证据);
             Assert.Equal("孙建国", server.Store.LuZheng.案件.FindBy案件ID(1700).处理人);
+        }
+
+        [Fact]
+        public void TheDecisionTakesItsCompensationFromTheDecisionDialogAndKeepsItsRulesOnTheRoadCase()
+        {
+            using (FrmDocuments frm = Open("UcJtb087"))
+            {
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    LuZhengAdmin.FrmPunish2 punish = Application.OpenForms.OfType<LuZhengAdmin.FrmPunish2>().FirstOrDefault();
+                    if (punish != null)
+                    {
+                        timer.Stop();
+                        Field<NumericUpDown>(punish, "nud应罚金额").Value = 1200;
+                        Field<TextBox>(punish, "tbx处罚决定").Text = "赔偿路产损失1200元";
+                        ((Button)punish.Controls.Find("btnOK", true)[0]).PerformClick();
+                    }
+                };
+                timer.Start();
+                Field<Button>(frm.Editor, "btnPunish").PerformClick();
+                Set(frm.Editor, "tbx赔偿规定", "《公路法》第四十六条");
+                Set(frm.Editor, "tbx赔偿依据", "《公路法》第八十五条");
+                Assert.Contains(Save(frm), t => t.Contains("保存成功"));
+            }
+            using (FrmDocuments frm = Open("UcJtb087"))
+                Assert.Equal("赔偿路产损失1200元", Field<Control>(frm.Editor, "tbx赔偿决定").Text);
+            LuZheng.案件Row road = server.Store.LuZheng.案件.FindBy案件ID(1700);
+            Assert.Equal(1200, road.赔偿金额);
+            Assert.Equal("《公路法》第八十五条", road.赔偿依据);
+            Assert.NotNull(server.Store.LuZheng.公路赔补偿决定书.FindBy案件ID(1700));
+        }
+
+        [Fact]
+        public void TheInnerMongoliaNoticeSavesTheRulesOnTheCaseAndReopens()
+        {
+            Assert.Equal("示例市公路路100号", SaveAndReopen("UcNmg041", new object[] { "tbx赔偿规定", "第四十六条", "tbx赔偿依据", "第八十五条", "tbx赔偿决定", "赔偿500元", "tbx执法机构联系地址", "示例市公路路100号" }, "tbx执法机构联系地址"));
+            Assert.Equal("第四十六条", server.Store.LuZheng.案件.FindBy案件ID(1700).赔偿规定);
+        }
+
+        [Fact]
+        public void TheInnerMongoliaClosingReportClosesTheCaseWhenBothHaveSigned()
+        {
+            Assert.Equal("已缴清", SaveAndReopen("UcNmg047", new object[] { "tbx案件名称", "张强损坏公路路产案", "rtb处理结果", "赔偿1200元", "rtb执行情况", "已缴清", "tbx审核人签名", "孙建国", "tbx负责人签名", "孙建国" }, "rtb执行情况"));
+            Assert.Equal("已结案", server.Store.LuZheng.案件.FindBy案件ID(1700).案件状态);
         }
 
         [Fact]
