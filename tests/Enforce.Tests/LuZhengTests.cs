@@ -159,10 +159,11 @@ namespace Enforce.Tests
         {
             using (FrmDocuments frm = Open("UcJtb087"))
             {
+                LuZhengAdmin.FrmPunish2 punish = null;
                 Timer timer = new Timer { Interval = 200 };
                 timer.Tick += delegate
                 {
-                    LuZhengAdmin.FrmPunish2 punish = Application.OpenForms.OfType<LuZhengAdmin.FrmPunish2>().FirstOrDefault();
+                    punish = Application.OpenForms.OfType<LuZhengAdmin.FrmPunish2>().FirstOrDefault();
                     if (punish != null)
                     {
                         timer.Stop();
@@ -173,6 +174,7 @@ namespace Enforce.Tests
                 };
                 timer.Start();
                 Field<Button>(frm.Editor, "btnPunish").PerformClick();
+                punish.Dispose();
                 Set(frm.Editor, "tbx赔偿规定", "《公路法》第四十六条");
                 Set(frm.Editor, "tbx赔偿依据", "《公路法》第八十五条");
                 Assert.Contains(Save(frm), t => t.Contains("保存成功"));
@@ -258,10 +260,11 @@ namespace Enforce.Tests
         {
             using (FrmDocuments frm = Open("UcJtb096"))
             {
+                LuZhengAdmin.FrmEdit096 edit = null;
                 Timer timer = new Timer { Interval = 200 };
                 timer.Tick += delegate
                 {
-                    LuZhengAdmin.FrmEdit096 edit = Application.OpenForms.OfType<LuZhengAdmin.FrmEdit096>().FirstOrDefault();
+                    edit = Application.OpenForms.OfType<LuZhengAdmin.FrmEdit096>().FirstOrDefault();
                     if (edit != null)
                     {
                         timer.Stop();
@@ -271,6 +274,7 @@ namespace Enforce.Tests
                 };
                 timer.Start();
                 Field<ToolStripButton>(frm.Editor, "btnAdd").PerformClick();
+                edit.Dispose();
                 frm.Close();
             }
             Assert.Equal("孙建国", server.Store.LuZheng.公路赔补偿送达证.Select("案件ID = 1700")[0]["签发人"]);
