@@ -289,7 +289,7 @@ namespace Enforce
                 dr.违章行为4_其他违章行为 = vs[2];
                 string[] cc = EnforceInfo._enforcement.行政强制措施通知书[0].法律依据.Split(';');
                 dr.违反条款 = cc[0];
-                dr.处罚依据条款 = cc[1];
+                dr.处罚依据条款 = cc[3];
                 string[] gg = EnforceInfo._enforcement.行政强制措施通知书[0].种类.Split(';');
                 dr.处罚决定1 = gg[0].Substring(0, 1) == "1" ? "√" : " ";
                 dr.处罚决定1_车牌号码 = gg[0].Substring(0, 1) == "1" ? EnforceInfo._enforcement.行政强制措施通知书[0].案件Row.违章车号 : SysConfigInfo._emptyString;

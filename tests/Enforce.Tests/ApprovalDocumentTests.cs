@@ -86,9 +86,14 @@ namespace Enforce.Tests
             File.Copy(BaseUserControl.TemplateFile(name), Path.Combine(templates, name), true);
             string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             Directory.CreateDirectory(desktop);
-            string file = Path.Combine(desktop, name);
-            File.Delete(file);
-            return file;
+            // Test runs may share the desktop, so an older export is left alone and told apart by its time.
+            return Path.Combine(desktop, name);
+        }
+
+        static XSSFSheet Sheet(string file, DateTime since)
+        {
+            Assert.True(File.GetLastWriteTime(file) >= since.AddSeconds(-1));
+            return Sheet(file);
         }
 
         static XSSFSheet Sheet(string file)
@@ -192,6 +197,7 @@ namespace Enforce.Tests
             server.SignIn();
             Enforcement.案件Row drCase = NewCase();
             string exported = DesktopExport("099_卷内目录.xlsx");
+            DateTime started = DateTime.Now;
             using (FrmDocuments frm = Open(1414, drCase))
             {
                 DataGridView grid = Field<DataGridView>(frm.Editor, "dgvList");
@@ -211,13 +217,12 @@ namespace Enforce.Tests
                 Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
                 Assert.Contains("提示信息 已导出到桌面！", Dialogs.Answer(frm.Editor.SaveAs));
             }
-            XSSFSheet sheet = Sheet(exported);
+            XSSFSheet sheet = Sheet(exported, started);
             Assert.Equal("立案审批表", Cell(sheet, 4, 2));
             Assert.Equal("20", Cell(sheet, 23, 1));
             Assert.Equal("送达地址确认书", Cell(sheet, 23, 2));
             Assert.Equal("28", Cell(sheet, 23, 4));
             Assert.Equal(NPOI.SS.UserModel.BorderStyle.Thin, sheet.GetRow(22).GetCell(1).CellStyle.BorderBottom);
-            File.Delete(exported);
         }
 
         [Fact]
@@ -226,6 +231,7 @@ namespace Enforce.Tests
             server.SignIn();
             Enforcement.案件Row drCase = NewCase();
             string exported = DesktopExport("104_申请重大执法决定法制审核清单.xlsx");
+            DateTime started = DateTime.Now;
             using (FrmDocuments frm = Open(1311, drCase))
             {
                 Assert.Equal(6, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
@@ -240,11 +246,10 @@ namespace Enforce.Tests
                 Assert.Equal("王五", Field<Common.baseTextBox>(frm.Editor, "tbx提交人").Text);
                 Assert.Contains("提示信息 已导出到桌面！", Dialogs.Answer(frm.Editor.SaveAs));
             }
-            XSSFSheet sheet = Sheet(exported);
+            XSSFSheet sheet = Sheet(exported, started);
             Assert.Equal("申请重大执法决定法制审核的报告", Cell(sheet, 4, 2));
             Assert.Equal("20", Cell(sheet, 23, 1));
             Assert.Equal("提交人：王五", Cell(sheet, 24, 1));
-            File.Delete(exported);
         }
     
         [Fact]
@@ -457,7 +462,14 @@ namespace Enforce.Tests
                 Assert.Contains("理由2：☑", text);
                 Assert.Contains("理由2车牌号：示A12345", text);
                 File.Delete(PrintedFile());
-                Modal(frm.Editor.PrintWithTemplate, "FrmPrint", dlg => ((Button)C(dlg, "btnPrint")).PerformClick());
+                DataRow preprinted = null;
+                Modal(frm.Editor.PrintWithTemplate, "FrmPrint", dlg =>
+                {
+                    preprinted = ((Reports.FrmPrint)dlg).PrintData.Rows[0];
+                    ((Button)C(dlg, "btnPrint")).PerformClick();
+                });
+                Assert.Equal("第六十六条", preprinted["处罚依据条款"]);
+                Assert.Equal(drCase.案件ID.ToString(), preprinted["号"]);
                 Assert.EndsWith(".png", PrintedFile());
             }
         }
