@@ -83,7 +83,8 @@ namespace Enforce.Tests
         {
             string templates = Path.Combine(Application.StartupPath, "模板");
             Directory.CreateDirectory(templates);
-            File.Copy(BaseUserControl.TemplateFile(name), Path.Combine(templates, name), true);
+            if (Path.GetFullPath(BaseUserControl.TemplateFile(name)) != Path.GetFullPath(Path.Combine(templates, name)))
+                File.Copy(BaseUserControl.TemplateFile(name), Path.Combine(templates, name), true);
             string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             Directory.CreateDirectory(desktop);
             // Test runs may share the desktop, so an older export is left alone and told apart by its time.
