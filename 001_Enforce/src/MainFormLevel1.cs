@@ -31,6 +31,9 @@ namespace Enforce
                 new[] { "执法人1姓名", "执法人", "70" }, new[] { "赔偿金额", "赔偿金额", "70" }, new[] { "案件状态", "案件状态", "70" } })
                 dgvRoadCases.Columns.Add(new DataGridViewTextBoxColumn { Name = col[0], DataPropertyName = col[0], HeaderText = col[1], Width = int.Parse(col[2]) });
             dgvRoadCases.Columns["立案日期"].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm";
+            // 执法案件的列表和新建、打开按钮不用于路政案件。
+            toolCases.Visible = false;
+            dgvCases.Visible = false;
             Controls.Add(dgvRoadCases);
             dgvRoadCases.BringToFront();
             Load += delegate { LoadRoadCases(); };
