@@ -412,9 +412,6 @@ namespace Enforce.Tests
             Assert.Contains(Click(frm, "btn保存"), t => t.Contains("保存成功"));
             frm.Close();
             Assert.Equal(9, server.Store.Enforcement.E048卷内目录.Count);
-            // The index opens its workbook at 启动目录\模板 itself.
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "模板"));
-            File.Copy(BaseUserControl.TemplateFile("048_卷内目录.xlsx"), Path.Combine(Application.StartupPath, "模板", "048_卷内目录.xlsx"), true);
             using (frm = Open(48))
             {
                 Assert.Empty(Click(frm, "btn打印"));
