@@ -99,6 +99,9 @@ namespace BLL
         public static string GetAgeFromIDCard(string idCard)
         {
             DateTime birthday;
+            // 号码栏也有写成证件名加号码的（如勘验笔录的“身份证1101…”），只取号码部分
+            if (idCard != null)
+                idCard = System.Text.RegularExpressions.Regex.Replace(idCard.Trim(), @"^\D+", "");
             if (!TryGetBirthday(idCard, out birthday))
                 return "";
             DateTime today = DateTime.Today;

@@ -14,7 +14,7 @@ namespace LawService
         public string Save005(Enforcement.询问笔录DataTable dt) { return store.Apply(dt); }
         public Enforcement.勘验检查笔录DataTable Load006ByID(int caseID) { return Store.Select(store.Enforcement.勘验检查笔录, "案件ID = " + caseID); }
         public Enforcement.证据登记保存清单DataTable Load010ByID(int caseID) { return Store.Select(store.Enforcement.证据登记保存清单, "案件ID = " + caseID); }
-        public string Save010(Enforcement.证据登记保存清单DataTable dt) { return store.Apply(dt); }
+        public string Save010(Enforcement.证据登记保存清单DataTable dt) { return CaseDocuments.Save(store, dt); }
         public Enforcement.解除行政强制措施通知书DataTable Load014ByID(int caseID) { return Store.Select(store.Enforcement.解除行政强制措施通知书, "案件ID = " + caseID); }
         public Enforcement.责令改正通知书DataTable Load015ByID(int caseID) { return Store.Select(store.Enforcement.责令改正通知书, "案件ID = " + caseID); }
         public Enforcement.违法行为通知书DataTable Load020ByID(int caseID) { return Store.Select(store.Enforcement.违法行为通知书, "案件ID = " + caseID); }

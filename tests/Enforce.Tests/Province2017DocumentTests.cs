@@ -156,6 +156,7 @@ namespace Enforce.Tests
 
             editor = Open(1402);
             Assert.Equal("G101线K100+200处", Get(editor, "tbx勘验场所"));
+            Assert.Equal(SysConfigInfo.GetAgeFromIDCard("110101198501011234"), Get(editor, "tbx年龄"));
             Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
             Assert.Equal("G101线K100+200处", PrintedCell("F5"));
         }
@@ -332,6 +333,7 @@ namespace Enforce.Tests
 
             editor = Open(1403);
             Assert.Equal("道路运输证", Get(editor, "tbx证据名称1"));
+            Assert.Equal("示交执罚〔2026〕1号", Get(editor, "tbx案号"));
             Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
             string printed = PrintedWord();
             Assert.Contains("证据名称1：道路运输证", printed);
