@@ -813,6 +813,7 @@ namespace Enforce
             // tbx承办机构负责人签名
             // 
             this.tbx承办机构负责人签名.BackColor = SystemColors.Window;
+            this.tbx承办机构负责人签名.ContextMenuStrip = this.Menu承办机构负责人签名;
             this.tbx承办机构负责人签名.ForeColor = SystemColors.WindowText;
             this.tbx承办机构负责人签名.Location = new Point(557, 578);
             this.tbx承办机构负责人签名.Margin = new Padding(5);

@@ -94,6 +94,8 @@ namespace LawService
         public int NextKey(string tableName)
         {
             DataTable table = Table(tableName);
+            // One counter per key column: E048卷内目录 and 卷内目录 both hand out 卷内目录ID.
+            tableName = table.PrimaryKey.Length > 0 ? table.PrimaryKey[0].ColumnName : table.TableName;
             int next = 1;
             if (table.PrimaryKey.Length > 0 && table.Rows.Count > 0)
                 next = Convert.ToInt32(table.Compute("Max(" + table.PrimaryKey[0].ColumnName + ")", "")) + 1;

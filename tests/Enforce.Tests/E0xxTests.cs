@@ -424,6 +424,20 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void ADocumentAddedToTheCaseFileIndexBuiltFromItsModelTakesAKeyOfItsOwn()
+        {
+            using (FrmDocuments frm = Open(48))
+            {
+                F<ToolStripComboBox>(frm.Editor, "cbb文书名称").ComboBox.SelectedValue = "21";
+                F<ToolStripSplitButton>(frm.Editor, "btnAdd").PerformClick();
+                Assert.Equal(10, F<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+                Assert.Contains(Click(frm, "btn保存"), t => t.Contains("保存成功"));
+                frm.Close();
+            }
+            Assert.Equal(10, server.Store.Enforcement.E048卷内目录.Count);
+        }
+
+        [Fact]
         public void TheDocumentsOfACaseThatHasEndedAreReadOnly()
         {
             server.Store.Enforcement.案件.FindBy案件ID(1500).案件状态 = "已结案";
