@@ -313,6 +313,8 @@ namespace Enforce.Tests
             FrmDocuments frm = Open(31);
             Assert.Equal("示例市建设路100号", Get(frm.Editor, "cbb地点"));
             Assert.Equal("汇报人介绍案情：当事人所属营运车辆的限速装置、灭火器未按规定定期检测。", Get(frm.Editor, "tbx讨论记录"));
+            // Only the record has its variables filled: the model subject is plain text.
+            Assert.DoesNotContain("<%", Get(frm.Editor, "tbx讨论内容"));
             Set(frm.Editor, "cbb汇报人", "张三");
             SaveAndReopen(frm, 31, ed => Assert.Equal("张三", Get(ed, "cbb汇报人")));
             Assert.Contains("汇报人：张三", Print(31));
