@@ -993,6 +993,7 @@ namespace Enforce
 			this.btnView.Name = "btnView";
 			this.btnView.Size = new System.Drawing.Size(76, 22);
 			this.btnView.Text = "查看文书";
+			this.btnView.Click += new System.EventHandler(this.btnView_Click);
 			// 
 			// btnDown
 			// 

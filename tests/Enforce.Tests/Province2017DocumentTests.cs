@@ -272,6 +272,29 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void TheCaseFileListShowsTheSelectedDocumentInItsEditor()
+        {
+            BaseUserControl editor = Open(1414);
+            DataGridView grid = Field<DataGridView>(editor, "dgvList");
+            grid.Rows.Cast<DataGridViewRow>().Single(r => ((Enforcement.卷内目录Row)((System.Data.DataRowView)r.DataBoundItem).Row).文书ID == 6).Selected = true;
+            BaseUserControl shown = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                FrmDocuments frm = Application.OpenForms.OfType<FrmDocuments>().FirstOrDefault(f => f.Text == "案件详情" && f.Visible);
+                if (frm == null) return;
+                timer.Stop();
+                opened.Add(frm);
+                shown = frm.Editor;
+                frm.Close();
+            };
+            timer.Start();
+            Assert.Empty(Dialogs.Answer(Field<ToolStripButton>(editor, "btnView").PerformClick));
+            timer.Dispose();
+            Assert.IsType<UcZenvoria2017006>(shown);
+        }
+
+        [Fact]
         public void ANoticeWithoutItsLegalBasisIsRefusedAndNothingIsStored()
         {
             BaseUserControl editor = Open(1413);
