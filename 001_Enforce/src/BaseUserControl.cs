@@ -48,6 +48,33 @@ namespace Enforce
         }
 
         /// <summary>
+        /// Mono 在容器里有零大小的子控件（如还没有文字的自动大小标签）时排错其余子控件的前后次序，
+        /// 画表格线的标签便盖住了表格里的文本框；载入后（各子控件的窗口都已建好）按控件集合（设计器）的次序重排一遍。
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                if (!IsDisposed)
+                    RestoreZOrder(this);
+            }));
+        }
+
+        private static void RestoreZOrder(Control parent)
+        {
+            Control[] children = new Control[parent.Controls.Count];
+            parent.Controls.CopyTo(children, 0);
+            // 选项卡的次序即页的次序，不动；只排各页里的控件。
+            if (!(parent is TabControl))
+                for (int i = children.Length - 1; i >= 0; i--)
+                    children[i].BringToFront();
+            foreach (Control c in children)
+                if (c is Panel || c is GroupBox || c is TabControl)
+                    RestoreZOrder(c);
+        }
+
+        /// <summary>
         /// 初始化控件。基类的实现使编辑控件只读：派生类在无权编辑时调用。
         /// </summary>
         public virtual void InitControls()

@@ -128,7 +128,7 @@ namespace Enforce.Tests
             Assert.Equal("示交执罚〔2026〕1号", Get(editor, "tbx案号"));
             Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
             string printed = PrintedWord();
-            Assert.Contains("案号：案号：示交执罚〔2026〕1号", printed);
+            Assert.Contains("案号：示交执罚〔2026〕1号", printed.Split('\n'));
             Assert.Contains("种类：扣押车辆", printed);
         }
 
@@ -394,6 +394,14 @@ namespace Enforce.Tests
             Assert.Equal("", Get(editor, "tbx缴款银行"));
             Assert.Empty(Dialogs.Answer(editor.PrintOnBlankPaper));
             Assert.Contains("违法事实及证据：王五驾驶超限车辆。", PrintedWord());
+        }
+
+        [Fact]
+        public void PickingAnOfficerFillsInHisCertificateNumber()
+        {
+            BaseUserControl editor = Open(1409);
+            Field<ComboBox>(editor, "cbb执法人1姓名").SelectedItem = "张三";
+            Assert.Equal("10010002", Get(editor, "tbx执法人1证件号"));
         }
 
         [Fact]
