@@ -313,6 +313,8 @@ namespace Enforce.Tests
             FrmDocuments frm = Open(31);
             Assert.Equal("示例市建设路100号", Get(frm.Editor, "cbb地点"));
             Assert.Equal("汇报人介绍案情：当事人所属营运车辆的限速装置、灭火器未按规定定期检测。", Get(frm.Editor, "tbx讨论记录"));
+            // Only the record has its variables filled: the model subject is plain text.
+            Assert.DoesNotContain("<%", Get(frm.Editor, "tbx讨论内容"));
             Set(frm.Editor, "cbb汇报人", "张三");
             SaveAndReopen(frm, 31, ed => Assert.Equal("张三", Get(ed, "cbb汇报人")));
             Assert.Contains("汇报人：张三", Print(31));
@@ -421,6 +423,20 @@ namespace Enforce.Tests
             Microsoft.Office.Interop.Excel.Worksheet ws = new Microsoft.Office.Interop.Excel.Application().Workbooks.Open(printed).Worksheets[1];
             Assert.Equal("询问通知书", ws.Cells[5, "B"].Text);
             Assert.Equal("现场照片", ws.Cells[11, "B"].Text);
+        }
+
+        [Fact]
+        public void ADocumentAddedToTheCaseFileIndexBuiltFromItsModelTakesAKeyOfItsOwn()
+        {
+            using (FrmDocuments frm = Open(48))
+            {
+                F<ToolStripComboBox>(frm.Editor, "cbb文书名称").ComboBox.SelectedValue = "21";
+                F<ToolStripSplitButton>(frm.Editor, "btnAdd").PerformClick();
+                Assert.Equal(10, F<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+                Assert.Contains(Click(frm, "btn保存"), t => t.Contains("保存成功"));
+                frm.Close();
+            }
+            Assert.Equal(10, server.Store.Enforcement.E048卷内目录.Count);
         }
 
         [Fact]
