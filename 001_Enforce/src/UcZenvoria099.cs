@@ -540,7 +540,8 @@ namespace Enforce
 		{
 			if (cbb文书名称.SelectedIndex < 0)
 				return;
-			if (dt卷内目录.FindBy卷内目录ID(Convert.ToInt32(cbb文书名称.ComboBox.SelectedValue)) != null)
+			// A document already in the list is not added again (its 文书ID, not the entry key, is compared).
+			if (dt卷内目录.Select("文书ID = " + cbb文书名称.ComboBox.SelectedValue).Length > 0)
 				return;
 			BLL.EnfService.Enforcement.卷内目录Row dr = dt卷内目录.New卷内目录Row();
 			dr.卷内目录ID = BLL.SysConfigInfo._BnsSysConfig.GetCounter(dt卷内目录.TableName);

@@ -272,6 +272,19 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void TheCaseFileListAddsADocumentItDoesNotListYetOnce()
+        {
+            BaseUserControl editor = Open(1414);
+            int count = CatalogOf(editor).Count;
+            ComboBox names = Field<ToolStripComboBox>(editor, "cbb文书名称").ComboBox;
+            names.SelectedIndex = names.FindStringExact("举报记录");
+            Field<ToolStripButton>(editor, "btnAdd").PerformClick();
+            Field<ToolStripButton>(editor, "btnAdd").PerformClick();
+            Assert.Equal(count + 1, CatalogOf(editor).Count);
+            Assert.Equal("举报记录", CatalogOf(editor).Single(r => r.文书ID == 2).材料名称);
+        }
+
+        [Fact]
         public void TheCaseFileListShowsTheSelectedDocumentInItsEditor()
         {
             BaseUserControl editor = Open(1414);
