@@ -275,7 +275,7 @@ namespace Enforce.Tests
             string[] shown = null;
             When<FrmDocuments>(frm => { shown = new[] { frm.dr案件.案件ID.ToString(), frm.dr文书模板.文书类名, frm.Editor.GetType().Name }; frm.Close(); },
                 MenuItem(main.MainMenuStrip.Items, "现场笔录").PerformClick);
-            Assert.Equal(new[] { "1003", "UcJtb001", "UcJtb001" }, shown);
+            Assert.Equal(new[] { "1003", "Enforce.UcJtb001", "UcJtb001" }, shown);
         }
 
         [Fact]

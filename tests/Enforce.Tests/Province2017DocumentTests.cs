@@ -285,6 +285,16 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void TheCaseFileListMakesAndPrintsEveryListedSystemDocumentInOneGo()
+        {
+            BaseUserControl editor = Open(1414);
+            List<string> made = Dialogs.Answer(Field<ToolStripButton>(editor, "btnBatchMake").PerformClick, DialogResult.Yes);
+            Assert.DoesNotContain(made, t => t.Contains("出错"));
+            Assert.Equal(1, EnforceInfo._BnsEnforcement.Load006ByID(1001).Count);
+            Dialogs.Answer(Field<ToolStripButton>(editor, "btnBatchPrint").PerformClick, DialogResult.Yes);
+        }
+
+        [Fact]
         public void TheCaseFileListShowsTheSelectedDocumentInItsEditor()
         {
             BaseUserControl editor = Open(1414);
