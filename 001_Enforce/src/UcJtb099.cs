@@ -495,7 +495,7 @@ namespace Enforce
             // Nothing is added when no document is selected in the combo box.
             if (cbb文书名称.SelectedIndex < 0) return;
 
-            if (dt卷内目录.FindBy卷内目录ID(Convert.ToInt32(cbb文书名称.ComboBox.SelectedValue)) != null) return;
+            if (dt卷内目录.Select("文书ID = " + cbb文书名称.ComboBox.SelectedValue).Length > 0) return;
 
             BLL.EnfService.Enforcement.卷内目录Row newrow卷内目录 = dt卷内目录.New卷内目录Row();
             newrow卷内目录.卷内目录ID = BLL.SysConfigInfo._BnsSysConfig.GetCounter(dt卷内目录.TableName);

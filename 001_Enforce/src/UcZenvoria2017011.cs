@@ -49,7 +49,7 @@ namespace Enforce
             lbl执法人1.Text = dr案件.执法人1姓名;
             lbl执法人2.Text = dr案件.执法人2姓名;
             //当事人（签名）
-            tbx当事人签名.Text = dr案件.当事人类别 == "个人" ? dr案件.当事人 : dr案件.当事人法定代表人;
+            tbx当事人签名.Text = dr案件.当事人类别 == "公民" ? dr案件.当事人 : dr案件.当事人法定代表人;
             //证据登记保存处理决定书
             if (EnforceInfo._enforcement.证据登记保存处理决定书.Count == 0)
             {

@@ -193,6 +193,20 @@ namespace Enforce.Tests
         }
     
         [Fact]
+        public void TheCaseFileIndexAddsADocumentItDoesNotListYetOnce()
+        {
+            server.SignIn();
+            using (FrmDocuments frm = Open(1414, NewCase()))
+            {
+                ComboBox names = Field<ToolStripComboBox>(frm.Editor, "cbb文书名称").ComboBox;
+                names.SelectedIndex = names.FindStringExact("举报记录");
+                Click(frm.Editor, "btnAdd");
+                Click(frm.Editor, "btnAdd");
+                Assert.Equal(16, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void TheCaseFileIndexStartsFromTheModelListAndExportsExtraEntriesInInsertedRows()
         {
             server.SignIn();

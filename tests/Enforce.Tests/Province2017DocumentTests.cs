@@ -167,6 +167,7 @@ namespace Enforce.Tests
             SaveEvidenceList();
             BaseUserControl editor = Open(1404);
             Assert.Equal("行驶证1份", Get(editor, "rtb证据登记保存物品"));
+            Assert.Equal("王五", Get(editor, "tbx当事人签名"));
             Set(editor, "rtb处理决定", "退还当事人。");
             Assert.Contains("提示信息 保存成功！", Save(editor));
 
