@@ -48,7 +48,14 @@ namespace LawService
         /// </summary>
         public string ReplEnvVariable(string sText, int iID)
         {
-            Enforcement.案件Row row = store.Enforcement.案件.FindBy案件ID(iID);
+            return ReplVariables(store.Enforcement.案件.FindBy案件ID(iID), sText);
+        }
+
+        /// <summary>
+        /// ReplEnvVariable for a case row of either service; no row leaves the text as it is.
+        /// </summary>
+        internal static string ReplVariables(DataRow row, string sText)
+        {
             if (row == null || sText == null)
                 return sText;
             return Regex.Replace(sText, "<%(.+?)%>", m =>

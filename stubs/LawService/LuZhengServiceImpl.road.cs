@@ -67,18 +67,7 @@ namespace LawService
         /// </summary>
         public string ReplEnvVariable(string sText, int iID)
         {
-            LuZheng.案件Row row = db.案件.FindBy案件ID(iID);
-            if (row == null || sText == null)
-                return sText;
-            return Regex.Replace(sText, "<%(.+?)%>", m =>
-            {
-                string name = m.Groups[1].Value;
-                if (!row.Table.Columns.Contains(name))
-                    return m.Value;
-                if (row.IsNull(name))
-                    return "";
-                return row[name] is DateTime ? ((DateTime)row[name]).ToString("yyyy年MM月dd日") : row[name].ToString();
-            });
+            return EnfServiceImpl.ReplVariables(db.案件.FindBy案件ID(iID), sText);
         }
 
         static T OfCase<T>(T table, int iID) where T : DataTable
