@@ -380,10 +380,8 @@ namespace Enforce
                         // "LongLine,末行,末列"：从该格左上角到末行末列那一格的右下角画一条斜线，划去不用的各行。
                         string[] line = value.Split(',');
                         Excel.Range from = xlSheet.Cells[row, col];
-                        int lastCol = 0;
-                        foreach (char c in line[2].Trim().ToUpperInvariant())
-                            lastCol = lastCol * 26 + (c - 'A' + 1);
-                        Excel.Range to = xlSheet.Cells[Convert.ToInt32(line[1]) + 1, lastCol + 1];
+                        Excel.Range last = xlSheet.Cells[Convert.ToInt32(line[1]), line[2].Trim()];
+                        Excel.Range to = xlSheet.Cells[last.Row + 1, last.Column + 1];
                         xlSheet.Shapes.AddLine((float)from.Left, (float)from.Top, (float)to.Left, (float)to.Top);
                         continue;
                     }

@@ -668,6 +668,29 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
+        /// The anchor between two points (in points) of the sheet: the cells under (left, top) and
+        /// (right, bottom), with the offsets inside them in EMU. Creates the sheet's drawing first.
+        /// </summary>
+        private IClientAnchor Anchor(double left, double top, double right, double bottom)
+        {
+            if (drawing == null)
+                drawing = ws.sheet.CreateDrawingPatriarch();
+            IClientAnchor anchor = ws.sheet.Workbook.GetCreationHelper().CreateClientAnchor();
+            int col, row, dx, dy;
+            CellAt(left, top, out col, out row, out dx, out dy);
+            anchor.Col1 = col - 1;
+            anchor.Row1 = row - 1;
+            anchor.Dx1 = dx;
+            anchor.Dy1 = dy;
+            CellAt(right, bottom, out col, out row, out dx, out dy);
+            anchor.Col2 = col - 1;
+            anchor.Row2 = row - 1;
+            anchor.Dx2 = dx;
+            anchor.Dy2 = dy;
+            return anchor;
+        }
+
+        /// <summary>
         /// 放入图片：Left、Top、Width、Height 以磅计，位置取自 Range.Left/Top。
         /// </summary>
         public Shape AddPicture(string Filename, MsoTriState LinkToFile, MsoTriState SaveWithDocument,
@@ -677,22 +700,7 @@ namespace Microsoft.Office.Interop.Excel
             string ext = Path.GetExtension(Filename).ToLowerInvariant();
             PictureType type = ext == ".png" ? PictureType.PNG : ext == ".bmp" ? PictureType.BMP : ext == ".gif" ? PictureType.GIF : PictureType.JPEG;
             int idx = sheet.Workbook.AddPicture(File.ReadAllBytes(Filename), type);
-            if (drawing == null)
-                drawing = sheet.CreateDrawingPatriarch();
-            // The corners are the cells under (Left, Top) and (Left + Width, Top + Height), with
-            // the offsets inside them in EMU.
-            IClientAnchor anchor = sheet.Workbook.GetCreationHelper().CreateClientAnchor();
-            int col, row, dx, dy;
-            CellAt(Left, Top, out col, out row, out dx, out dy);
-            anchor.Col1 = col - 1;
-            anchor.Row1 = row - 1;
-            anchor.Dx1 = dx;
-            anchor.Dy1 = dy;
-            CellAt(Left + Width, Top + Height, out col, out row, out dx, out dy);
-            anchor.Col2 = col - 1;
-            anchor.Row2 = row - 1;
-            anchor.Dx2 = dx;
-            anchor.Dy2 = dy;
+            IClientAnchor anchor = Anchor(Left, Top, Left + Width, Top + Height);
             anchor.AnchorType = AnchorType.MoveDontResize;
             IPicture pic = drawing.CreatePicture(anchor, idx);
             return new Shape(pic, Width, Height);
@@ -702,21 +710,7 @@ namespace Microsoft.Office.Interop.Excel
         /// </summary>
         public Shape AddLine(float BeginX, float BeginY, float EndX, float EndY)
         {
-            ISheet sheet = ws.sheet;
-            if (drawing == null)
-                drawing = sheet.CreateDrawingPatriarch();
-            XSSFClientAnchor anchor = new XSSFClientAnchor();
-            int col, row, dx, dy;
-            CellAt(BeginX, BeginY, out col, out row, out dx, out dy);
-            anchor.Col1 = col - 1;
-            anchor.Row1 = row - 1;
-            anchor.Dx1 = dx;
-            anchor.Dy1 = dy;
-            CellAt(EndX, EndY, out col, out row, out dx, out dy);
-            anchor.Col2 = col - 1;
-            anchor.Row2 = row - 1;
-            anchor.Dx2 = dx;
-            anchor.Dy2 = dy;
+            XSSFClientAnchor anchor = (XSSFClientAnchor)Anchor(BeginX, BeginY, EndX, EndY);
             XSSFSimpleShape line = ((XSSFDrawing)drawing).CreateSimpleShape(anchor);
             line.ShapeType = (int)ShapeTypes.Line;
             line.SetLineStyleColor(0, 0, 0);
