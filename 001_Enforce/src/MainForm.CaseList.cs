@@ -16,18 +16,8 @@ namespace Enforce
 
         void InitCaseList()
         {
-            dgvCases.Name = "dgvCases";
-            dgvCases.Dock = DockStyle.Fill;
-            dgvCases.ReadOnly = true;
-            dgvCases.AllowUserToAddRows = false;
-            dgvCases.AllowUserToDeleteRows = false;
-            dgvCases.MultiSelect = false;
-            dgvCases.RowHeadersVisible = false;
-            dgvCases.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dgvCases.AutoGenerateColumns = false;
-            foreach (string[] col in new string[][] { new[] { "案号", "150" }, new[] { "立案日期", "130" }, new[] { "案由", "170" }, new[] { "当事人", "160" }, new[] { "违章车号", "90" }, new[] { "部门名称", "80" }, new[] { "执法人1姓名", "80" }, new[] { "案件状态", "80" } })
-                dgvCases.Columns.Add(new DataGridViewTextBoxColumn { Name = col[0], DataPropertyName = col[0], HeaderText = col[0] == "执法人1姓名" ? "执法人" : col[0], Width = int.Parse(col[1]) });
-            dgvCases.Columns["立案日期"].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm";
+            InitCaseGrid(dgvCases, "dgvCases", new string[][] { new[] { "案号", "案号", "150" }, new[] { "立案日期", "立案日期", "130" }, new[] { "案由", "案由", "170" }, new[] { "当事人", "当事人", "160" },
+                new[] { "违章车号", "违章车号", "90" }, new[] { "部门名称", "部门名称", "80" }, new[] { "执法人1姓名", "执法人", "80" }, new[] { "案件状态", "案件状态", "80" } });
             dgvCases.CellDoubleClick += delegate (object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) OpenCase(); };
             toolCases.Name = "toolCases";
             toolCases.Items.Add(new ToolStripButton("新建案件", null, delegate { NewCase(); }) { Name = "btn新建案件" });
@@ -35,6 +25,45 @@ namespace Enforce
             Controls.Add(dgvCases);
             Controls.Add(toolCases);
             dgvCases.BringToFront();
+        }
+
+        /// <summary>
+        /// 案件列表的表格：只读、单选整行，列为 {列名, 标题, 宽度}，立案日期显示到分钟。
+        /// </summary>
+        protected static void InitCaseGrid(DataGridView grid, string name, string[][] columns)
+        {
+            grid.Name = name;
+            grid.Dock = DockStyle.Fill;
+            grid.ReadOnly = true;
+            grid.AllowUserToAddRows = false;
+            grid.AllowUserToDeleteRows = false;
+            grid.MultiSelect = false;
+            grid.RowHeadersVisible = false;
+            grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            grid.AutoGenerateColumns = false;
+            foreach (string[] col in columns)
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = col[0], DataPropertyName = col[0], HeaderText = col[1], Width = int.Parse(col[2]) });
+            grid.Columns["立案日期"].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm";
+        }
+
+        /// <summary>
+        /// 本机构显示中（是否显示不为0）的案件的查询条件。
+        /// </summary>
+        protected static SysConfig.查询条件DataTable ShownCasesOfOrgan()
+        {
+            SysConfig.查询条件DataTable dt = new SysConfig.查询条件DataTable();
+            dt.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", SysConfigInfo.CurrentOrganID.ToString());
+            dt.Add查询条件Row("是否显示 <> @是否显示", "@是否显示", "0");
+            return dt;
+        }
+
+        /// <summary>
+        /// 表格当前行的数据行，没有时为 null。
+        /// </summary>
+        protected static T CurrentRow<T>(DataGridView grid) where T : DataRow
+        {
+            DataRowView view = grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as DataRowView;
+            return view == null ? null : (T)view.Row;
         }
 
         /// <summary>
@@ -52,11 +81,8 @@ namespace Enforce
         {
             try
             {
-                SysConfig.查询条件DataTable dt = new SysConfig.查询条件DataTable();
-                dt.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", SysConfigInfo.CurrentOrganID.ToString());
-                dt.Add查询条件Row("是否显示 <> @是否显示", "@是否显示", "0");
                 EnforceInfo._enforcement.案件.Clear();
-                EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt));
+                EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(ShownCasesOfOrgan()));
                 EnforceInfo._enforcement.案件.AcceptChanges();
                 dgvCases.DataSource = new DataView(EnforceInfo._enforcement.案件, "", "立案日期 DESC, 案件ID DESC", DataViewRowState.CurrentRows);
                 // 重新读取后选中原来的（或刚保存的）案件
@@ -75,12 +101,7 @@ namespace Enforce
         /// </summary>
         public Enforcement.案件Row SelectedCase
         {
-            get
-            {
-                if (dgvCases.CurrentRow == null || !(dgvCases.CurrentRow.DataBoundItem is DataRowView))
-                    return null;
-                return (Enforcement.案件Row)((DataRowView)dgvCases.CurrentRow.DataBoundItem).Row;
-            }
+            get { return CurrentRow<Enforcement.案件Row>(dgvCases); }
         }
 
         /// <summary>

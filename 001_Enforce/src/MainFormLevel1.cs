@@ -17,20 +17,9 @@ namespace Enforce
 
         public MainFormLevel1()
         {
-            dgvRoadCases.Name = "dgvRoadCases";
-            dgvRoadCases.Dock = DockStyle.Fill;
-            dgvRoadCases.ReadOnly = true;
-            dgvRoadCases.AllowUserToAddRows = false;
-            dgvRoadCases.AllowUserToDeleteRows = false;
-            dgvRoadCases.MultiSelect = false;
-            dgvRoadCases.RowHeadersVisible = false;
-            dgvRoadCases.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dgvRoadCases.AutoGenerateColumns = false;
-            foreach (string[] col in new string[][] { new[] { "立案日期", "立案日期", "120" }, new[] { "案由", "案由", "110" }, new[] { "当事人姓名", "当事人", "80" },
+            InitCaseGrid(dgvRoadCases, "dgvRoadCases", new string[][] { new[] { "立案日期", "立案日期", "120" }, new[] { "案由", "案由", "110" }, new[] { "当事人姓名", "当事人", "80" },
                 new[] { "当事人所属企业", "单位", "150" }, new[] { "违章车号", "车号", "80" }, new[] { "违章地点", "地点", "150" }, new[] { "部门名称", "部门名称", "80" },
-                new[] { "执法人1姓名", "执法人", "70" }, new[] { "赔偿金额", "赔偿金额", "70" }, new[] { "案件状态", "案件状态", "70" } })
-                dgvRoadCases.Columns.Add(new DataGridViewTextBoxColumn { Name = col[0], DataPropertyName = col[0], HeaderText = col[1], Width = int.Parse(col[2]) });
-            dgvRoadCases.Columns["立案日期"].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm";
+                new[] { "执法人1姓名", "执法人", "70" }, new[] { "赔偿金额", "赔偿金额", "70" }, new[] { "案件状态", "案件状态", "70" } });
             // 执法案件的列表和新建、打开按钮不用于路政案件。
             toolCases.Visible = false;
             dgvCases.Visible = false;
@@ -46,11 +35,8 @@ namespace Enforce
         {
             try
             {
-                SysConfig.查询条件DataTable dt = new SysConfig.查询条件DataTable();
-                dt.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", SysConfigInfo.CurrentOrganID.ToString());
-                dt.Add查询条件Row("是否显示 <> @是否显示", "@是否显示", "0");
                 LuZhengInfo._luzheng.案件.Clear();
-                LuZhengInfo._luzheng.案件.Merge(LuZhengInfo._BnsLuZheng.GetEnforcementsByConditions(dt));
+                LuZhengInfo._luzheng.案件.Merge(LuZhengInfo._BnsLuZheng.GetEnforcementsByConditions(ShownCasesOfOrgan()));
                 LuZhengInfo._luzheng.案件.AcceptChanges();
                 dgvRoadCases.DataSource = new DataView(LuZhengInfo._luzheng.案件, "", "立案日期 DESC, 案件ID DESC", DataViewRowState.CurrentRows);
             }
@@ -65,12 +51,7 @@ namespace Enforce
         /// </summary>
         public LuZheng.案件Row SelectedRoadCase
         {
-            get
-            {
-                if (dgvRoadCases.CurrentRow == null || !(dgvRoadCases.CurrentRow.DataBoundItem is DataRowView))
-                    return null;
-                return (LuZheng.案件Row)((DataRowView)dgvRoadCases.CurrentRow.DataBoundItem).Row;
-            }
+            get { return CurrentRow<LuZheng.案件Row>(dgvRoadCases); }
         }
 
         /// <summary>
