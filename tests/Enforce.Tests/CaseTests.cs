@@ -111,7 +111,7 @@ namespace Enforce.Tests
                 Get<TextBox>(frm, "tbx违章车号").Text = "示D55555";
                 Get<ComboBox>(frm, "cbb违章地点").Text = "示例市超限检测站";
                 When<FrmSelectCaseReason>(dlg => { Pick(Get<DataGridView>(dlg, "dgv案由"), "案由ID", 1001); Get<Button>(dlg, "btnOK") .PerformClick(); }, Get<Button>(frm, "btn案由").PerformClick);
-                When<FrmSelectAxialTypeOverloads>(dlg => { Pick(Get<DataGridView>(dlg, "dgv轴型"), "轴型", "六轴"); Get<Button>(dlg, "btnOK").PerformClick(); }, Get<Button>(frm, "btn选择").PerformClick);
+                When<FrmSelectAxialTypeOverloads>(dlg => { Pick(Get<DataGridView>(dlg, "dgv轴型"), "轴型", "159"); Get<Button>(dlg, "btnOK").PerformClick(); }, Get<Button>(frm, "btn选择").PerformClick);
                 Get<NumericUpDown>(frm, "nud车货总重").Value = 55.6M;
                 Get<ComboBox>(frm, "cbb执法人2").Text = "张三";
                 texts = Dialogs.Answer(Get<ToolStripButton>(frm, "btnSave").PerformClick);
@@ -121,7 +121,7 @@ namespace Enforce.Tests
             Enforcement.案件Row stored = (Enforcement.案件Row)rows[0];
             Assert.Matches("^示交执罚〔" + DateTime.Now.Year + "〕[0-9]+号$", stored.案号);
             Assert.Equal("车辆超限运输", stored.案由);
-            Assert.Equal("六轴", stored.车辆轴数);
+            Assert.Equal("159", stored.车辆轴数);
             Assert.Equal(49M, stored.吨位上限);
             Assert.StartsWith("罚款3000.00元人民币（大写叁仟元人民币）", stored.处罚决定);
             Assert.Equal("张三", stored.执法人2姓名);

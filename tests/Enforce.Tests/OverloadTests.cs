@@ -159,7 +159,6 @@ namespace Enforce.Tests
             StartDevices("--weight 45.2");
             EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(1001));
             Enforcement.案件Row dr = EnforceInfo._enforcement.案件.FindBy案件ID(1001);
-            dr.车辆轴数 = "159";
             form = new FrmEnforceOverloadAgain { dr案件 = dr };
             form.Show();
             Weigh();
@@ -172,7 +171,7 @@ namespace Enforce.Tests
             Assert.Equal(45.2m, server.Store.Enforcement.案件.FindBy案件ID(1001).复检总重);
             Enforcement.违法超限运输案件处理信息抄告单Row copy = server.Store.Enforcement.违法超限运输案件处理信息抄告单.FindBy案件ID(1001);
             Assert.Equal("货物名称：钢材 装货场所：示例市钢材市场 运输起止地：示例市至邻市", copy.货物装载单信息);
-            Assert.Contains("车辆示A12345（轴型六轴）经检测车货总重55.6吨，限重49吨", copy.与案件相关的其他资料);
+            Assert.Contains("车辆示A12345（轴型159）经检测车货总重55.6吨，限重49吨", copy.与案件相关的其他资料);
 
             Click("btnPrint2", DialogResult.OK);
             string printed = Printed();
