@@ -61,6 +61,11 @@ namespace LawService
         {
             try
             {
+                if (ctx.Request.Url.AbsolutePath.EndsWith("/Mobile/Oprs/ShowEFileList4Win.aspx", StringComparison.OrdinalIgnoreCase))
+                {
+                    EvidenceList(ctx, store);
+                    return;
+                }
                 object svc;
                 if (!services.TryGetValue(ctx.Request.Url.Segments.Last(), out svc))
                 {
@@ -107,6 +112,19 @@ namespace LawService
             {
                 ctx.Response.Close();
             }
+        }
+
+        /// <summary>
+        /// Answers the evidence page of a case (?CaseID=N) with a plain HTML list of its evidence files.
+        /// </summary>
+        static void EvidenceList(HttpListenerContext ctx, Store store)
+        {
+            int caseID = int.Parse(ctx.Request.QueryString["CaseID"]);
+            string html = "<html><head><meta charset=\"utf-8\"><title>视听材料电子证据</title></head><body><h3>案件 " + caseID + " 的视听材料电子证据</h3><ul>"
+                + string.Concat(store.EvidenceFiles(caseID).OrderBy(f => f).Select(f => "<li>" + System.Security.SecurityElement.Escape(f) + "</li>")) + "</ul></body></html>";
+            byte[] bytes = new System.Text.UTF8Encoding(false).GetBytes(html);
+            ctx.Response.ContentType = "text/html; charset=utf-8";
+            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
         }
 
         static void Fault(HttpListenerContext ctx, string message)

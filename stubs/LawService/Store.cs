@@ -183,6 +183,15 @@ namespace LawService
         }
 
         /// <summary>
+        /// The names of a case's evidence files: the files in 视听材料电子证据/案件ID of the data folder.
+        /// </summary>
+        public string[] EvidenceFiles(int caseID)
+        {
+            string dir = Path.Combine(folder, "视听材料电子证据", caseID.ToString());
+            return Directory.Exists(dir) ? Array.ConvertAll(Directory.GetFiles(dir), Path.GetFileName) : new string[0];
+        }
+
+        /// <summary>
         /// Copies the rows of a table that pass a filter into a new table of the same type.
         /// </summary>
         public static T Select<T>(T table, string filter, string sort = "") where T : DataTable
