@@ -19,15 +19,15 @@ namespace LawService
         public Enforcement.责令改正通知书DataTable Load015ByID(int caseID) { return Store.Select(store.Enforcement.责令改正通知书, "案件ID = " + caseID); }
         public Enforcement.违法行为通知书DataTable Load020ByID(int caseID) { return Store.Select(store.Enforcement.违法行为通知书, "案件ID = " + caseID); }
         public Enforcement.陈述申辩书DataTable Load021ByID(int caseID) { return Store.Select(store.Enforcement.陈述申辩书, "案件ID = " + caseID); }
-        public string Save021(Enforcement.陈述申辩书DataTable dt) { return store.Apply(dt); }
+        public string Save021(Enforcement.陈述申辩书DataTable dt) { return CaseDocuments.Save(store, dt); }
         public Enforcement.行政当场处罚决定书DataTable Load028ByID(int caseID) { return Store.Select(store.Enforcement.行政当场处罚决定书, "案件ID = " + caseID); }
         public Enforcement.行政处罚决定书DataTable Load029ByID(int caseID) { return Store.Select(store.Enforcement.行政处罚决定书, "案件ID = " + caseID); }
         public Enforcement.不予行政处罚决定书DataTable Load030ByID(int caseID) { return Store.Select(store.Enforcement.不予行政处罚决定书, "案件ID = " + caseID); }
-        public string Save030(Enforcement.不予行政处罚决定书DataTable dt) { return store.Apply(dt); }
+        public string Save030(Enforcement.不予行政处罚决定书DataTable dt) { return CaseDocuments.Save(store, dt); }
         public Enforcement.同意分期延期缴纳罚款通知书DataTable Load032ByID(int caseID) { return Store.Select(store.Enforcement.同意分期延期缴纳罚款通知书, "案件ID = " + caseID); }
-        public string Save032(Enforcement.同意分期延期缴纳罚款通知书DataTable dt) { return store.Apply(dt); }
+        public string Save032(Enforcement.同意分期延期缴纳罚款通知书DataTable dt) { return CaseDocuments.Save(store, dt); }
         public Enforcement.文书送达回证DataTable Load035ByID(int caseID) { return Store.Select(store.Enforcement.文书送达回证, "案件ID = " + caseID); }
-        public string Save035(Enforcement.文书送达回证DataTable dt) { return store.Apply(dt); }
+        public string Save035(Enforcement.文书送达回证DataTable dt) { return CaseDocuments.Save(store, dt); }
         public Enforcement.案件审核意见表DataTable Load041ByID(int caseID) { return Store.Select(store.Enforcement.案件审核意见表, "案件ID = " + caseID); }
         public string Save041(Enforcement.案件审核意见表DataTable dt) { return store.Apply(dt); }
         public Enforcement.道路运输行政强制措施决定书DataTable Load057ByID(int caseID) { return Store.Select(store.Enforcement.道路运输行政强制措施决定书, "案件ID = " + caseID); }
