@@ -363,7 +363,7 @@ namespace Enforce
         {
             if (cbb文书名称.SelectedIndex < 0) return;
 
-            if (dt申请重大执法决定法制审核清单.FindBy申请重大执法决定法制审核清单ID(Convert.ToInt32(cbb文书名称.ComboBox.SelectedValue)) != null) return;
+            if (dt申请重大执法决定法制审核清单.Select("材料名称 = '" + cbb文书名称.Text + "'").Length > 0) return;
 
             申请重大执法决定法制审核清单Row row = dt申请重大执法决定法制审核清单.New申请重大执法决定法制审核清单Row();
             row.申请重大执法决定法制审核清单ID = SysConfigInfo._BnsSysConfig.GetCounter(dt申请重大执法决定法制审核清单.TableName);

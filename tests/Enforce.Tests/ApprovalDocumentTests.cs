@@ -207,6 +207,20 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void TheLegalReviewChecklistAddsADocumentItDoesNotListYetOnce()
+        {
+            server.SignIn();
+            using (FrmDocuments frm = Open(1311, NewCase()))
+            {
+                ComboBox names = Field<ToolStripComboBox>(frm.Editor, "cbb文书名称").ComboBox;
+                names.SelectedIndex = names.FindStringExact("现场笔录");
+                Click(frm.Editor, "btnAdd");
+                Click(frm.Editor, "btnAdd");
+                Assert.Equal(7, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void TheCaseFileIndexStartsFromTheModelListAndExportsExtraEntriesInInsertedRows()
         {
             server.SignIn();
