@@ -683,6 +683,8 @@ namespace Enforce
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.ucCheckOpinion0);
+            this.Controls.Add(this.ucCheckOpinion2);
+            this.Controls.Add(this.ucCheckOpinion1);
             this.Controls.Add(this.tbx承办人签名);
             this.Controls.Add(this.tbx审核人签名);
             this.Controls.Add(this.tbx负责人签名);
@@ -739,8 +741,6 @@ namespace Enforce
             this.Controls.Add(this.lbl标题);
             this.Controls.Add(this.label13);
             this.Controls.Add(this.label18);
-            this.Controls.Add(this.ucCheckOpinion2);
-            this.Controls.Add(this.ucCheckOpinion1);
             this.Name = "UcJtb086";
             this.Size = new System.Drawing.Size(600, 651);
             this.ResumeLayout(false);
