@@ -199,7 +199,7 @@ namespace Enforce
 
             if (tbx陈述申辩记录.Text == "")
             {
-                MessageBox.Show("必须填写勘验情况！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("必须填写陈述申辩记录！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
