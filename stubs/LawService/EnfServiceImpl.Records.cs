@@ -9,9 +9,9 @@ namespace LawService
     public partial class EnfServiceImpl
     {
         public Enforcement.现场笔录DataTable Load001ByID(int caseID) { return Store.Select(store.Enforcement.现场笔录, "案件ID = " + caseID); }
-        public string Save001(Enforcement.现场笔录DataTable dt) { return store.Apply(dt); }
+        public string Save001(Enforcement.现场笔录DataTable dt) { return CaseDocuments.Save(store, dt); }
         public Enforcement.询问笔录DataTable Load005ByID(int caseID) { return Store.Select(store.Enforcement.询问笔录, "案件ID = " + caseID); }
-        public string Save005(Enforcement.询问笔录DataTable dt) { return store.Apply(dt); }
+        public string Save005(Enforcement.询问笔录DataTable dt) { return CaseDocuments.Save(store, dt); }
         public Enforcement.勘验检查笔录DataTable Load006ByID(int caseID) { return Store.Select(store.Enforcement.勘验检查笔录, "案件ID = " + caseID); }
         public Enforcement.证据登记保存清单DataTable Load010ByID(int caseID) { return Store.Select(store.Enforcement.证据登记保存清单, "案件ID = " + caseID); }
         public string Save010(Enforcement.证据登记保存清单DataTable dt) { return CaseDocuments.Save(store, dt); }

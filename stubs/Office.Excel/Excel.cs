@@ -364,10 +364,11 @@ namespace Microsoft.Office.Interop.Excel
         internal double TopOf(int row)
         {
             double pt = 0;
+            double standard = sheet.DefaultRowHeightInPoints > 0 ? sheet.DefaultRowHeightInPoints : 15;
             for (int r = 1; r < row; r++)
             {
                 IRow x = sheet.GetRow(r - 1);
-                pt += x != null ? x.HeightInPoints : sheet.DefaultRowHeightInPoints;
+                pt += x != null && (x.HeightInPoints > 0 || x.ZeroHeight) ? x.HeightInPoints : standard;
             }
             return pt;
         }
