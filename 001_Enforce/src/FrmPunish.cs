@@ -29,6 +29,7 @@ namespace Enforce
         /// </summary>
         public int MinLimit;
         public int MaxLimit;
+        protected string PunishFormat = "罚款{0}元人民币（大写{1}元人民币）";
 
         private readonly RadioButton rb警告 = new RadioButton { Name = "rb警告", Text = "警告", AutoSize = true };
         private readonly RadioButton rb罚款 = new RadioButton { Name = "rb罚款", Text = "罚款", AutoSize = true };
@@ -95,7 +96,7 @@ namespace Enforce
             if (!rb罚款.Checked)
                 return "警告";
             int m = (int)nud应罚金额.Value;
-            return string.Format("罚款{0}元人民币（大写{1}元人民币）", m.ToString("0.00"), SysConfigInfo.Money2String(m));
+            return string.Format(PunishFormat, m.ToString("0.00"), SysConfigInfo.Money2String(m));
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -11,6 +11,7 @@ namespace LuZhengAdmin
         public FrmPunish2()
         {
             this.Text = "赔（补）偿决定";
+            PunishFormat = "赔（补）偿{0}元人民币（大写{1}元人民币）";
         }
     }
 }

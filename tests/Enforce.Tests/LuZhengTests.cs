@@ -188,6 +188,17 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void TheCompensationDialogWritesACompensationDecision()
+        {
+            using (LuZhengAdmin.FrmPunish2 punish = new LuZhengAdmin.FrmPunish2 { ShouldBeFined = 1600 })
+            {
+                punish.Show();
+                ((Button)punish.Controls.Find("btn生成", true)[0]).PerformClick();
+                Assert.Equal("赔（补）偿1600.00元人民币（大写壹仟陆佰元人民币）", Field<TextBox>(punish, "tbx处罚决定").Text);
+            }
+        }
+
+        [Fact]
         public void TheInnerMongoliaNoticeSavesTheRulesOnTheCaseAndReopens()
         {
             Assert.Equal("示例市公路路100号", SaveAndReopen("UcNmg041", new object[] { "tbx赔偿规定", "第四十六条", "tbx赔偿依据", "第八十五条", "tbx赔偿决定", "赔偿500元", "tbx执法机构联系地址", "示例市公路路100号" }, "tbx执法机构联系地址"));
