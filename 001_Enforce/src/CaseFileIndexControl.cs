@@ -361,7 +361,8 @@ namespace Enforce
                     MessageBox.Show("非系统定义文书，无法查看文书内容。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                DataRow[] func = SysConfigInfo._sysdb.功能.Select("文书ID = " + dr.文书ID.ToString());
+                // The list's own documents are the functions under menu 1003, as in InitControls.
+                DataRow[] func = Array.FindAll(SysConfigInfo._sysdb.功能.Select("文书ID = " + dr.文书ID.ToString()), f => SysConfigInfo._sysdb.菜单功能.FindBy菜单ID功能ID(1003, (int)f["功能ID"]) != null);
                 if (func.Length == 0)
                 {
                     MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", dr.文书ID), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);

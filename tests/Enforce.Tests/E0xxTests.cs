@@ -440,6 +440,29 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void TheCaseFileIndexOpensItsOwnDocumentWhereOtherFunctionsShareItsFileID()
+        {
+            using (FrmDocuments frm = Open(48))
+            {
+                F<DataGridView>(frm.Editor, "dgvList").Rows[2].Selected = true;
+                string opened = null;
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    FrmDocuments doc = Application.OpenForms.OfType<FrmDocuments>().FirstOrDefault(f => f != frm && f.Editor != null);
+                    if (doc == null) return;
+                    timer.Dispose();
+                    opened = doc.Editor.GetType().Name;
+                    doc.Close();
+                };
+                timer.Start();
+                Assert.Empty(Answer(F<ToolStripMenuItem>(frm.Editor, "btnView").PerformClick));
+                Assert.Equal("InquiryNoticeControl", opened);
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void TheDocumentsOfACaseThatHasEndedAreReadOnly()
         {
             server.Store.Enforcement.案件.FindBy案件ID(1500).案件状态 = "已结案";
