@@ -359,7 +359,7 @@ namespace LuZhengAdmin
             // 
             // 当事人法定代表人DataGridViewTextBoxColumn
             // 
-            this.当事人法定代表人DataGridViewTextBoxColumn.DataPropertyName = "当事人法定代表人";
+            this.当事人法定代表人DataGridViewTextBoxColumn.DataPropertyName = "法定代表人";
             this.当事人法定代表人DataGridViewTextBoxColumn.HeaderText = "法人代表";
             this.当事人法定代表人DataGridViewTextBoxColumn.Name = "当事人法定代表人DataGridViewTextBoxColumn";
             this.当事人法定代表人DataGridViewTextBoxColumn.ReadOnly = true;
