@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -21,7 +22,7 @@ namespace Enforce.Tests
         readonly TestServer server = new TestServer();
         readonly string printers = Path.Combine(Path.GetTempPath(), "printers-" + Guid.NewGuid().ToString("N"));
         readonly string[] ports;
-        readonly List<string> shown = new List<string>();
+        readonly ConcurrentQueue<string> shown = new ConcurrentQueue<string>();
         Process devices;
         Form form;
 
@@ -61,7 +62,7 @@ namespace Enforce.Tests
             devices = Process.Start(new ProcessStartInfo("python3", string.Format("-u \"{0}\" {1} --scale {2} --screen {3} --alarm {4}",
                 Path.Combine(dir, "stubs/SerialPort/devices.py"), weight, ports[0], ports[1], ports[2]))
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
-            devices.OutputDataReceived += (s, e) => { if (e.Data != null) lock (shown) shown.Add(e.Data); };
+            devices.OutputDataReceived += (s, e) => { if (e.Data != null) shown.Enqueue(e.Data); };
             devices.BeginOutputReadLine();
             Until(() => shown.Any(l => l.StartsWith("称重仪: 重量")));
         }
