@@ -85,6 +85,19 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void TheReleaseNoticeOpensOnTheSeededCaseAndIsSaved()
+        {
+            using (FrmDocuments frm = new FrmDocuments { EnforcementID = 1100, dr文书模板 = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(1383, "WORD") })
+            {
+                Assert.Empty(Dialogs.Answer(frm.Show));
+                Assert.Equal("示A12345", Field<Common.baseTextBox>(frm.Editor, "tbx车牌号").Text);
+                Field<Common.baseComboBox>(frm.Editor, "cbb执法人1").Text = "张三";
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            }
+            Assert.Equal("张三", server.Store.Enforcement.放车通知单.FindBy案件ID(1100).执法人1姓名);
+        }
+
+        [Fact]
         public void SavingWithoutTheBasicFactsIsRefused()
         {
             using (FrmDocuments frm = Open())
