@@ -71,14 +71,17 @@ namespace LawService
 
         /// <summary>
         /// Under any rule but 传统算法 the server numbers a case when it is saved without a number:
-        /// 机构简称 + 罚〔year of filing〕 + one more than the organ's highest number of that year + 号.
+        /// 机构简称 + 罚〔year of filing〕 + one more than the organ's highest number of that year + 号;
+        /// the three parts go to the case's 地区简称, 年份 and 序数.
         /// </summary>
         string NewCaseNumber(Enforcement.案件Row row, Enforcement.案件DataTable saving)
         {
             SysConfig.执法机构设置Row organ = store.SysConfig.执法机构设置.FindBy执法机构ID(row.Is执法机构IDNull() ? 0 : row.执法机构ID);
             if (organ == null || (!organ.Is扩展7Null() && organ.扩展7 == 案号计数规则.传统算法.ToString()))
                 return row.Is案号Null() ? "" : row.案号;
-            string prefix = (organ.Is机构简称Null() ? "" : organ.机构简称) + "罚〔" + (row.Is立案日期Null() ? DateTime.Now : row.立案日期).Year + "〕";
+            row.地区简称 = organ.Is机构简称Null() ? "" : organ.机构简称;
+            row.年份 = (row.Is立案日期Null() ? DateTime.Now : row.立案日期).Year;
+            string prefix = row.地区简称 + "罚〔" + row.年份 + "〕";
             int last = 0;
             foreach (Enforcement.案件DataTable table in new[] { store.Enforcement.案件, saving })
                 foreach (Enforcement.案件Row other in table)
@@ -89,7 +92,8 @@ namespace LawService
                     if (m.Success)
                         last = Math.Max(last, int.Parse(m.Groups[1].Value));
                 }
-            return prefix + (last + 1) + "号";
+            row.序数 = (last + 1).ToString();
+            return prefix + row.序数 + "号";
         }
     }
 }

@@ -35,7 +35,8 @@ namespace LawService
 
         /// <summary>
         /// 读出的案件补上服务器给出的承办人与部门（已有值的不动）：承办人1、2 即执法人员1、2，人员ID 按姓名在
-        /// 人员表中查得（查不到为 0）；部门即部门名称。案件审核意见表据此显示承办人和送审机构。
+        /// 人员表中查得（查不到为 0）；部门即部门名称。案件审核意见表据此显示承办人和送审机构。执法人1、2 的
+        /// 执法人ID 总按姓名在执法人员表中查得（查不到为 0），违法行为ID 总是案由ID：安全生产文书按它们取人和范文。
         /// </summary>
         Enforcement.案件DataTable WithHandlers(Enforcement.案件DataTable cases)
         {
@@ -51,9 +52,13 @@ namespace LawService
                         System.Data.DataRow[] users = store.SysConfig.人员.Select("姓名 = '" + name.Replace("'", "''") + "'");
                         row["承办人" + i + "ID"] = users.Length > 0 ? users[0]["人员ID"] : 0;
                     }
+                    System.Data.DataRow[] stuffs = store.SysConfig.执法人员.Select("姓名 = '" + name.Replace("'", "''") + "'");
+                    row["执法人" + i + "ID"] = stuffs.Length > 0 ? stuffs[0]["执法人员ID"] : 0;
                 }
                 if (row.Is部门Null())
                     row.部门 = row.Is部门名称Null() ? "" : row.部门名称;
+                if (!row.Is案由IDNull())
+                    row.违法行为ID = row.案由ID;
             }
             cases.AcceptChanges();
             return cases;

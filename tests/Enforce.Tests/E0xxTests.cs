@@ -50,13 +50,13 @@ namespace Enforce.Tests
         }
 
         /// <summary>
-        /// The document of case 1500 whose function has the given 文书ID, as its menu opens it.
+        /// The document of a case (1500 unless given) whose function has the given 文书ID, as its menu opens it.
         /// </summary>
-        static FrmDocuments Open(int fileID)
+        static FrmDocuments Open(int fileID, int caseID = 1500)
         {
             BLL.WebService.SysConfig.功能Row func = SysConfigInfo._sysdb.功能.Single(f => f.文书ID == fileID && f.功能ID >= 1500 && f.功能ID < 1600);
             FrmDocuments frm = new FrmDocuments();
-            frm.EnforcementID = 1500;
+            frm.EnforcementID = caseID;
             frm.dr文书模板 = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(func.功能ID, "WORD");
             frm.Show();
             return frm;
@@ -225,6 +225,25 @@ namespace Enforce.Tests
             Set(frm.Editor, "cbb天气情况", "晴");
             SaveAndReopen(frm, 17, ed => Assert.Equal("晴", Get(ed, "cbb天气情况")));
             Assert.Contains("天气情况：晴", Print(17));
+        }
+
+        [Fact]
+        public void TheInspectionRecordOpensOnANewCaseWithTheNumberTheServerGaveItAndTheModelText()
+        {
+            Enforcement.案件Row dr = new MainForm().CreateCase();
+            dr.案由ID = 1500;
+            dr.当事人 = "郑十";
+            Assert.Equal("OK", EnforceInfo._BnsEnforcement.SaveEnforcement((Enforcement.案件DataTable)EnforceInfo._enforcement.案件.GetChanges()));
+            EnforceInfo._enforcement.案件.AcceptChanges();
+            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(dr.案件ID));
+            using (FrmDocuments frm = Open(17, dr.案件ID))
+            {
+                string number = server.Store.Enforcement.案件.FindBy案件ID(dr.案件ID).案号;
+                Assert.Equal(number.Replace("示交执罚", "(示交执)安监勘"), Get(frm.Editor, "lbl案号"));
+                Assert.StartsWith("对郑十的车辆安全设备进行勘验", Get(frm.Editor, "tbx勘验情况"));
+                Assert.Contains(Click(frm, "btn保存"), t => t.Contains("保存成功"));
+                frm.Close();
+            }
         }
 
         [Fact]
