@@ -36,7 +36,7 @@ namespace LawService
         /// <summary>
         /// 读出的案件补上服务器给出的承办人与部门（已有值的不动）：承办人1、2 即执法人员1、2，人员ID 按姓名在
         /// 人员表中查得（查不到为 0）；部门即部门名称。案件审核意见表据此显示承办人和送审机构。执法人1、2 的
-        /// 执法人ID 总按姓名在执法人员表中查得（查不到为 0），违法行为ID 总是案由ID：安全生产文书按它们取人和范文。
+        /// 执法人ID 总按姓名在执法人员表中查得（查不到为 0），违法行为ID 总是案由ID，空的执法机构即执法机关：安全生产文书按它们取人、范文和机关。
         /// </summary>
         Enforcement.案件DataTable WithHandlers(Enforcement.案件DataTable cases)
         {
@@ -59,6 +59,8 @@ namespace LawService
                     row.部门 = row.Is部门名称Null() ? "" : row.部门名称;
                 if (!row.Is案由IDNull())
                     row.违法行为ID = row.案由ID;
+                if (row.Is执法机构Null() && !row.Is执法机关Null())
+                    row.执法机构 = row.执法机关;
             }
             cases.AcceptChanges();
             return cases;
