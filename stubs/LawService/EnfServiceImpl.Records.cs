@@ -59,7 +59,7 @@ namespace LawService
                     row.部门 = row.Is部门名称Null() ? "" : row.部门名称;
                 if (!row.Is案由IDNull())
                     row.违法行为ID = row.案由ID;
-                if (row.Is执法机构Null() && !row.Is执法机关Null())
+                if ((row.Is执法机构Null() || row.执法机构 == "") && !row.Is执法机关Null())
                     row.执法机构 = row.执法机关;
             }
             cases.AcceptChanges();
