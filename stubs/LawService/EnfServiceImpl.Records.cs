@@ -52,8 +52,8 @@ namespace LawService
                         System.Data.DataRow[] users = store.SysConfig.人员.Select("姓名 = '" + name.Replace("'", "''") + "'");
                         row["承办人" + i + "ID"] = users.Length > 0 ? users[0]["人员ID"] : 0;
                     }
-                    System.Data.DataRow[] stuffs = store.SysConfig.执法人员.Select("姓名 = '" + name.Replace("'", "''") + "'");
-                    row["执法人" + i + "ID"] = stuffs.Length > 0 ? stuffs[0]["执法人员ID"] : 0;
+                    System.Data.DataRow[] officers = store.SysConfig.执法人员.Select("姓名 = '" + name.Replace("'", "''") + "'");
+                    row["执法人" + i + "ID"] = officers.Length > 0 ? officers[0]["执法人员ID"] : 0;
                 }
                 if (row.Is部门Null())
                     row.部门 = row.Is部门名称Null() ? "" : row.部门名称;

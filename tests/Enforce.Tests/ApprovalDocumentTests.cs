@@ -192,31 +192,19 @@ namespace Enforce.Tests
             }
         }
     
-        [Fact]
-        public void TheCaseFileIndexAddsADocumentItDoesNotListYetOnce()
+        [Theory]
+        [InlineData(1414, "举报记录", 16)] // 卷内目录 (UcJtb099)
+        [InlineData(1311, "现场笔录", 7)] // 申请重大执法决定法制审核清单 (UcJtb104)
+        public void AListAddsADocumentItDoesNotListYetOnce(int function, string document, int rows)
         {
             server.SignIn();
-            using (FrmDocuments frm = Open(1414, NewCase()))
+            using (FrmDocuments frm = Open(function, NewCase()))
             {
                 ComboBox names = Field<ToolStripComboBox>(frm.Editor, "cbb文书名称").ComboBox;
-                names.SelectedIndex = names.FindStringExact("举报记录");
+                names.SelectedIndex = names.FindStringExact(document);
                 Click(frm.Editor, "btnAdd");
                 Click(frm.Editor, "btnAdd");
-                Assert.Equal(16, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
-            }
-        }
-
-        [Fact]
-        public void TheLegalReviewChecklistAddsADocumentItDoesNotListYetOnce()
-        {
-            server.SignIn();
-            using (FrmDocuments frm = Open(1311, NewCase()))
-            {
-                ComboBox names = Field<ToolStripComboBox>(frm.Editor, "cbb文书名称").ComboBox;
-                names.SelectedIndex = names.FindStringExact("现场笔录");
-                Click(frm.Editor, "btnAdd");
-                Click(frm.Editor, "btnAdd");
-                Assert.Equal(7, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+                Assert.Equal(rows, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
             }
         }
 
