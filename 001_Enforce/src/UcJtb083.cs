@@ -96,12 +96,12 @@ namespace Enforce
         {
             if (tbx车牌号.Text == "")
             {
-                MessageBox.Show("必须填写强制措施文号！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show("必须填写车牌号！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
             if (cbb部门名称.Text == "")
             {
-                MessageBox.Show("必须填写解除原因！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show("必须填写部门名称！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
 

@@ -61,6 +61,8 @@ namespace LawService
                     row.违法行为ID = row.案由ID;
                 if ((row.Is执法机构Null() || row.执法机构 == "") && !row.Is执法机关Null())
                     row.执法机构 = row.执法机关;
+                if (row.Is案件名称Null() || row.案件名称 == "")
+                    row.案件名称 = (row.Is当事人Null() ? "" : row.当事人) + (row.Is案由Null() ? "" : row.案由) + "案";
             }
             cases.AcceptChanges();
             return cases;

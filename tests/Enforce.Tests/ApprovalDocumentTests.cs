@@ -188,7 +188,7 @@ namespace Enforce.Tests
                 Assert.Contains("车牌号：示A12345", text);
                 Assert.Contains("部门名称：二大队", text);
                 Field<Common.baseComboBox>(frm.Editor, "cbb部门名称").Text = "";
-                Assert.Contains("出错提示 必须填写解除原因！", Dialogs.Answer(frm.Editor.SaveData));
+                Assert.Contains("出错提示 必须填写部门名称！", Dialogs.Answer(frm.Editor.SaveData));
             }
         }
     
@@ -205,6 +205,26 @@ namespace Enforce.Tests
                 Click(frm.Editor, "btnAdd");
                 Click(frm.Editor, "btnAdd");
                 Assert.Equal(rows, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void TheCaseFileIndexFindsNoFunctionForADocumentNumberedOnlyByASafetyProductionFunction()
+        {
+            server.SignIn();
+            using (FrmDocuments frm = Open(1414, NewCase()))
+            {
+                ComboBox names = Field<ToolStripComboBox>(frm.Editor, "cbb文书名称").ComboBox;
+                names.SelectedIndex = names.FindStringExact("说理式行政处罚决定书");
+                Click(frm.Editor, "btnAdd");
+                DataGridView grid = Field<DataGridView>(frm.Editor, "dgvList");
+                grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["文书ID"].Value) == 39).Selected = true;
+                using (Timer timer = new Timer { Interval = 100, Enabled = true })
+                {
+                    // An editor that opens is closed, so the test fails rather than waits.
+                    timer.Tick += delegate { foreach (FrmDocuments shown in Application.OpenForms.OfType<FrmDocuments>().Where(f => f.Text == "案件详情").ToList()) shown.Close(); };
+                    Assert.Equal(new[] { "提示 所选文书【ID = 39】没有找到对应系统功能。" }, Dialogs.Answer(Field<ToolStripMenuItem>(frm.Editor, "btnView").PerformClick));
+                }
             }
         }
 

@@ -233,6 +233,7 @@ namespace Enforce.Tests
             Enforcement.案件Row dr = new MainForm().CreateCase();
             dr.案由ID = 1500;
             dr.当事人 = "郑十";
+            dr.案由 = "未按规定维护安全设备";
             Assert.Equal("OK", EnforceInfo._BnsEnforcement.SaveEnforcement((Enforcement.案件DataTable)EnforceInfo._enforcement.案件.GetChanges()));
             EnforceInfo._enforcement.案件.AcceptChanges();
             EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(dr.案件ID));
@@ -244,6 +245,8 @@ namespace Enforce.Tests
                 Assert.Contains(Click(frm, "btn保存"), t => t.Contains("保存成功"));
                 frm.Close();
             }
+            using (FrmDocuments frm = Open(25, dr.案件ID))
+                Assert.Equal("郑十未按规定维护安全设备案", Get(frm.Editor, "lbl案件名称"));
         }
 
         [Fact]
