@@ -72,5 +72,14 @@ namespace BLL
         {
             return _currentUserFunctions.FindBy人员ID功能ID(CurrentUserID, funcID) != null;
         }
+
+        /// <summary>
+        /// 文书号对应的功能。安全生产文书（菜单 1003 下的功能）自有一套文书号：safetyProduction 为 true
+        /// 时只取这些功能，为 false 时只取其余的功能。
+        /// </summary>
+        public static DataRow[] FindFunctionsByFileID(int fileID, bool safetyProduction)
+        {
+            return Array.FindAll(_sysdb.功能.Select("文书ID = " + fileID), f => (_sysdb.菜单功能.FindBy菜单ID功能ID(1003, (int)f["功能ID"]) != null) == safetyProduction);
+        }
     }
 }

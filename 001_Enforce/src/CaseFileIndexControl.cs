@@ -362,7 +362,7 @@ namespace Enforce
                     return;
                 }
                 // The list's own documents are the functions under menu 1003, as in InitControls.
-                DataRow[] func = Array.FindAll(SysConfigInfo._sysdb.功能.Select("文书ID = " + dr.文书ID.ToString()), f => SysConfigInfo._sysdb.菜单功能.FindBy菜单ID功能ID(1003, (int)f["功能ID"]) != null);
+                DataRow[] func = SysConfigInfo.FindFunctionsByFileID(dr.文书ID, true);
                 if (func.Length == 0)
                 {
                     MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", dr.文书ID), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -553,8 +553,7 @@ namespace Enforce
                 }
 
                 //根据文书ID功能ID有一对一关系的特点调用指定的功能
-                // The functions under menu 1003 number the safety-production documents in their own way.
-                DataRow[] rows = Array.FindAll(BLL.SysConfigInfo._sysdb.功能.Select("文书ID = " + i文书ID.ToString()), f => BLL.SysConfigInfo._sysdb.菜单功能.FindBy菜单ID功能ID(1003, (int)f["功能ID"]) == null);
+                DataRow[] rows = BLL.SysConfigInfo.FindFunctionsByFileID(i文书ID, false);
                 if (rows.Length == 0)
                 {
                     MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", i文书ID), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);

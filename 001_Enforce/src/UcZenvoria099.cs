@@ -373,8 +373,7 @@ namespace Enforce
 					return;
 				}
 				//从模板数据表中查找出对应的文书功能
-				// The functions under menu 1003 number the safety-production documents in their own way.
-				DataRow[] drs = Array.FindAll(BLL.SysConfigInfo._sysdb.功能.Select("文书ID = " + 文书ID.ToString()), f => BLL.SysConfigInfo._sysdb.菜单功能.FindBy菜单ID功能ID(1003, (int)f["功能ID"]) == null);
+				DataRow[] drs = BLL.SysConfigInfo.FindFunctionsByFileID(文书ID, false);
 				if (drs.Length == 0)
 				{
 					MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", 文书ID), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
