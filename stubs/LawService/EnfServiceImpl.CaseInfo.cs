@@ -24,10 +24,22 @@ namespace LawService
             if (dt == null)
                 return "OK";
             foreach (Enforcement.案件Row row in dt)
-                if (row.RowState != DataRowState.Deleted && (row.Is案号Null() || row.案号 == ""))
+            {
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
+                if (row.Is案号Null() || row.案号 == "")
                     row.案号 = NewCaseNumber(row, dt);
+                Enforcement.案件Row held = store.Enforcement.案件.FindBy案件ID(row.案件ID);
+                foreach (string name in HandedOut)
+                    row[name] = held == null ? DBNull.Value : held[name];
+            }
             return store.Apply(dt);
         }
+
+        /// <summary>
+        /// The columns WithHandlers fills on each read; a save keeps what the server holds for them.
+        /// </summary>
+        static readonly string[] HandedOut = { "承办人1姓名", "承办人1ID", "承办人2姓名", "承办人2ID", "部门", "案件名称" };
 
         public Enforcement.案件DataTable GetEnforcementsByConditions(SysConfig.查询条件DataTable dt)
         {

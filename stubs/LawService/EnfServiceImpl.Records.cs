@@ -34,7 +34,7 @@ namespace LawService
         public Enforcement.行政处罚告知书DataTable Load068ByID(int caseID) { return Store.Select(store.Enforcement.行政处罚告知书, "案件ID = " + caseID); }
 
         /// <summary>
-        /// 读出的案件补上服务器给出的承办人与部门（已有值的不动）：承办人1、2 即执法人员1、2，人员ID 按姓名在
+        /// 读出的案件补上服务器给出的承办人与部门（已有值的不动，空串算无值）：承办人1、2 即执法人员1、2，人员ID 按姓名在
         /// 人员表中查得（查不到为 0）；部门即部门名称。案件审核意见表据此显示承办人和送审机构。执法人1、2 的
         /// 执法人ID 总按姓名在执法人员表中查得（查不到为 0），违法行为ID 总是案由ID，空的执法机构即执法机关：安全生产文书按它们取人、范文和机关。
         /// </summary>
@@ -45,7 +45,7 @@ namespace LawService
                 for (int i = 1; i <= 2; i++)
                 {
                     string name = row.IsNull("执法人" + i + "姓名") ? "" : row["执法人" + i + "姓名"].ToString();
-                    if (row.IsNull("承办人" + i + "姓名"))
+                    if (row.IsNull("承办人" + i + "姓名") || row["承办人" + i + "姓名"].ToString() == "")
                         row["承办人" + i + "姓名"] = name;
                     if (row.IsNull("承办人" + i + "ID"))
                     {
@@ -55,7 +55,7 @@ namespace LawService
                     System.Data.DataRow[] officers = store.SysConfig.执法人员.Select("姓名 = '" + name.Replace("'", "''") + "'");
                     row["执法人" + i + "ID"] = officers.Length > 0 ? officers[0]["执法人员ID"] : 0;
                 }
-                if (row.Is部门Null())
+                if (row.Is部门Null() || row.部门 == "")
                     row.部门 = row.Is部门名称Null() ? "" : row.部门名称;
                 if (!row.Is案由IDNull())
                     row.违法行为ID = row.案由ID;

@@ -247,6 +247,13 @@ namespace Enforce.Tests
             }
             using (FrmDocuments frm = Open(25, dr.案件ID))
                 Assert.Equal("郑十未按规定维护安全设备案", Get(frm.Editor, "lbl案件名称"));
+            // Saved back with the name it was given, the case is still named after its party as it is now.
+            dr.当事人 = "郑十一";
+            Assert.Equal("OK", EnforceInfo._BnsEnforcement.SaveEnforcement((Enforcement.案件DataTable)EnforceInfo._enforcement.案件.GetChanges()));
+            EnforceInfo._enforcement.案件.AcceptChanges();
+            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(dr.案件ID));
+            using (FrmDocuments frm = Open(25, dr.案件ID))
+                Assert.Equal("郑十一未按规定维护安全设备案", Get(frm.Editor, "lbl案件名称"));
         }
 
         [Fact]

@@ -63,11 +63,11 @@ namespace Enforce.Tests
         /// <summary>
         /// The editor of a menu function, shown in FrmDocuments for the test case.
         /// </summary>
-        static FrmDocuments Open(int funcID)
+        static FrmDocuments Open(int funcID, int caseID = CaseID)
         {
             FrmDocuments frm = new FrmDocuments();
             frm.dr文书模板 = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(funcID, "WORD");
-            frm.dr案件 = EnforceInfo._enforcement.案件.FindBy案件ID(CaseID);
+            frm.dr案件 = EnforceInfo._enforcement.案件.FindBy案件ID(caseID);
             List<string> messages = Dialogs.Answer(() => { frm.Show(); Application.DoEvents(); });
             Assert.Empty(messages);
             return frm;
@@ -346,6 +346,12 @@ namespace Enforce.Tests
             Assert.Equal("管理员", Field<Control>(frm.Editor, "tbx案件审核委员会主任签字").Text);
             Press(frm, "btn打印");
             Assert.Contains("承办人意见：事实清楚，证据确凿，建议给予行政处罚。", PrintedWordText());
+            // A case made with 新建案件 stores its handlers empty; the server gives them all the same.
+            Enforcement.案件Row created = new MainForm().CreateCase();
+            EnforceInfo._BnsEnforcement.SaveEnforcement((Enforcement.案件DataTable)EnforceInfo._enforcement.案件.GetChanges());
+            EnforceInfo._enforcement.案件.AcceptChanges();
+            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(created.案件ID));
+            Assert.Equal("管理员", Field<Control>(Open(1208, created.案件ID).Editor, "lbl承办人1").Text);
         }
 
         [Fact]
