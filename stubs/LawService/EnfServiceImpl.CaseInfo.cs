@@ -37,7 +37,8 @@ namespace LawService
         }
 
         /// <summary>
-        /// The columns WithHandlers fills on each read; a save keeps what the server holds for them.
+        /// The columns WithHandlers fills on each read that the program never sets itself; a save keeps
+        /// what the server holds for them.
         /// </summary>
         static readonly string[] HandedOut = { "承办人1姓名", "承办人1ID", "承办人2姓名", "承办人2ID", "部门", "案件名称" };
 

@@ -234,9 +234,7 @@ namespace Enforce.Tests
             dr.案由ID = 1500;
             dr.当事人 = "郑十";
             dr.案由 = "未按规定维护安全设备";
-            Assert.Equal("OK", EnforceInfo._BnsEnforcement.SaveEnforcement((Enforcement.案件DataTable)EnforceInfo._enforcement.案件.GetChanges()));
-            EnforceInfo._enforcement.案件.AcceptChanges();
-            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(dr.案件ID));
+            Assert.Equal("OK", server.SaveCases(dr.案件ID));
             using (FrmDocuments frm = Open(17, dr.案件ID))
             {
                 string number = server.Store.Enforcement.案件.FindBy案件ID(dr.案件ID).案号;
@@ -249,9 +247,7 @@ namespace Enforce.Tests
                 Assert.Equal("郑十未按规定维护安全设备案", Get(frm.Editor, "lbl案件名称"));
             // Saved back with the name it was given, the case is still named after its party as it is now.
             dr.当事人 = "郑十一";
-            Assert.Equal("OK", EnforceInfo._BnsEnforcement.SaveEnforcement((Enforcement.案件DataTable)EnforceInfo._enforcement.案件.GetChanges()));
-            EnforceInfo._enforcement.案件.AcceptChanges();
-            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(dr.案件ID));
+            Assert.Equal("OK", server.SaveCases(dr.案件ID));
             using (FrmDocuments frm = Open(25, dr.案件ID))
                 Assert.Equal("郑十一未按规定维护安全设备案", Get(frm.Editor, "lbl案件名称"));
         }

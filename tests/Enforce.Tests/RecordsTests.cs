@@ -348,9 +348,7 @@ namespace Enforce.Tests
             Assert.Contains("承办人意见：事实清楚，证据确凿，建议给予行政处罚。", PrintedWordText());
             // A case made with 新建案件 stores its handlers empty; the server gives them all the same.
             Enforcement.案件Row created = new MainForm().CreateCase();
-            EnforceInfo._BnsEnforcement.SaveEnforcement((Enforcement.案件DataTable)EnforceInfo._enforcement.案件.GetChanges());
-            EnforceInfo._enforcement.案件.AcceptChanges();
-            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(created.案件ID));
+            Assert.Equal("OK", server.SaveCases(created.案件ID));
             Assert.Equal("管理员", Field<Control>(Open(1208, created.案件ID).Editor, "lbl承办人1").Text);
         }
 

@@ -71,6 +71,18 @@ namespace Enforce.Tests
             }
         }
 
+        /// <summary>
+        /// Sends the program's changed cases to the server, as the case editor saves, and reads the
+        /// given case back; returns the server's answer.
+        /// </summary>
+        public string SaveCases(int caseID)
+        {
+            string result = EnforceInfo._BnsEnforcement.SaveEnforcement((BLL.EnfService.Enforcement.案件DataTable)EnforceInfo._enforcement.案件.GetChanges());
+            EnforceInfo._enforcement.案件.AcceptChanges();
+            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(caseID));
+            return result;
+        }
+
         public void Dispose()
         {
             listener.Close();
