@@ -128,7 +128,7 @@ namespace Enforce
 
         public override void ShowData()
         {
-            this.lbl案号.Text = $"({this.dr案件.地区简称})安监强审〔{this.dr案件.年份}〕{this.dr案件.序数}号";
+            this.lbl案号.Text = $"({this.dr案件.地区简称})安监处呈〔{this.dr案件.年份}〕{this.dr案件.序数}号";
             this.lbl案件名称.Text = this.dr案件.案件名称;
             // A party type of "公民" fills the individual fields and blanks the unit fields. Any
             // other value, including empty, is treated as a unit. BuildPrintData slots 4–16 repeat
