@@ -28,7 +28,7 @@ namespace Enforce
 
         public override void ShowData()
         {
-            lbl案号.Text = string.Format("({0})安监催〔{1}〕{2}号", dr案件.地区简称, dr案件.年份, dr案件.序数);
+            lbl案号.Text = string.Format("({0})安监缴批〔{1}〕{2}号", dr案件.地区简称, dr案件.年份, dr案件.序数);
             lbl当事人.Text = dr案件.当事人;
             lbl执法机构.Text = dr案件.执法机构;
             lbl应罚金额.Text = dr案件.应罚金额.ToString();
