@@ -207,6 +207,15 @@ namespace Enforce
                     case 案件环节.执行:
                         alterStep = 案件环节.送达;
                         break;
+                    case 案件环节.一级审批:
+                        alterStep = 案件环节.执行;
+                        break;
+                    case 案件环节.二级审批:
+                        if (ar_扩展5[0].Substring(0, 1) == "1")
+                            alterStep = 案件环节.一级审批;
+                        else
+                            alterStep = 案件环节.执行;
+                        break;
                     case 案件环节.未达到跨级处理环节:
                         // When either approval flag is set, the step before this one may have been
                         // an approval step, so going back is disabled.
