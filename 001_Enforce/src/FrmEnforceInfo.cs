@@ -149,6 +149,15 @@ namespace Enforce
             tbx当事司机联系地址.Text = dr案件.Is当事司机联系地址Null() ? "" : dr案件.当事司机联系地址;
             tbx当事司机联系电话.Text = dr案件.Is当事司机联系电话Null() ? "" : dr案件.当事司机联系电话;
 
+            // The fine handlers below reset the row's fine and relief fields; the stored values are
+            // kept here and put back once the controls are filled.
+            object o处罚代码 = dr案件["处罚代码"];
+            object o应罚金额 = dr案件["应罚金额"];
+            object o减免金额 = dr案件["减免金额"];
+            object o减免人 = dr案件["减免人"];
+            object o减免时间 = dr案件["减免时间"];
+            object o附加信息 = dr案件["附加信息"];
+
             this.nud损坏污染长度.Value = dr案件.Is污染损坏长度Null() ? 0M : dr案件.污染损坏长度;
             this.nud损坏污染面积.Value = dr案件.Is污染损坏面积Null() ? 0M : dr案件.污染损坏面积;
             tbx车辆实际尺寸.Text = dr案件.Is车辆实际尺寸Null() ? "" : dr案件.车辆实际尺寸;
@@ -174,7 +183,7 @@ namespace Enforce
             this.cbb执法人2.Text = dr案件.执法人2姓名;
             this.tbx执法人2证件号.Text = dr案件.执法人2证件号;
 
-            // Officers 1 and 2 copy their SelectedIndex into 3 and 4 when assigned above. These
+            // Officers 1 and 2 copy their names into 3 and 4 when assigned above. These
             // lines run after them so the stored names for 3 and 4 win.
             this.cbb执法人3.Text = dr案件.执法人3姓名;
             this.tbx执法人3证件号.Text = dr案件.执法人3证件号;
@@ -199,6 +208,12 @@ namespace Enforce
             // rewrite tbx处罚决定 and the row's fine fields from the loaded weights and lengths. This
             // line restores the stored decision text.
             this.tbx处罚决定.Text = dr案件.处罚决定;
+            dr案件["处罚代码"] = o处罚代码;
+            dr案件["应罚金额"] = o应罚金额;
+            dr案件["减免金额"] = o减免金额;
+            dr案件["减免人"] = o减免人;
+            dr案件["减免时间"] = o减免时间;
+            dr案件["附加信息"] = o附加信息;
             // 结案日期 is read only when the status is 已结案.
             this.Text = string.Format("案件信息编辑——当前案件信息由{0}于{1}创建，案号为{2}，{3}。", dr案件.创建人, dr案件.创建时间.ToString("yyyy年MM月dd日HH时mm分"), dr案件.案号, dr案件.案件状态 == "已结案" ? "已于" + dr案件.结案日期.ToString("yyyy年MM月dd日") + "结案" : dr案件.案件状态);
         }
@@ -661,17 +676,17 @@ namespace Enforce
         private void cbb执法人2_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.tbx执法人2证件号.Text = SysConfigInfo.FindCertNoByName(cbb执法人2.Text);
-            // Mirrors the index into officer 4, whose own handler then fills in its certificate
+            // Mirrors the name into officer 4, whose own handler then fills in its certificate
             // number.
-            this.cbb执法人4.SelectedIndex = this.cbb执法人2.SelectedIndex;
+            this.cbb执法人4.Text = this.cbb执法人2.Text;
         }
 
         private void cbb执法人1_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.tbx执法人1证件号.Text = SysConfigInfo.FindCertNoByName(cbb执法人1.Text);
-            // Mirrors the index into officer 3, whose own handler then fills in its certificate
+            // Mirrors the name into officer 3, whose own handler then fills in its certificate
             // number.
-            this.cbb执法人3.SelectedIndex = this.cbb执法人1.SelectedIndex;
+            this.cbb执法人3.Text = this.cbb执法人1.Text;
         }
 
         private void tbx姓名_TextChanged(object sender, EventArgs e)
