@@ -71,11 +71,11 @@ namespace Enforce
         {
             if (!serialPort2.IsOpen)
             {
-                serialPort2.PortName = cbb大屏显示串口.Text.Trim();
                 serialPort2.BaudRate = 9600;
                 serialPort2.DataBits = 8;
                 try
                 {
+                    serialPort2.PortName = cbb大屏显示串口.Text.Trim();
                     serialPort2.Open();
                     serialPort2.DiscardInBuffer();
                     serialPort2.DiscardOutBuffer();
@@ -92,11 +92,11 @@ namespace Enforce
         {
             if (!serialPort3.IsOpen)
             {
-                serialPort3.PortName = cbb声光报警串口.Text.Trim();
                 serialPort3.BaudRate = 9600;
                 serialPort3.DataBits = 8;
                 try
                 {
+                    serialPort3.PortName = cbb声光报警串口.Text.Trim();
                     serialPort3.Open();
                     serialPort3.DiscardInBuffer();
                     serialPort3.DiscardOutBuffer();
@@ -516,7 +516,7 @@ namespace Enforce
             serialPort1.Read(reads, 0, reads.Length);
             if (!init_flag) //初始化没有成功，判别接收数据*1
             {
-                if ((reads[0] == 85) && (reads[1] == 255) && (reads[2] == 84))
+                if ((reads.Length >= 3) && (reads[0] == 85) && (reads[1] == 255) && (reads[2] == 84))
                 {
                     init_flag = true;
                     serialPort1.ReceivedBytesThreshold = 6;    //接收定义为6字节
@@ -527,7 +527,7 @@ namespace Enforce
                 // Group frame: byte 0 is 85, bytes 3–4 are the weight high byte first, and byte 5
                 // is the low byte of the sum of bytes 0–4. Frames that fail the sum are dropped,
                 // so the timer asks for the same group again.
-                if (reads[0] == 85) //获取某轴组数据成功
+                if ((reads.Length >= 6) && (reads[0] == 85)) //获取某轴组数据成功
                 {
                     long sum = reads[0] + reads[1] + reads[2] + reads[3] + reads[4];
                     sum = sum & 0xff;
