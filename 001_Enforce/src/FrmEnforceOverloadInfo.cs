@@ -73,11 +73,11 @@ namespace Enforce
             // effect only after the port is closed on form close.
             if (!serialPort2.IsOpen)
             {
-                serialPort2.PortName = cbb大屏显示串口.Text.Trim();
                 serialPort2.BaudRate = 9600; //波特率
                 serialPort2.DataBits = 8; //数据位
                 try
                 {
+                    serialPort2.PortName = cbb大屏显示串口.Text.Trim();
                     serialPort2.Open();
                     serialPort2.DiscardInBuffer();
                     serialPort2.DiscardOutBuffer();
@@ -94,11 +94,11 @@ namespace Enforce
         {
             if (!serialPort3.IsOpen)
             {
-                serialPort3.PortName = cbb声光报警串口.Text.Trim();
                 serialPort3.BaudRate = 9600; //波特率
                 serialPort3.DataBits = 8; //数据位
                 try
                 {
+                    serialPort3.PortName = cbb声光报警串口.Text.Trim();
                     serialPort3.Open();
                     serialPort3.DiscardInBuffer();
                     serialPort3.DiscardOutBuffer();
@@ -654,7 +654,7 @@ namespace Enforce
             
             if ( !init_flag )
             {   //接收数据：设置车辆和轴数据分析命令回电，共3个字节
-                if (readdata[0] == 0x55 && readdata[1] == 0xFF && readdata[2] == 0x54)
+                if (readdata.Length >= 3 && readdata[0] == 0x55 && readdata[1] == 0xFF && readdata[2] == 0x54)
                 {
                     init_flag = true;
                     // Once the 3-byte acknowledgement (55 FF 54) arrives, the next event is raised
@@ -667,7 +667,7 @@ namespace Enforce
                 // A reply must start with 0x55 and its byte 5 must equal the low byte of the sum
                 // of bytes 0 to 4. Any other reply is ignored, and the next 500 ms tick asks again
                 // for the same group.
-                if (readdata[0] == 0x55)
+                if (readdata.Length >= 6 && readdata[0] == 0x55)
                 {
                     long checkSum;
                     checkSum = readdata[0] + readdata[1] + readdata[2] +
