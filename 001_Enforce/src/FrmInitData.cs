@@ -181,6 +181,7 @@ namespace Enforce
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                e.Cancel = true;
             }
         }
 
@@ -194,6 +195,11 @@ namespace Enforce
         {
             try
             {
+                if (e.Cancelled || e.Error != null)
+                {
+                    this.Close();
+                    return;
+                }
                 this.Hide();
 
                 switch (SysConfigInfo._fileformat)
@@ -217,7 +223,7 @@ namespace Enforce
                     frm.ShowDialog();
                 }
                 执法文书系统运行模式 appMode;
-                if (!Enum.TryParse<执法文书系统运行模式>(SysConfigInfo.CurrentEnforceOrgan.扩展1, out appMode))
+                if (SysConfigInfo.CurrentEnforceOrgan == null || SysConfigInfo.CurrentEnforceOrgan.Is扩展1Null() || !Enum.TryParse<执法文书系统运行模式>(SysConfigInfo.CurrentEnforceOrgan.扩展1, out appMode))
                     appMode = 执法文书系统运行模式.路政管理;
                 switch (appMode)
                 {
