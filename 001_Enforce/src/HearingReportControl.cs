@@ -69,7 +69,7 @@ namespace Enforce
             cbb听证员1.Enabled = false;
             cbb听证员2.Enabled = false;
             cbb书记员.Enabled = false;
-            tbx听证会基本情况摘要.Enabled = false;
+            tbx听证会基本情况摘要.Enabled = true;
             dtp主持人签名日期.Enabled = false;
             tbx负责人签名.Enabled = false;
             dtp负责人签名日期.Enabled = false;
@@ -490,6 +490,7 @@ namespace Enforce
             // tbx听证会基本情况摘要
             // 
             tbx听证会基本情况摘要.BackColor = System.Drawing.SystemColors.Window;
+            tbx听证会基本情况摘要.ContextMenuStrip = contextMenuStrip2;
             tbx听证会基本情况摘要.ForeColor = System.Drawing.SystemColors.WindowText;
             tbx听证会基本情况摘要.Location = new System.Drawing.Point(180, 206);
             tbx听证会基本情况摘要.Margin = new System.Windows.Forms.Padding(5);
