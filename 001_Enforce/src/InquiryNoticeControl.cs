@@ -78,6 +78,7 @@ namespace Enforce
             tbx联系电话.Enabled = false;
             dtp日期.Enabled = false;
             contextMenuStrip1.Enabled = true;
+            tbx其他材料.ContextMenuStrip = contextMenuStrip1;
             EnforceInfo.FillEnvVariablesMenu(contextMenuStrip1);
         }
 
@@ -154,6 +155,10 @@ namespace Enforce
 
         public override void ShowTemplateData(int iCaseReason)
         {
+            checkBox2.Checked = false;
+            checkBox3.Checked = false;
+            checkBox4.Checked = false;
+            tbx其他材料.Text = "";
             string[] str1 = SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.WebService.执法文书ID.E015询问通知书, "证件材料").Split(new char[] { '$' });
             checkBox1.Checked = str1[0] == "1"; 
             if (str1.Length > 1) checkBox2.Checked = str1[1] == "1";
