@@ -108,11 +108,15 @@ namespace Enforce
             // Taking focus off the field being typed in raises its Leave and validation events
             // before the values below are read.
             this.Focus();
-            // Content and method are required; an empty one stops the save before any field,
+            // Content, both officers and method are required; an empty one stops the save before any field,
             // progress mark or status changes. Whitespace-only text passes.
             if (this.tbx检查内容.Text == "")
             {
                 MessageBox.Show("必须填写检查内容！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (this.cbb执法人1.SelectedItem == null || this.cbb执法人2.SelectedItem == null)
+            {
+                MessageBox.Show("必须选择行政执法人员！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else if (this.tbx检查方式.Text == "")
             {
