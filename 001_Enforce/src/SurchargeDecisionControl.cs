@@ -113,8 +113,8 @@ namespace Enforce {
             dr.人民法院 = tbx人民法院.Text;
             dr.日期 = dtp日期.Value;
 
-            // The document is saved before the case. Changes are accepted only after both saves
-            // succeed. If either save fails, its pending changes stay and are sent again on the
+            // The document is saved before the case. Each table's changes are accepted once its own
+            // save succeeds. If either save fails, its pending changes stay and are sent again on the
             // next save.
             string s = BLL.EnforceInfo._BnsEnforcement.SaveDocument(
                 BLL.EnforceInfo._enforcement.E037加处罚款决定书.GetChanges());
@@ -122,6 +122,7 @@ namespace Enforce {
                 MessageBox.Show("保存失败！" + s, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            BLL.EnforceInfo._enforcement.E037加处罚款决定书.AcceptChanges();
             // The surcharge box has no decimal places, so the int cast loses nothing.
             dr案件.加处罚款 = (int)nud加处罚款.Value;
             s = BLL.EnforceInfo._BnsEnforcement.SaveEnforcement(
@@ -130,7 +131,6 @@ namespace Enforce {
                 MessageBox.Show("案件信息保存失败！" + s, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            BLL.EnforceInfo._enforcement.E037加处罚款决定书.AcceptChanges();
             BLL.EnforceInfo._enforcement.案件.AcceptChanges();
             MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
