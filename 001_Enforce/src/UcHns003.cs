@@ -66,7 +66,6 @@ namespace Enforce
             tbx经办机构负责人签名.Enabled = SysConfigInfo._currentUserRight[0].案件经办权限;
 
             tbx审核人审核意见.Enabled = SysConfigInfo._currentUserRight[0].案件审核权限;
-            ucCheckOpinion1.Enabled = SysConfigInfo._currentUserRight[0].案件审核权限;
             Menu审核人签名.Enabled = SysConfigInfo._currentUserRight[0].案件审核权限;
             tbx审核人签名.Enabled = SysConfigInfo._currentUserRight[0].案件审核权限;
             dtp审核人签名时间.Enabled = SysConfigInfo._currentUserRight[0].案件审核权限;
@@ -425,7 +424,7 @@ namespace Enforce
             {
                 s[16] = String.Format("{0}^{1}^{2}", 10, "G", dr.受案机构意见);
 
-                s[17] = String.Format("{0}^{1}^{2}", 13, "B", dr.扩展1);
+                s[17] = String.Format("{0}^{1}^{2}", 13, "B", dr.Is扩展1Null() ? "" : dr.扩展1);
 
                 s[18] = String.Format("{0}^{1}^{2}", 16, "B", dr.负责人审批意见);
             }
@@ -450,7 +449,7 @@ namespace Enforce
                 else
                     s[21] = null;
 
-                s[22] = String.Format("{0}^{1}^{2}", 15, "H", Convert.ToDateTime(dr.扩展3).ToString("yyyy年MM月dd日"));
+                s[22] = String.Format("{0}^{1}^{2}", 15, "H", dr.Is扩展3Null() ? "" : Convert.ToDateTime(dr.扩展3).ToString("yyyy年MM月dd日"));
 
                 fileName = Application.StartupPath + "\\Signature4Print_3.png";
                 result = SysConfigInfo.GetRemoteSignPicture(dr.负责人签名, fileName);
