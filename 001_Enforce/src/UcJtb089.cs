@@ -178,9 +178,9 @@ namespace Enforce
 
             xzqzzxxyRow.案号 = tbx案号.Text;
             // The linked numbers come from the first row of the loaded 行政处罚决定书 and 责令改正通知书 tables,
-            // which the checkbox handlers fill. They do not come from the checkbox states.
-            xzqzzxxyRow.行政处罚决定书案号 = EnforceInfo._enforcement.行政处罚决定书.Count > 0 ? EnforceInfo._enforcement.行政处罚决定书[0].案号 : "";
-            xzqzzxxyRow.责令改正违法行为通知书案号 = EnforceInfo._enforcement.责令改正通知书.Count > 0 ? EnforceInfo._enforcement.责令改正通知书[0].案号 : "";
+            // which the checkbox handlers fill. A number is saved only when its box is ticked and the row belongs to this case.
+            xzqzzxxyRow.行政处罚决定书案号 = cbx行政处罚决定书.Checked && EnforceInfo._enforcement.行政处罚决定书.Count > 0 && EnforceInfo._enforcement.行政处罚决定书[0].案件ID == dr案件.案件ID ? EnforceInfo._enforcement.行政处罚决定书[0].案号 : "";
+            xzqzzxxyRow.责令改正违法行为通知书案号 = cbx责令改正违法行为通知书.Checked && EnforceInfo._enforcement.责令改正通知书.Count > 0 && EnforceInfo._enforcement.责令改正通知书[0].案件ID == dr案件.案件ID ? EnforceInfo._enforcement.责令改正通知书[0].案号 : "";
             // The decision-notice number is always saved blank, so its box is never ticked on
             // reload or in print.
             xzqzzxxyRow.行政强制执行决定书案号 = "";
