@@ -647,8 +647,8 @@ namespace Enforce
 
         private void btnReCalc_Click(object sender, EventArgs e)
         {
-            // Both counters are bytes. Each += wraps past 255 in the default unchecked context.
-            byte tPno = 1;
+            // The 序号 counter is a byte and wraps past 255 in the default unchecked context.
+            int tPno = 1;
             byte tNum = 1;
             DataView view = (DataView)dgvList.DataSource;
             BLL.EnfService.Enforcement.卷内目录DataTable tab = (BLL.EnfService.Enforcement.卷内目录DataTable)view.Table;
@@ -670,11 +670,18 @@ namespace Enforce
                 "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             if (r != DialogResult.Yes) return;
 
-            //先删除之前已有的卷内目录，然后清空数据集，最后重新生成卷内目录
-            BLL.EnforceInfo._BnsEnforcement.Delete099ByEnfID(dr案件.案件ID);
-            dt卷内目录.Clear();
+            //先将已有的卷内目录标记为删除，然后重新生成卷内目录，保存时才写入数据库
+            foreach (DataRow oldRow in dt卷内目录.Select())
+            {
+                oldRow.Delete();
+            }
             AutoCalc();
-            MessageBox.Show("已重新生成卷内目录！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (dt卷内目录.DefaultView.Count == 0)
+            {
+                dt卷内目录.RejectChanges();
+                return;
+            }
+            MessageBox.Show("已重新生成卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void AutoCalc()
