@@ -155,10 +155,11 @@ namespace Enforce
         {
             try
             {
-                if (dt申请重大执法决定法制审核清单.Count > 0)
+                申请重大执法决定法制审核清单Row drFirst = dt申请重大执法决定法制审核清单.Rows.Cast<申请重大执法决定法制审核清单Row>().FirstOrDefault(r => r.RowState != DataRowState.Deleted);
+                if (drFirst != null)
                 {
-                    dt申请重大执法决定法制审核清单[0].扩展1 = tbx提交人.Text;
-                    dt申请重大执法决定法制审核清单[0].扩展2 = dtp提交日期.Value.ToString("yyyy年M月d日");
+                    drFirst.扩展1 = tbx提交人.Text;
+                    drFirst.扩展2 = dtp提交日期.Value.ToString("yyyy年M月d日");
                 }
 
                 // Clearing the current cell commits a pending cell edit to the DataTable, so
