@@ -82,7 +82,7 @@ namespace Enforce
             Type t = Type.GetType(cName);
             Assembly asm = Assembly.GetAssembly(t);
             // The class must derive from BaseUserControl or the cast throws.
-            ctl = (BaseUserControl)(asm.CreateInstance(cName));
+            ctl = (BaseUserControl)(asm.CreateInstance(t.FullName));
             ctl.dr现场检查方案 = this.dr现场检查方案;
 
             ctl.InitControls();
