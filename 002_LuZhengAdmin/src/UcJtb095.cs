@@ -82,8 +82,8 @@ namespace LuZhengAdmin
 
         public override void ShowTemplateData(int iCaseReason)
         {
-            rtb当事人陈述.Text = SysConfigInfo.GetTemplateText(iCaseReason, 094, "当事人陈述");
-            tbx备注.Text = SysConfigInfo.GetTemplateText(iCaseReason, 094, "备注");
+            rtb当事人陈述.Text = SysConfigInfo.GetTemplateText(iCaseReason, 095, "当事人陈述");
+            tbx备注.Text = SysConfigInfo.GetTemplateText(iCaseReason, 095, "备注");
         }
 
         public override void SaveData()
@@ -140,8 +140,8 @@ namespace LuZhengAdmin
 
         public override void SaveTemplateData(int iCaseReason)
         {
-            SysConfigInfo.SetTemplateText(iCaseReason, 094, "当事人陈述", this.rtb当事人陈述.Text);
-            SysConfigInfo.SetTemplateText(iCaseReason, 094, "备注", this.tbx备注.Text.Trim());
+            SysConfigInfo.SetTemplateText(iCaseReason, 095, "当事人陈述", this.rtb当事人陈述.Text);
+            SysConfigInfo.SetTemplateText(iCaseReason, 095, "备注", this.tbx备注.Text.Trim());
         }
 
         public void GetControlsData()
