@@ -181,7 +181,7 @@ namespace LuZhengAdmin
             //批量打印
             foreach (BLL.LuZhengService.LuZheng.公路赔补偿卷内目录Row dr包含文书 in dt公路赔补偿卷内目录)
             {
-                if (dr包含文书.文书ID == 0)//0：非系统文书
+                if (dr包含文书.RowState == DataRowState.Deleted || dr包含文书.文书ID == 0)//0：非系统文书
                     continue;
                 // Picks the control class whose name starts with "LuZhengAdmin.Uc" and ends with 文书ID
                 // padded to three digits (文书ID 7 → "...007"). It tries the configured file format
@@ -349,7 +349,7 @@ namespace LuZhengAdmin
 
         private void btnInsert_Click(object sender, EventArgs e)
         {
-            BLL.LuZhengService.LuZheng.案件Row rowEnf = (BLL.LuZhengService.LuZheng.案件Row)drRow;
+            BLL.LuZhengService.LuZheng.案件Row rowEnf = drRow as BLL.LuZhengService.LuZheng.案件Row;
             //初始化数据
             BLL.LuZhengService.LuZheng.公路赔补偿卷内目录Row dr卷内目录 = dt公路赔补偿卷内目录.New公路赔补偿卷内目录Row();
             dr卷内目录.公路赔补偿卷内目录ID = BLL.SysConfigInfo._BnsSysConfig.GetCounter(dt公路赔补偿卷内目录.TableName);
@@ -442,7 +442,6 @@ namespace LuZhengAdmin
             // rows share one 序号, the order stays as it is until 重算页码 renumbers them.
             curDr.序号 = altOrder;
             altDr.序号 = curOrder;
-            dt公路赔补偿卷内目录.AcceptChanges();
         }
 
         private void btnDown_Click(object sender, EventArgs e)
@@ -469,7 +468,6 @@ namespace LuZhengAdmin
 
             curDr.序号 = altOrder;
             altDr.序号 = curOrder;
-            dt公路赔补偿卷内目录.AcceptChanges();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -590,7 +588,7 @@ namespace LuZhengAdmin
             BLL.LuZhengService.LuZheng.案件Row dr = (BLL.LuZhengService.LuZheng.案件Row)drRow;
             foreach (BLL.LuZhengService.LuZheng.公路赔补偿卷内目录Row dr包含文书 in dt公路赔补偿卷内目录)
             {
-                if (dr包含文书.文书ID == 0 )//0：非系统文书
+                if (dr包含文书.RowState == DataRowState.Deleted || dr包含文书.文书ID == 0 )//0：非系统文书
                     continue;
                 DataRow[] drTemps = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'LuZhengAdmin.Uc%' and 文书类名 like '%" + dr包含文书.文书ID.ToString().PadLeft(3, '0') + "'");
                 if (drTemps.Length == 0)
