@@ -146,6 +146,7 @@ namespace Enforce
                 MessageBox.Show("保存失败！" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            EnforceInfo._enforcement.E039延期分期缴纳罚款批准书.AcceptChanges();
 
             //重新计算分期未缴纳罚款金额=行政处罚决定书应罚款金额-延期分期缴纳罚款批准书中分期项的本期缴款金额的总和
             int nTotaled = 0;
@@ -165,9 +166,8 @@ namespace Enforce
             }
             else
             {
-                // Changes are accepted only when both saves succeed. If the case save fails, the
-                // approval edits stay pending and are sent again on the next save.
-                EnforceInfo._enforcement.E039延期分期缴纳罚款批准书.AcceptChanges();
+                // The approval edits were accepted once they saved. If the case save fails, the
+                // case edits stay pending and are sent again on the next save.
                 EnforceInfo._enforcement.案件.AcceptChanges();
                 MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

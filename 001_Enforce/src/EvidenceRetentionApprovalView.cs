@@ -227,15 +227,16 @@ namespace Enforce
 
 
             // SaveDocument signals success only by returning "OK"; any other string is shown as
-            // the error text. AcceptChanges runs only after both saves succeed. If this save or
-            // the case save below fails, neither table's changes are accepted, so the next save
-            // sends the form row again.
+            // the error text. Each table's changes are accepted once its own save succeeds. If
+            // this save or the case save below fails, that table's changes stay pending and are
+            // sent again on the next save.
             string strMessage = EnforceInfo._BnsEnforcement.SaveDocument(EnforceInfo._enforcement.E021先行登记保存证据处理审批表.GetChanges());
             if (strMessage != "OK")
             {
                 MessageBox.Show("保存失败！" + strMessage, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            EnforceInfo._enforcement.E021先行登记保存证据处理审批表.AcceptChanges();
 
             // The case fields are copied into dr案件 only after the form row has saved. That is why
             // these two boxes are read here rather than with the other fields.
@@ -247,7 +248,6 @@ namespace Enforce
                 MessageBox.Show("案件信息保存失败！" + strMessage, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            EnforceInfo._enforcement.E021先行登记保存证据处理审批表.AcceptChanges();
             EnforceInfo._enforcement.案件.AcceptChanges();
             MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
