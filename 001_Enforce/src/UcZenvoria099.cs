@@ -493,7 +493,7 @@ namespace Enforce
 		/// </summary>
 		private void btnReCalc_Click(object sender, EventArgs e)
 		{
-			byte pagestart = 1;//起始页码
+			int pagestart = 1;//起始页码
 			byte xuhao = 1; //文书序号
 			// This walks the view sorted by 序号, so numbers and page ranges follow the order shown
 			// in the grid, not the table's insertion order.

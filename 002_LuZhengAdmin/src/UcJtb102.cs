@@ -485,7 +485,7 @@ namespace LuZhengAdmin
 
         private void btnReCalc_Click(object sender, EventArgs e)
         {
-            byte PageWantSet = 1;//计算当前页开始时，首页从1开始
+            int PageWantSet = 1;//计算当前页开始时，首页从1开始
             byte iOrder = 1;
             DataView grid = (DataView)dgvList.DataSource;
             BLL.LuZhengService.LuZheng.公路赔补偿卷内目录DataTable dt = (BLL.LuZhengService.LuZheng.公路赔补偿卷内目录DataTable)grid.Table;
