@@ -419,7 +419,7 @@ namespace Enforce
 
 			foreach (BLL.EnfService.Enforcement.卷内目录Row row in this.dt卷内目录)
 			{
-				if (row.文书ID == 0)
+				if (row.RowState == DataRowState.Deleted || row.文书ID == 0)
 					continue;
 
 				// The template class name must start with Enforce.Uc and end in the zero-padded ID
@@ -461,7 +461,7 @@ namespace Enforce
 
 			foreach (BLL.EnfService.Enforcement.卷内目录Row row in this.dt卷内目录)
 			{
-				if (row.文书ID == 0)
+				if (row.RowState == DataRowState.Deleted || row.文书ID == 0)
 					continue;
 
 				DataRow[] lufa = BLL.SysConfigInfo._sysdb.文书模板.Select("文书格式='" + BLL.SysConfigInfo._fileformat.ToString()
@@ -518,7 +518,7 @@ namespace Enforce
 			// current 文号, 责任人 and 日期.
 			foreach (BLL.EnfService.Enforcement.卷内目录Row dr in this.dt卷内目录)
 			{
-				if (dr.文书ID > 0 && dr.文书ID < 99)
+				if (dr.RowState != DataRowState.Deleted && dr.文书ID > 0 && dr.文书ID < 99)
 				{
 					BLL.EnfService.Enforcement.卷内目录DataTable tmp = (BLL.EnfService.Enforcement.卷内目录DataTable)t.InvokeMember("LoadCatalog"
 						+ dr.文书ID.ToString("000") + "ByID",
