@@ -473,11 +473,15 @@ namespace Enforce
                 E048卷内目录Row dr = (E048卷内目录Row)drv.Row;
                 dr.Delete();
             }
-            // The deletions are saved before the template rows are added, so the server drops the
-            // old rows. SaveData shows its own message box.
-            SaveData();
+            // The deletions reach the server with the template rows on the next save. Without a
+            // template nothing is regenerated, and the list is left untouched.
             AutoCalc();
-            MessageBox.Show("已重新生成卷内目录！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (dt卷内目录.DefaultView.Count == 0)
+            {
+                dt卷内目录.RejectChanges();
+                return;
+            }
+            MessageBox.Show("已重新生成卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         /// <summary>
         /// Copies the template for the case's 违法行为ID into the index with new counter IDs and this

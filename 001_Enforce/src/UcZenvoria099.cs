@@ -154,21 +154,19 @@ namespace Enforce
 			if (MessageBox.Show("每次自动计算将清除所有人工填写的信息。请确认是否需要自动计算？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
 				return;
 
-			// Saved rows are deleted on the server before regenerating. If that fails, the current
-			// list is left untouched.
-			if (dt卷内目录.Count > 0)
+			// The rows are only marked deleted and reach the server with the save. Without a
+			// template nothing is regenerated, and the list is left untouched.
+			foreach (DataRow oldRow in dt卷内目录.Select())
 			{
-				string errinfo;
-				errinfo = BLL.EnforceInfo._BnsEnforcement.Delete099ByEnfID(dr案件.案件ID);
-				if (errinfo != "OK")
-				{
-					MessageBox.Show("卷内目录删除失败！错误信息为：【" + errinfo + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-					return;
-				}
-				dt卷内目录.Clear();
+				oldRow.Delete();
 			}
 			AutoCalc();
-			MessageBox.Show("已重新生成卷内目录！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			if (dt卷内目录.DefaultView.Count == 0)
+			{
+				dt卷内目录.RejectChanges();
+				return;
+			}
+			MessageBox.Show("已重新生成卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
 		/// <summary>

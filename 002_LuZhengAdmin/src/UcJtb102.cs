@@ -511,13 +511,19 @@ namespace LuZhengAdmin
             if (dlgresult != DialogResult.Yes)
                 return;
 
-            BLL.LuZhengService.LuZheng.案件Row dr = (BLL.LuZhengService.LuZheng.案件Row)drRow;
-            //删除原来的卷内目录数据
-            BLL.LuZhengInfo._BnsLuZheng.Delete102ByEnfID(dr.案件ID);
-            dt公路赔补偿卷内目录.Clear();
+            //将原来的卷内目录数据标记为删除，保存时才写入数据库
+            foreach (DataRow oldRow in dt公路赔补偿卷内目录.Select())
+            {
+                oldRow.Delete();
+            }
             //重新生成
             AutoCalc();
-            System.Windows.Forms.MessageBox.Show("已重新生成公路赔补偿卷内目录！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (dt公路赔补偿卷内目录.DefaultView.Count == 0)
+            {
+                dt公路赔补偿卷内目录.RejectChanges();
+                return;
+            }
+            System.Windows.Forms.MessageBox.Show("已重新生成公路赔补偿卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         //根据范文中定义的卷内目录来计算卷内目录数据

@@ -48,7 +48,5 @@ namespace BLL.EnfService
         public Enforcement.违法行为通知书代拟稿DataTable Load107ByID(int enfID) { return (Enforcement.违法行为通知书代拟稿DataTable)this.Invoke("Load107ByID", new object[] { enfID })[0]; }
         [SoapDocumentMethod(Ns + "Save107", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public string Save107(Enforcement.违法行为通知书代拟稿DataTable dt) { return (string)this.Invoke("Save107", new object[] { dt })[0]; }
-        [SoapDocumentMethod(Ns + "Delete099ByEnfID", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        public string Delete099ByEnfID(int enfID) { return (string)this.Invoke("Delete099ByEnfID", new object[] { enfID })[0]; }
     }
 }

@@ -60,8 +60,6 @@ namespace BLL.LuZhengService
         public LuZheng.公路赔补偿卷内目录DataTable Load102ByID(int iID) { return (LuZheng.公路赔补偿卷内目录DataTable)this.Invoke("Load102ByID", new object[] { iID })[0]; }
         [SoapDocumentMethod(Ns + "Save102", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public string Save102(LuZheng.公路赔补偿卷内目录DataTable dt) { return (string)this.Invoke("Save102", new object[] { dt })[0]; }
-        [SoapDocumentMethod(Ns + "Delete102ByEnfID", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        public string Delete102ByEnfID(int iID) { return (string)this.Invoke("Delete102ByEnfID", new object[] { iID })[0]; }
         [SoapDocumentMethod(Ns + "LoadCatalog041ByID", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public LuZheng.公路赔补偿卷内目录DataTable LoadCatalog041ByID(int iID) { return (LuZheng.公路赔补偿卷内目录DataTable)this.Invoke("LoadCatalog041ByID", new object[] { iID })[0]; }
         [SoapDocumentMethod(Ns + "LoadCatalog046ByID", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]

@@ -30,18 +30,6 @@ namespace LawService
         public string Save104(Enforcement.申请重大执法决定法制审核清单DataTable dt) { return CaseDocuments.Save(store, dt); }
         public Enforcement.违法行为通知书代拟稿DataTable Load107ByID(int enfID) { return Store.Select(store.Enforcement.违法行为通知书代拟稿, "案件ID = " + enfID); }
         public string Save107(Enforcement.违法行为通知书代拟稿DataTable dt) { return CaseDocuments.Save(store, dt); }
-
-        /// <summary>
-        /// Deletes every case-file list row of the case.
-        /// </summary>
-        public string Delete099ByEnfID(int enfID)
-        {
-            foreach (DataRow row in store.Enforcement.卷内目录.Select("案件ID = " + enfID))
-                row.Delete();
-            store.Enforcement.卷内目录.AcceptChanges();
-            store.Save(store.Enforcement);
-            return "OK";
-        }
     }
 
     /// <summary>

@@ -127,15 +127,6 @@ namespace LawService
         public LuZheng.公路赔补偿卷内目录DataTable Load102ByID(int iID) { return Store.Select(db.公路赔补偿卷内目录, "案件ID = " + iID, "序号"); }
         public string Save102(LuZheng.公路赔补偿卷内目录DataTable dt) { return store.Apply(dt); }
 
-        public string Delete102ByEnfID(int iID)
-        {
-            foreach (DataRow row in db.公路赔补偿卷内目录.Select("案件ID = " + iID))
-                row.Delete();
-            db.公路赔补偿卷内目录.AcceptChanges();
-            store.Save(db);
-            return "OK";
-        }
-
         public LuZheng.公路赔补偿卷内目录DataTable LoadCatalog041ByID(int iID) { return Catalog(db.公路赔补偿通知书, iID, "日期"); }
         public LuZheng.公路赔补偿卷内目录DataTable LoadCatalog046ByID(int iID) { return Catalog(db.公路赔补偿立案审批表, iID, "承办人签名时间"); }
         public LuZheng.公路赔补偿卷内目录DataTable LoadCatalog047ByID(int iID) { return Catalog(db.公路赔补偿结案报告, iID, "执法人员签字日期"); }
