@@ -263,6 +263,23 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void RegeneratingTheCaseFileIndexWithoutAModelListKeepsTheSavedList()
+        {
+            server.SignIn();
+            Enforcement.案件Row drCase = NewCase();
+            using (FrmDocuments frm = Open(1414, drCase))
+                Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
+            foreach (DataRow model in SysConfigInfo._sysdb.范文.Select("文书ID = 99"))
+                model.Delete();
+            using (FrmDocuments frm = Open(1414, drCase))
+            {
+                Assert.Contains("提示信息 请先到范文管理里面设置“卷内目录”的范文！", Dialogs.Answer(Field<ToolStripButton>(frm.Editor, "btnAutoCalc").PerformClick, DialogResult.Yes));
+                Assert.Equal(15, Field<DataGridView>(frm.Editor, "dgvList").Rows.Count);
+            }
+            Assert.Equal(15, server.Store.Enforcement.卷内目录.Select("案件ID = " + drCase.案件ID).Length);
+        }
+
+        [Fact]
         public void TheLegalReviewChecklistKeepsItsSubmitterAndMovesTheFooterBelowExtraEntries()
         {
             server.SignIn();

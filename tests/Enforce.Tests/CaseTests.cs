@@ -143,6 +143,21 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void AnOpenedCaseKeepsTheReliefOnItsFine()
+        {
+            Enforcement.案件Row row = EnforceInfo._enforcement.案件.FindBy案件ID(1001);
+            row.减免金额 = 1000;
+            row.减免人 = "管理员";
+            using (FrmEnforceInfo frm = Open(1001))
+            {
+                Assert.Equal(3000, frm.dr案件.应罚金额);
+                Assert.Equal(1000, frm.dr案件.减免金额);
+                Assert.Equal("管理员", frm.dr案件.减免人);
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void ASaveWithoutThePlaceOfTheOffenceIsRefusedWithTheFormsMessage()
         {
             using (FrmEnforceInfo frm = Open(0))

@@ -46,6 +46,19 @@ namespace Enforce.Tests
             }
         }
 
+        [Fact]
+        public void AnApprovalStepGoesBackToExecution()
+        {
+            server.SignIn();
+            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(1100));
+            EnforceInfo._enforcement.案件.FindBy案件ID(1100).案件状态 = "一级审批";
+            using (FrmEditStep frm = new FrmEditStep { EnforcementID = 1100, Action = false })
+            {
+                frm.Show();
+                Assert.Equal("执行", Field<Label>(frm, "lbl对应环节名称").Text);
+            }
+        }
+
         static void SaveStatement(int caseID)
         {
             Enforcement.案件情况说明DataTable dt = new Enforcement.案件情况说明DataTable();
