@@ -199,6 +199,21 @@ namespace Enforce
         {
         }
 
+        /// <summary>
+        /// 按模板重新生成清单：原有的行标记为删除，由 fill 按模板添加新行，保存时一并写入服务器。
+        /// fill 没有添加任何行（没有模板）时恢复原有的行，返回 false。
+        /// </summary>
+        protected static bool RegenerateList(DataTable list, Action fill)
+        {
+            foreach (DataRow row in list.Select())
+                row.Delete();
+            fill();
+            if (list.DefaultView.Count > 0)
+                return true;
+            list.RejectChanges();
+            return false;
+        }
+
         #region 打印与导出
 
         /// <summary>

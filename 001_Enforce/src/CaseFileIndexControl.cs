@@ -467,21 +467,10 @@ namespace Enforce
         {
             if (MessageBox.Show("请您确认是否要重新生成卷内目录？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) != DialogResult.Yes)
                 return;
-            DataView dv = (DataView)dgvList.DataSource;
-            foreach (DataRowView drv in dt卷内目录.DefaultView)
-            {
-                E048卷内目录Row dr = (E048卷内目录Row)drv.Row;
-                dr.Delete();
-            }
             // The deletions reach the server with the template rows on the next save. Without a
             // template nothing is regenerated, and the list is left untouched.
-            AutoCalc();
-            if (dt卷内目录.DefaultView.Count == 0)
-            {
-                dt卷内目录.RejectChanges();
-                return;
-            }
-            MessageBox.Show("已重新生成卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (RegenerateList(dt卷内目录, AutoCalc))
+                MessageBox.Show("已重新生成卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         /// <summary>
         /// Copies the template for the case's 违法行为ID into the index with new counter IDs and this

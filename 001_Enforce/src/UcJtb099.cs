@@ -671,17 +671,8 @@ namespace Enforce
             if (r != DialogResult.Yes) return;
 
             //先将已有的卷内目录标记为删除，然后重新生成卷内目录，保存时才写入数据库
-            foreach (DataRow oldRow in dt卷内目录.Select())
-            {
-                oldRow.Delete();
-            }
-            AutoCalc();
-            if (dt卷内目录.DefaultView.Count == 0)
-            {
-                dt卷内目录.RejectChanges();
-                return;
-            }
-            MessageBox.Show("已重新生成卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (RegenerateList(dt卷内目录, AutoCalc))
+                MessageBox.Show("已重新生成卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void AutoCalc()

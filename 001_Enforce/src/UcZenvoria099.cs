@@ -156,17 +156,8 @@ namespace Enforce
 
 			// The rows are only marked deleted and reach the server with the save. Without a
 			// template nothing is regenerated, and the list is left untouched.
-			foreach (DataRow oldRow in dt卷内目录.Select())
-			{
-				oldRow.Delete();
-			}
-			AutoCalc();
-			if (dt卷内目录.DefaultView.Count == 0)
-			{
-				dt卷内目录.RejectChanges();
-				return;
-			}
-			MessageBox.Show("已重新生成卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			if (RegenerateList(dt卷内目录, AutoCalc))
+				MessageBox.Show("已重新生成卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
 		/// <summary>

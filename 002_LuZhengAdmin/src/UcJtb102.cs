@@ -511,19 +511,9 @@ namespace LuZhengAdmin
             if (dlgresult != DialogResult.Yes)
                 return;
 
-            //将原来的卷内目录数据标记为删除，保存时才写入数据库
-            foreach (DataRow oldRow in dt公路赔补偿卷内目录.Select())
-            {
-                oldRow.Delete();
-            }
-            //重新生成
-            AutoCalc();
-            if (dt公路赔补偿卷内目录.DefaultView.Count == 0)
-            {
-                dt公路赔补偿卷内目录.RejectChanges();
-                return;
-            }
-            System.Windows.Forms.MessageBox.Show("已重新生成公路赔补偿卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            //将原来的卷内目录数据标记为删除，重新生成，保存时才写入数据库
+            if (RegenerateList(dt公路赔补偿卷内目录, AutoCalc))
+                System.Windows.Forms.MessageBox.Show("已重新生成公路赔补偿卷内目录，请保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         //根据范文中定义的卷内目录来计算卷内目录数据
