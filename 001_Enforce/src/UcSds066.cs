@@ -212,9 +212,9 @@ namespace Enforce
                 dr.签收人与案件关系 = cbb签收人与案件关系.Text.Trim();
                 dr.签收人签收时间 = dtp签收人签收时间.Value.ToString("yyyy年MM月dd日HH时mm分");
                 dr.签收人联系电话 = tbx签收人联系电话.Text.Trim();
-                // 备注 and the nine extension fields are set to empty strings so that none is left
-                // unset in the row sent to the server.
-                dr.备注 = SysConfigInfo._emptyString;
+                // The nine extension fields are set to empty strings so that none is left unset in
+                // the row sent to the server.
+                dr.备注 = tbx备注.Text.Trim();
                 dr.扩展1 = "";
                 dr.扩展2 = "";
                 dr.扩展3 = "";

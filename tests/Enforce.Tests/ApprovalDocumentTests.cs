@@ -505,12 +505,14 @@ namespace Enforce.Tests
                 C(frm.Editor, "tbx违反条款1").Text = "第六十三条";
                 C(frm.Editor, "tbx依据条款1").Text = "第六十六条";
                 Field<CheckBox>(frm.Editor, "cbx_12").Checked = true;
+                C(frm.Editor, "tbx备注").Text = "当事人拒绝签收";
                 Assert.Contains("提示信息 保存成功！", Dialogs.Answer(frm.Editor.SaveData));
             }
             using (FrmDocuments frm = Open(1413, drCase, "上海市"))
             {
                 Assert.True(Field<CheckBox>(frm.Editor, "cbx_12").Checked);
                 Assert.Equal("第六十六条", C(frm.Editor, "tbx依据条款1").Text);
+                Assert.Equal("当事人拒绝签收", C(frm.Editor, "tbx备注").Text);
                 frm.Editor.PrintOnBlankPaper();
                 string text = WordText(PrintedFile());
                 Assert.Contains("理由2：☑", text);
