@@ -593,6 +593,16 @@ namespace Enforce
         }
 
         /// <summary>
+        /// A slot date without its time: "2026年12月17日15时30分" gives "2026年12月17日". Text that is
+        /// no date is given back as it is.
+        /// </summary>
+        static string DateWithoutTime(string text)
+        {
+            DateTime date;
+            return DateTime.TryParse(text, out date) ? date.ToString("yyyy年MM月dd日") : text;
+        }
+
+        /// <summary>
         /// Builds one "row^column^value" entry per cell for the standard, Hainan and Hebei 2017
         /// templates. Image cells carry a "picImage,path,width,height" value.
         /// </summary>
@@ -608,12 +618,11 @@ namespace Enforce
             lstRet.Add(string.Format("{0}^{1}^{2}", 8, "A", dr.送达文书名称文号1));
             lstRet.Add(string.Format("{0}^{1}^{2}", 8, "K", dr.送达地点1));
             // Organ 100043 prints a blank date pattern to be filled in by hand. Organs 100051 and
-            // 100083 print the date without the time. These two organs require the stored slot
-            // text to parse with Convert.ToDateTime, which throws a FormatException otherwise. All
-            // other organs print the stored text unchanged.
+            // 100083 print the date without the time, and a slot text that is no date (a blank
+            // slot) unchanged. All other organs print the stored text unchanged.
             lstRet.Add(string.Format("{0}^{1}^{2}", 8, "O", SysConfigInfo.CurrentOrganID==100043?"    年  月  日  时  分":
                 (SysConfigInfo.CurrentOrganID==100051||SysConfigInfo.CurrentOrganID==100083)?
-                Convert.ToDateTime(dr.送达日期1).ToString("yyyy年MM月dd日"):
+                DateWithoutTime(dr.送达日期1):
                 dr.送达日期1));
             lstRet.Add(string.Format("{0}^{1}^{2}", 8, "R", dr.送达方式1));
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
@@ -669,7 +678,7 @@ namespace Enforce
                 lstRet.Add(string.Format("{0}^{1}^{2}", 9, "K", dr.送达地点2));
                 lstRet.Add(string.Format("{0}^{1}^{2}", 9, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" :
                     (SysConfigInfo.CurrentOrganID == 100051 || SysConfigInfo.CurrentOrganID == 100083) ?
-                    Convert.ToDateTime(dr.送达日期2).ToString("yyyy年MM月dd日") :
+                    DateWithoutTime(dr.送达日期2) :
                     dr.送达日期2));
                 lstRet.Add(string.Format("{0}^{1}^{2}", 9, "R", dr.送达方式2));
                 if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
@@ -711,7 +720,7 @@ namespace Enforce
                     lstRet.Add(string.Format("{0}^{1}^{2}", 10, "K", dr.送达地点3));
                     lstRet.Add(string.Format("{0}^{1}^{2}", 10, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" :
                         (SysConfigInfo.CurrentOrganID == 100051 || SysConfigInfo.CurrentOrganID == 100083) ?
-                        Convert.ToDateTime(dr.送达日期3).ToString("yyyy年MM月dd日") :
+                        DateWithoutTime(dr.送达日期3) :
                         dr.送达日期3));
                     lstRet.Add(string.Format("{0}^{1}^{2}", 10, "R", dr.送达方式3));
                     if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
@@ -753,7 +762,7 @@ namespace Enforce
                         lstRet.Add(string.Format("{0}^{1}^{2}", 11, "K", dr.送达地点4));
                         lstRet.Add(string.Format("{0}^{1}^{2}", 11, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" :
                             (SysConfigInfo.CurrentOrganID == 100051 || SysConfigInfo.CurrentOrganID == 100083) ?
-                            Convert.ToDateTime(dr.送达日期4).ToString("yyyy年MM月dd日") :
+                            DateWithoutTime(dr.送达日期4) :
                             dr.送达日期4));
                         lstRet.Add(string.Format("{0}^{1}^{2}", 11, "R", dr.送达方式4));
                         if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
@@ -795,7 +804,7 @@ namespace Enforce
                             lstRet.Add(string.Format("{0}^{1}^{2}", 12, "K", dr.送达地点5));
                             lstRet.Add(string.Format("{0}^{1}^{2}", 12, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" :
                                 (SysConfigInfo.CurrentOrganID == 100051 || SysConfigInfo.CurrentOrganID == 100083) ?
-                                Convert.ToDateTime(dr.送达日期5).ToString("yyyy年MM月dd日") :
+                                DateWithoutTime(dr.送达日期5) :
                                 dr.送达日期5));
                             lstRet.Add(string.Format("{0}^{1}^{2}", 12, "R", dr.送达方式5));
                             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
@@ -837,7 +846,7 @@ namespace Enforce
                                 lstRet.Add(string.Format("{0}^{1}^{2}", 13, "K", dr.送达地点6));
                                 lstRet.Add(string.Format("{0}^{1}^{2}", 13, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" :
                                     (SysConfigInfo.CurrentOrganID == 100051 || SysConfigInfo.CurrentOrganID == 100083) ?
-                                    Convert.ToDateTime(dr.送达日期6).ToString("yyyy年MM月dd日") :
+                                    DateWithoutTime(dr.送达日期6) :
                                     dr.送达日期6));
                                 lstRet.Add(string.Format("{0}^{1}^{2}", 13, "R", dr.送达方式6));
                                 if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
@@ -879,7 +888,7 @@ namespace Enforce
                                     lstRet.Add(string.Format("{0}^{1}^{2}", 14, "K", dr.送达地点7));
                                     lstRet.Add(string.Format("{0}^{1}^{2}", 14, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" :
                                         (SysConfigInfo.CurrentOrganID == 100051 || SysConfigInfo.CurrentOrganID == 100083) ?
-                                        Convert.ToDateTime(dr.送达日期7).ToString("yyyy年MM月dd日") :
+                                        DateWithoutTime(dr.送达日期7) :
                                         dr.送达日期7));
                                     lstRet.Add(string.Format("{0}^{1}^{2}", 14, "R", dr.送达方式7));
                                     if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)

@@ -318,6 +318,18 @@ namespace Enforce.Tests
                 Assert.Single(((XSSFSheet)new XSSFWorkbook(fs).GetSheetAt(0)).GetDrawingPatriarch().GetShapes());
             WithDialog<Reports.FrmPrint>(() => Click(frm.Editor, "btnPrint2"), (dlg, round) => { Field<Button>(dlg, "btnPrint").PerformClick(); return false; });
             Assert.Single(Directory.GetFiles(printDir, "*.png", SearchOption.AllDirectories));
+
+            // Organs 100051 and 100083 print a slot's date without its time, and a blank slot as it is stored.
+            Enforcement.文书送达回证Row receipt = EnforceInfo._enforcement.文书送达回证[0];
+            System.Data.DataRow organ = SysConfigInfo._sysdb.执法机构设置.NewRow();
+            organ.ItemArray = SysConfigInfo.CurrentEnforceOrgan.ItemArray;
+            organ["执法机构ID"] = 100051;
+            SysConfigInfo._sysdb.执法机构设置.Rows.Add(organ);
+            SysConfigInfo.CurrentUser.执法机构ID = 100051;
+            receipt.送达日期1 = "2026年12月17日15时30分";
+            Assert.Contains("8^O^2026年12月17日", UcJtb035.BuildPrintData(receipt));
+            receipt.送达日期1 = SysConfigInfo._emptyString;
+            Assert.Contains("8^O^" + SysConfigInfo._emptyString, UcJtb035.BuildPrintData(receipt));
         }
 
         [Fact]
