@@ -8,6 +8,8 @@ using System.Net.Sockets;
 using System.Xml.Serialization;
 using libCommon;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
 using Reports;
 using WebService = BLL.WebService;
 using EnfService = BLL.EnfService;
@@ -58,7 +60,7 @@ namespace Enforce
             FrmLogin01 login = new FrmLogin01();
             login.AppVersion = "Ｖ" + this.ProductVersion.Replace(".0.0", "");
             login.UserName = Enforce.Properties.Settings.Default.UserName;
-            login.Password = Enforce.Properties.Settings.Default.Password;
+            login.Password = UnprotectPassword(Enforce.Properties.Settings.Default.Password);
             login.IsRememberPassword = Enforce.Properties.Settings.Default.RememberPassword;
             login.IsAutoLogin = Enforce.Properties.Settings.Default.AutoLogin;
             login.RegButtonText = "注册试用账号";
@@ -70,7 +72,7 @@ namespace Enforce
                 Enforce.Properties.Settings.Default.RememberPassword = login.IsRememberPassword;
                 Enforce.Properties.Settings.Default.AutoLogin = login.IsAutoLogin;
                 if (login.IsRememberPassword)
-                    Enforce.Properties.Settings.Default.Password = login.Password;
+                    Enforce.Properties.Settings.Default.Password = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(login.Password), null, DataProtectionScope.CurrentUser));
                 else
                     Enforce.Properties.Settings.Default.Password = "";
                 Enforce.Properties.Settings.Default.Save();
@@ -88,6 +90,26 @@ namespace Enforce
             }
             else
                 Application.Exit();
+        }
+
+        /// <summary>
+        /// The remembered password is kept encrypted for the current user. A value that doesn't decrypt
+        /// (none remembered, or one remembered in plain text before) is given back as it is.
+        /// </summary>
+        private static string UnprotectPassword(string stored)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(stored), null, DataProtectionScope.CurrentUser));
+            }
+            catch (FormatException)
+            {
+                return stored;
+            }
+            catch (CryptographicException)
+            {
+                return stored;
+            }
         }
 
         private void bw_DoWork(object sender, DoWorkEventArgs e)
